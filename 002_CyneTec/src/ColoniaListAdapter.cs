@@ -1,0 +1,87 @@
+using System.Collections.Generic;
+using Android.App;
+using Android.Graphics;
+using Android.Views;
+using Android.Widget;
+using CyneTec.IxleLixService;
+using static System.Net.Mime.MediaTypeNames;
+
+namespace CyneTec
+{
+    /// <summary>
+    /// Spinner adapter over Colonia records that shows each Nombre and maps between list positions
+    /// and IdAsentamiento.
+    /// </summary>
+    class ColoniaListAdapter : BaseAdapter<Colonia>
+    {
+        Activity context;
+        public List<Colonia> listProducts;
+
+        /// <summary>
+        /// The list is kept by reference, so changes the caller makes to it show up here only after
+        /// the spinner is told the data changed.
+        /// </summary>
+        public ColoniaListAdapter(Activity context, List<Colonia> lProducts) : base()
+        {
+            this.context = context;
+            listProducts = lProducts;
+        }
+
+        public override int Count
+        {
+            get { return listProducts.Count; }
+        }
+
+        public override Colonia this[int position]
+        {
+            get { return listProducts[position]; }
+        }
+        public int Id(int position)
+        {
+            return listProducts[position].IdAsentamiento;
+        }
+        /// <summary>
+        /// Returns the same text the row displays. An out-of-range position throws.
+        /// </summary>
+        public string Nombre(int position)
+        {
+            return listProducts[position].Nombre;
+        }
+        /// <summary>
+        /// Returns the first position whose IdAsentamiento matches. It also returns 0 when nothing
+        /// matches, so an unknown id selects the first neighbourhood.
+        /// </summary>
+        public int PosiscionDeId(int Id)
+        {
+            for (int i = 0; i < listProducts.Count; i++)
+            {
+                if (listProducts[i].IdAsentamiento == Id) { return i; }
+            }
+            return 0;
+        }
+
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var temp = listProducts[position];
+            var view = convertView; // re-use an existing view, if one is available
+            // A recycled view is reused only if it is a LinearLayout. Otherwise a new SpinnerItem
+            // is inflated, so tvSpinner can be found.
+            if (convertView == null || !(convertView is LinearLayout))
+                view = context.LayoutInflater.Inflate(Resource.Layout.SpinnerItem, parent, false);
+
+            TextView textView = view.FindViewById(Resource.Id.tvSpinner) as TextView;
+            textView.SetTextColor(Color.Black);
+            textView.SetText(temp.Nombre, TextView.BufferType.Normal);
+            return view;
+        }
+
+        /// <summary>
+        /// Returns the position, not IdAsentamiento.
+        /// </summary>
+        public override long GetItemId(int position)
+        {
+            return position;
+        }
+    }
+
+}

@@ -1,0 +1,27 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+#nullable disable
+namespace CyneTec.IxleLixService
+{
+  [GeneratedCode("VisualStudio", "8.10.25.2")]
+  [Serializable]
+  [DesignerCategory("code")]
+  [XmlType(Namespace = "http://schemas.datacontract.org/2004/07/")]
+  [DebuggerStepThrough]
+  public class PreguntasFrecuentes
+  {
+    public int IdPregunta;
+    [XmlIgnore]
+    public bool IdPreguntaSpecified;
+    [XmlElement(IsNullable = true)]
+    public string Modulo;
+    [XmlElement(IsNullable = true)]
+    public string Pregunta;
+    [XmlElement(IsNullable = true)]
+    public string Respuesta;
+  }
+}
