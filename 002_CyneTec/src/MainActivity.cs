@@ -1,6 +1,5 @@
 using Android.App;
 using Android.Content.PM;
-using Android.Net;
 using Android.OS;
 using Android.Runtime;
 using Android.Widget;

@@ -9,27 +9,7 @@ namespace CyneTec.IxleLixService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback InsertarCotizacionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerCreditosPorAprobarOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerLetrasPorVencerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerLetrasVencidasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerPedidosConfirmadosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarRecepcionProductoConFacturaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerRecepcionProductosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerReportePedidosPorEntregarOperationCompleted;
         
         public void InsertarCotizacionAsync(string ClaveServicio, int IdCotizacion, bool IdCotizacionSpecified, int IdCliente, bool IdClienteSpecified, int IdLead, bool IdLeadSpecified, string Nombre, System.DateTime FechaEntrega, bool FechaEntregaSpecified, int IdUsuario, bool IdUsuarioSpecified, decimal subtotal, bool subtotalSpecified, decimal iva, bool ivaSpecified, decimal Total, bool TotalSpecified, decimal descuento, bool descuentoSpecified, ProductosVentas[] Productos, string Comentarios, int IdCategoriaVenta, bool IdCategoriaVentaSpecified, decimal TAX, bool TAXSpecified, int IdDireccion, bool IdDireccionSpecified, int IdFormaPagoCredito, bool IdFormaPagoCreditoSpecified, int IdTipoPago, bool IdTipoPagoSpecified, decimal PagoParcial, bool PagoParcialSpecified, int NoPagosCredito, bool NoPagosCreditoSpecified, decimal Enganche, bool EngancheSpecified, decimal TipoCambio, bool TipoCambioSpecified, int IdMoneda, bool IdMonedaSpecified, int IdCajero, bool IdCajeroSpecified) {
             this.InsertarCotizacionAsync(ClaveServicio, IdCotizacion, IdCotizacionSpecified, IdCliente, IdClienteSpecified, IdLead, IdLeadSpecified, Nombre, FechaEntrega, FechaEntregaSpecified, IdUsuario, IdUsuarioSpecified, subtotal, subtotalSpecified, iva, ivaSpecified, Total, TotalSpecified, descuento, descuentoSpecified, Productos, Comentarios, IdCategoriaVenta, IdCategoriaVentaSpecified, TAX, TAXSpecified, IdDireccion, IdDireccionSpecified, IdFormaPagoCredito, IdFormaPagoCreditoSpecified, IdTipoPago, IdTipoPagoSpecified, PagoParcial, PagoParcialSpecified, NoPagosCredito, NoPagosCreditoSpecified, Enganche, EngancheSpecified, TipoCambio, TipoCambioSpecified, IdMoneda, IdMonedaSpecified, IdCajero, IdCajeroSpecified, null);

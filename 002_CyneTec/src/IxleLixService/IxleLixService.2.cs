@@ -6,14 +6,10 @@ namespace CyneTec.IxleLixService {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public IxleLixService() {
-            this.Url = "http://www.backend-host.example/WSMovil/IxleLixService.svc";
+            this.Url = System.Environment.GetEnvironmentVariable("IXLELIX_URL") ?? "http://www.backend-host.example/WSMovil/IxleLixService.svc";
         }
         public IxleLixService(string url) {
             this.Url = url;

@@ -10,34 +10,6 @@ namespace CyneTec.IxleLixService {
     
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
-        /// Each completion delegate is created on the first async call of its operation and reused
-        /// for every later call on the same proxy instance.
-        /// </summary>
-        private System.Threading.SendOrPostCallback ObtenerCategoriaProductoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerPedidosMueblesEnBodegaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PosponerEntregaPedidoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarClaveProductoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarCorreoRepetidoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarNoReciboOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarNoFacturaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarUsuarioRolOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarClienteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerProductosOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObtenerProductosExistentesOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DesactivarClienteOperationCompleted;
-
-        /// <summary>
         /// This call blocks the calling thread until the reply arrives, and service faults and
         /// network errors are thrown out of Invoke. The action string, the namespaces, Literal use
         /// and Wrapped style must match the service's binding, or the server will not route or read

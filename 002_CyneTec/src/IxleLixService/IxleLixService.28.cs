@@ -4,28 +4,6 @@ namespace CyneTec.IxleLixService {
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// One cached callback per operation. Each is created on the first async call for that
-        /// operation and reused afterwards, so later calls allocate no new delegate.
-        /// </summary>
-        private System.Threading.SendOrPostCallback ValidarCorreoClienteRepetidoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarEtiquetasConfirmacionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarRecepcionIntercambioProductoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarRecepcionIntercambioProductoDevolucionClienteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarIntercambiosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerRecepcionIntercambiosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerProductosOrdenesDetalleIntercambioOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerSucursalesIntercambiosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerProductosOrdenesRedIntercambiosOperationCompleted;
-        
-        /// <summary>
         /// The SOAP action and the request and response namespaces must match the service contract
         /// exactly. If any of them changes, the request no longer maps to this operation on the
         /// server.

@@ -6,30 +6,8 @@ namespace CyneTec.IxleLixService {
     using System.Xml.Serialization;
     
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback EliminarImagenProductosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarNotaCreditoProductoPorFacturaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ModificarCostoProductoFacturaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerIdFacturaPorVentaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarNotaCreditoPorVentaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarCancelacionFacturaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerMotivosCancelacionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarNotaCreditoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarNotaCreditoProductoOperationCompleted;
-
         public void EliminarImagenProductosAsync(string ClaveServicio, int IdProducto, bool IdProductoSpecified, int IdImagen, bool IdImagenSpecified, object userState) {
             if ((this.EliminarImagenProductosOperationCompleted == null)) {
                 this.EliminarImagenProductosOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEliminarImagenProductosOperationCompleted);

@@ -2,25 +2,7 @@
 
 namespace CyneTec.IxleLixService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback ObtenerMaterialesProductosTodosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerExistenciaPorSucursalVentasPersonalizadaPotUsuarioOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerExistenciaPorSucursalVentasPersonalizadaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerExistenciaPorSucursalVentasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerMensajerosEmpresaTodosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarPlanPagosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerFacturasPlananeadasParaPagoOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IIxleLixService/ObtenerMaterialesProductosTodos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

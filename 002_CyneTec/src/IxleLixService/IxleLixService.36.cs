@@ -6,26 +6,8 @@ namespace CyneTec.IxleLixService {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback InsertarPermisosUsuarioOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ValidarUsuarioModificarClienteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerProductosEnOrdenDevolucionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarDevolucionesProveedorOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarDevolcionesProveedorPartesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerProductosOrdenesDetalleProveedorDevolucionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerProductosOrdenesRedProveedoresDevolucionesOperationCompleted;
-
         public void InsertarPermisosUsuarioAsync(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, bool ModificarClientes, bool ModificarClientesSpecified, bool CrearCliente, bool CrearClienteSpecified, bool BorrarCliente, bool BorrarClienteSpecified, bool AsignarPedido, bool AsignarPedidoSpecified, bool CancelarEntregaPedido, bool CancelarEntregaPedidoSpecified, bool DesasignarPedido, bool DesasignarPedidoSpecified, bool RestringirUsuarioProductos, bool RestringirUsuarioProductosSpecified, bool QuitarCostosProductos, bool QuitarCostosProductosSpecified, bool CrearConveniosCredito, bool CrearConveniosCreditoSpecified, bool ModificarLineaCredito, bool ModificarLineaCreditoSpecified, bool DevolucionesProductos, bool DevolucionesProductosSpecified, bool MueblesPedidos, bool MueblesPedidosSpecified, bool PedidosPorConfirmar, bool PedidosPorConfirmarSpecified, bool PedidosConfirmados, bool PedidosConfirmadosSpecified, bool PedidosAsignados, bool PedidosAsignadosSpecified, bool MueblesEnTransito, bool MueblesEnTransitoSpecified, bool ModificarVenta, bool ModificarVentaSpecified, bool UsuarioPuedeFacturar, bool UsuarioPuedeFacturarSpecified, bool CancelarVenta, bool CancelarVentaSpecified, bool ModificarGastos1, bool ModificarGastos1Specified, bool BorrarGastos, bool BorrarGastosSpecified, bool CrearGastos, bool CrearGastosSpecified, bool BorrarMateriaPrima, bool BorrarMateriaPrimaSpecified, bool ComprasPorAsignar, bool ComprasPorAsignarSpecified, bool IntercambioProductos, bool IntercambioProductosSpecified, bool BorrarDocumentosCredito, bool BorrarDocumentosCreditoSpecified, bool MostrarCatalogoInventarios, bool MostrarCatalogoInventariosSpecified, bool CancelarVentaEntregada, bool CancelarVentaEntregadaSpecified) {
             this.InsertarPermisosUsuarioAsync(ClaveServicio, IdUsuario, IdUsuarioSpecified, ModificarClientes, ModificarClientesSpecified, CrearCliente, CrearClienteSpecified, BorrarCliente, BorrarClienteSpecified, AsignarPedido, AsignarPedidoSpecified, CancelarEntregaPedido, CancelarEntregaPedidoSpecified, DesasignarPedido, DesasignarPedidoSpecified, RestringirUsuarioProductos, RestringirUsuarioProductosSpecified, QuitarCostosProductos, QuitarCostosProductosSpecified, CrearConveniosCredito, CrearConveniosCreditoSpecified, ModificarLineaCredito, ModificarLineaCreditoSpecified, DevolucionesProductos, DevolucionesProductosSpecified, MueblesPedidos, MueblesPedidosSpecified, PedidosPorConfirmar, PedidosPorConfirmarSpecified, PedidosConfirmados, PedidosConfirmadosSpecified, PedidosAsignados, PedidosAsignadosSpecified, MueblesEnTransito, MueblesEnTransitoSpecified, ModificarVenta, ModificarVentaSpecified, UsuarioPuedeFacturar, UsuarioPuedeFacturarSpecified, CancelarVenta, CancelarVentaSpecified, ModificarGastos1, ModificarGastos1Specified, BorrarGastos, BorrarGastosSpecified, CrearGastos, CrearGastosSpecified, BorrarMateriaPrima, BorrarMateriaPrimaSpecified, ComprasPorAsignar, ComprasPorAsignarSpecified, IntercambioProductos, IntercambioProductosSpecified, BorrarDocumentosCredito, BorrarDocumentosCreditoSpecified, MostrarCatalogoInventarios, MostrarCatalogoInventariosSpecified, CancelarVentaEntregada, CancelarVentaEntregadaSpecified, null);
         }

@@ -9,27 +9,7 @@ namespace CyneTec.IxleLixService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback ValidarUsaProductoDescontinuadoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarReimprimirReportesEnReportesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GenerarPdfdeFacturasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerLetrasPorClienteEstadoCuentaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerDatosProductosTelasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerProductosTelasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarProductoTelaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarEntregaPedidoParcialFirmaOperationCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IIxleLixService/ValidarUsaProductoDescontinuado", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ValidarUsaProductoDescontinuado([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string ClaveServicio, int IdUsuario, [System.Xml.Serialization.XmlIgnoreAttribute()] bool IdUsuarioSpecified, out bool ValidarUsaProductoDescontinuadoResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool ValidarUsaProductoDescontinuadoResultSpecified) {

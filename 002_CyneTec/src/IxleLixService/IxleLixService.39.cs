@@ -6,30 +6,8 @@ namespace CyneTec.IxleLixService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback InsertarIntercambiosPartesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerReporteComisionesPorMontoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarComisionesPorMontoTodasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarComisionesPorMontoSucursalOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerComisionesPorMontoSucursalOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarComisionesPorMontoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarDescuentoFacturaProveedorOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarUsaIntercambioEnvioATiendasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarIntercambiosEnviarATiendaOperationCompleted;
-
         private void OnObtenerGraficaVentasPorSemanasOperationCompleted(object arg) {
             if ((this.ObtenerGraficaVentasPorSemanasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

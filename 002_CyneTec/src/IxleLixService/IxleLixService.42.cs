@@ -9,34 +9,8 @@ namespace CyneTec.IxleLixService {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback CancelarOrdenEntregaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarUsaRecepcionBodegaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarAportacionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerConfiguracionProductosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerTipoActivosOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObtenePerioricidadOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObteneMesesPerioricidadOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObtenerTipoAportacionesOperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsertarTipoActivoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsertarActivoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObtenerDatosActivosOperationCompleted;
-
         public void CancelarOrdenEntregaAsync(string ClaveServicio, int IdUsaurio, bool IdUsaurioSpecified, int IdReporteEntrega, bool IdReporteEntregaSpecified, object userState) {
             if ((this.CancelarOrdenEntregaOperationCompleted == null)) {
                 this.CancelarOrdenEntregaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCancelarOrdenEntregaOperationCompleted);

@@ -5,28 +5,6 @@ namespace CyneTec.IxleLixService {
     
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <summary>
-        /// Created lazily by the first Async call and then reused, so every later call on this
-        /// instance shares one completion delegate. The same pattern holds for the fields below.
-        /// </summary>
-        private System.Threading.SendOrPostCallback InsertarNuevaCapturaInventarioProductoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerDatosFacturasMPOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarGastosDestajosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerEmpleadosFabricaTodosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerModulosProduccionTodosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerReporteDestajosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarDestajoProductoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarDestajosProdutosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerDestajosProductosOperationCompleted;
-        
         /// <remarks/>
         public void InsertarNuevaCapturaInventarioProductoAsync(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, int IdReporteInventario, bool IdReporteInventarioSpecified, int IdProducto, bool IdProductoSpecified, int IdProductBodega, bool IdProductBodegaSpecified, int Cantidad, bool CantidadSpecified, int IdUbicacion, bool IdUbicacionSpecified, string Localizacion, string Marbete, string Descripcion, int IdMaterialBase, bool IdMaterialBaseSpecified, int IdMaterialCubierta, bool IdMaterialCubiertaSpecified, int IdMaterialOtros, bool IdMaterialOtrosSpecified, int IdMaterialPatas, bool IdMaterialPatasSpecified, int IdMaterialDecorativos, bool IdMaterialDecorativosSpecified, int Alto, bool AltoSpecified, int Largo, bool LargoSpecified, int Ancho, bool AnchoSpecified, string Chaise) {
             this.InsertarNuevaCapturaInventarioProductoAsync(ClaveServicio, IdUsuario, IdUsuarioSpecified, IdReporteInventario, IdReporteInventarioSpecified, IdProducto, IdProductoSpecified, IdProductBodega, IdProductBodegaSpecified, Cantidad, CantidadSpecified, IdUbicacion, IdUbicacionSpecified, Localizacion, Marbete, Descripcion, IdMaterialBase, IdMaterialBaseSpecified, IdMaterialCubierta, IdMaterialCubiertaSpecified, IdMaterialOtros, IdMaterialOtrosSpecified, IdMaterialPatas, IdMaterialPatasSpecified, IdMaterialDecorativos, IdMaterialDecorativosSpecified, Alto, AltoSpecified, Largo, LargoSpecified, Ancho, AnchoSpecified, Chaise, null);

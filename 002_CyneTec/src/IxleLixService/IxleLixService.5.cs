@@ -8,19 +8,7 @@ namespace CyneTec.IxleLixService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-
-        private System.Threading.SendOrPostCallback ObtenerTipoPagoCreditoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerRepartidoresOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerConceptosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerCategoriaGastosOperationCompleted;
 
         public event ObtenerProductosEnOrdenIntercambioCompletedEventHandler ObtenerProductosEnOrdenIntercambioCompleted;
         

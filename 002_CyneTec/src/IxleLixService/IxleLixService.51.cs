@@ -4,10 +4,6 @@ namespace CyneTec.IxleLixService {
     
     
     /// <remarks/>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : global::System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>

@@ -1,26 +1,6 @@
 namespace CyneTec.IxleLixService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VisualStudio", "8.10.25.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IIxleLixService", Namespace="http://tempuri.org/")]
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback InsertarVentasLeadConFirmaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerFacturasPorClienteParcialesPemdiemtesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarFacturaParcialPorFacturasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerProductosOrdenesRedMonedaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerDatosEtiquetaTiendasRaltazoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerDatosEtiquetaTiendasRaltazoBaatchOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidarFacturasComplementoAnticiposOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarFacturaComplementoAnticiposOperationCompleted;
         
         /// <remarks/>
         public void InsertarVentasLeadConFirmaAsync(string ClaveServicio, int IdVenta, bool IdVentaSpecified, int IdCliente, bool IdClienteSpecified, int IdLead, bool IdLeadSpecified, string Nombre, bool ParaEntregar, bool ParaEntregarSpecified, System.DateTime FechaEntrega, bool FechaEntregaSpecified, int Direccion, bool DireccionSpecified, int IdUsuario, bool IdUsuarioSpecified, bool Facturar, bool FacturarSpecified, int DireccionFacturacion, bool DireccionFacturacionSpecified, decimal subtotal, bool subtotalSpecified, decimal iva, bool ivaSpecified, decimal Total, bool TotalSpecified, decimal Anticipo, bool AnticipoSpecified, ProductosVentas[] Productos, string Comentarios, int IdFormaPago, bool IdFormaPagoSpecified, int NoFactura, bool NoFacturaSpecified, decimal Descuento, bool DescuentoSpecified, bool Piso, bool PisoSpecified, int IdCategoriaVenta, bool IdCategoriaVentaSpecified, int IdFormaPagoCredito, bool IdFormaPagoCreditoSpecified, int IdTipoPago, bool IdTipoPagoSpecified, decimal PagoParcial, bool PagoParcialSpecified, int IdCotizacion, bool IdCotizacionSpecified, int IdCajero, bool IdCajeroSpecified, string Voucher, decimal TAX, bool TAXSpecified, decimal Comision, bool ComisionSpecified, decimal Retencion, bool RetencionSpecified, int IdMonedero, bool IdMonederoSpecified, string NoCuenta, int IdPromocion, bool IdPromocionSpecified, int IdOrigenVenta, bool IdOrigenVentaSpecified, string FolioVenta, string FolioRecibo, int IdMonederoMR, bool IdMonederoMRSpecified, decimal TipoCambio, bool TipoCambioSpecified, int IdMoneda, bool IdMonedaSpecified, byte[] Firma, bool DescuentoPorcentaje, bool DescuentoPorcentajeSpecified, object userState) {

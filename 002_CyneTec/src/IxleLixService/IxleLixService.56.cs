@@ -9,30 +9,6 @@ namespace CyneTec.IxleLixService {
     public partial class IxleLixService : SoapHttpClientProtocol {
         
         /// <summary>
-        /// One completion delegate per operation, created lazily by the matching Async method and
-        /// kept for later calls.
-        /// </summary>
-        private System.Threading.SendOrPostCallback ModificarPrecioPedidoProveedorOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObtenerMateriaPrimaNumSerieOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GenerarPdfdeFacturasPagosOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ValidarMonederoUsaMesaRegalosOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObtenerReporteVentasFacturadasPagosOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObtenerFacturasPorOrdenEntregaOperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsertarFacturaParcialPorFacturaOperationCompleted;
-
-        private System.Threading.SendOrPostCallback CambiarCorreoUsuarioOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ActivarUsuarioOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObtenerUsuariosPorEmpresaOperationCompleted;
-        
-        /// <summary>
         /// Each Xxx/XxxSpecified pair follows the XmlSerializer presence convention. XmlIgnore
         /// keeps the flag out of the XML, and when the flag is false the matching value element is
         /// omitted from the request. Callers must pass true for every value the service has to see.

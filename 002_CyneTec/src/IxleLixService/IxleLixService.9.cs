@@ -2,30 +2,6 @@ namespace CyneTec.IxleLixService {
     public partial class IxleLixService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// One delegate field per operation, each created on the first background call and then
-        /// reused by later calls. The completion handler is built once, not on every request.
-        /// </summary>
-        private System.Threading.SendOrPostCallback ModificarCategoriaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarCategoriaEmpresaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarRecepcionProductoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarMaterialOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ModificarMaterialOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarModeloOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarCategoriaVentaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ModificarCategoriaVentaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtenerMensajeCategoriaSucursalOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertarConceptoOperationCompleted;
-        
-        /// <summary>
         /// All calls use document/literal wrapped SOAP. The action URI and the request and response
         /// namespaces must match the service contract exactly, or the server will not route the
         /// message. Each argument array is sent in the order the parameters are declared, so any

@@ -1,0 +1,8 @@
+// Stand-in for Android.Content.PM.ScreenOrientation: the orientation an [Activity] asks for; the host has no screen to turn.
+namespace Android.Content.PM
+{
+    public enum ScreenOrientation
+    {
+        Portrait = 1,
+    }
+}
