@@ -5,6 +5,9 @@ using AndroidHost;
 using IxleLixServer;
 using Xunit;
 
+// The app keeps static state and reads IXLELIX_URL from the process, so its tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace CyneTec.Tests
 {
     // The program's start on the console host, against the backend stand-in.

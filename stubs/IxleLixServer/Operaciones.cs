@@ -5,7 +5,7 @@ using CyneTec.IxleLixService;
 
 namespace IxleLixServer
 {
-    public class Operaciones
+    public partial class Operaciones
     {
         readonly Almacen almacen;
 

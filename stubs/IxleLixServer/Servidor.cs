@@ -37,7 +37,7 @@ namespace IxleLixServer
                 puerto = ((IPEndPoint)libre.LocalEndpoint).Port;
                 libre.Stop();
             }
-            Almacen = Almacen.Cargar(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "datos.xml"));
+            Almacen = Almacen.Cargar(AppDomain.CurrentDomain.BaseDirectory);
             operaciones = new Operaciones(Almacen);
             listener.Prefixes.Add("http://127.0.0.1:" + puerto + "/");
             listener.Start();
