@@ -3,7 +3,6 @@ using Android.Graphics;
 using Java.IO;
 using System.IO;
 using Stream = System.IO.Stream;
-using Android.Provider;
 
 namespace CyneTec
 {

@@ -11,27 +11,17 @@ using Android.Views;
 using Android.Widget;
 using Android.Runtime;
 using Android.Util;
-using Android.Preferences;
 
-using Android.Database.Sqlite;
 using Android.Content.PM;
 using Android.Content.Res;
-using Android.Locations;
 
-using Android.Speech;
 
-using Android.Hardware;
 using Android.Bluetooth;
 using static Android.Bluetooth.BluetoothDevice;
 using static Android.Bluetooth.BluetoothAdapter;
-using static Android.Bluetooth.BluetoothClass;
-using static Android.Bluetooth.BluetoothClass.Device;
 
-using Android.Animation;
 using Java.Util;
-using Module = Android.Bluetooth.BluetoothClass.Service;
 using Java.Lang;
-using Android.Bluetooth.LE;
 using System.Collections;
 
 namespace CyneTec

@@ -9,10 +9,8 @@ using Android.Views;
 using Android.Widget;
 using Android.OS;
 using CyneTec.IxleLixService;
-using Android.Media;
 using Environment = Android.OS.Environment;
 using Android.Net;
-using Android.Provider;
 
 namespace CyneTec
 {

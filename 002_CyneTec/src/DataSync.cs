@@ -4,13 +4,10 @@ using Android.Util;
 using Android.Widget;
 using System;
 using System.Collections.Generic;
-using SQLite.Net;
-using SQLite.Net.Platform.XamarinAndroid;
 using System.Web;
 using System.Web.Services.Protocols;
 using Exception = System.Exception;
 using Android.Graphics;
-using Java.Nio;
 
 namespace CyneTec
 {

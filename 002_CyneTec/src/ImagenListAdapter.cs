@@ -8,10 +8,8 @@ using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using Android.Media;
 using Environment = Android.OS.Environment;
 using Android.Net;
-using Android.Provider;
 
 
 namespace CyneTec

@@ -6,7 +6,6 @@ using Android.Content;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Android.Media;
 using Android.App;
 using Android.Content.Res;
 

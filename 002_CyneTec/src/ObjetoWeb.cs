@@ -2,7 +2,6 @@ using System;
 using Android.App;
 using Android.Net;
 using Android.OS;
-using Android.Webkit;
 using Java.Lang;
 namespace CyneTec
 {

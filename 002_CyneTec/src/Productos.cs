@@ -5,17 +5,6 @@ using System.Xml.Serialization;
 
 namespace CyneTec
 {
-    public class Combos
-    {
-        public Int32 Id { get; set; }
-        public string Nombre { get; set; }
-
-        public Combos()
-        {
-            Id = 0;
-            Nombre = "";
-        }
-    }
     public static class DatosLoginUsuario2
     {
         public static DatosProductoFueraDLinea ProductoSeleccionadoFueraDLinea { get; set; }

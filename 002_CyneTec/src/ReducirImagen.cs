@@ -5,8 +5,6 @@ using Java.Lang;
 
 using Android.Net;
 using Android.Content;
-using Android.Database;
-using Android.Provider;
 
 
 using Android.Graphics;

@@ -2,13 +2,10 @@ using Android.App;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using Android.Database;
-using Android.Database.Sqlite;
 using System;
 using Android.Content;
 using System.Globalization;
 using System.Net.Http;
-using Javax.Security.Auth;
 
 namespace CyneTec
 {

@@ -8,8 +8,6 @@ using Android.Widget;
 
 using Android.Graphics;
 
-using SQLite.Net;
-using SQLite.Net.Platform.XamarinAndroid;
 
 using System.Linq;
 using Java.Interop;

@@ -10,22 +10,15 @@ using Android.Views;
 using Android.Widget;
 
 using Android.Util;
-using Android.Support.V4.View;
-using Android.Support.V4.Widget;
 using Android.Graphics.Drawables;
 
 using Android.Net;
-using Java.Text;
 
-using SQLite.Net;
-using SQLite.Net.Platform.XamarinAndroid;
 
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.IO;
 
-using Android.Provider;
-using Android.Graphics.Pdf;
 using System.Threading;
 using Java.Util;
 using Android.Content.Res;
@@ -722,7 +715,7 @@ namespace CyneTec
         /// </summary>
         private void autocom_TextChanged(object sender, Android.Text.TextChangedEventArgs e)
         {
-            RunOnUiThread(BusquedaProductos);
+            RunOnUiThread(vm);
         }
 
         private void autocom_FocusChange(object sender, Android.Views.View.FocusChangeEventArgs e)

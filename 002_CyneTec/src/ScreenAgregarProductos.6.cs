@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using SignaturePad;
 using CyneTec.IxleLixService;
 using System;
 using System.Collections.Generic;

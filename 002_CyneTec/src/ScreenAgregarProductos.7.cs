@@ -4,11 +4,9 @@ using Android.OS;
 using Android.Content;
 using Android.Widget;
 using Android.Views;
-using Android.Media;
 using System.Collections.Generic;
 using Android.Util;
 using ZXing;
-using SignaturePad;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using CyneTec.IxleLixService;
@@ -19,10 +17,8 @@ using Microcharts;
 using Entry = Microcharts.ChartEntry;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using Android.Telephony;
 using System.Linq;
 using Android.Runtime;
-using Android.Renderscripts;
 using Java.Lang;
 
 namespace CyneTec

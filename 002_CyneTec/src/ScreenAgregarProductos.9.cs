@@ -6,14 +6,10 @@ using Android;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.Database.Sqlite;
 using Android.Graphics;
-using Android.Media;
 using Android.Net;
 using Android.OS;
-using Android.Preferences;
 using Android.Text;
-using Android.Text.Style;
 using Android.Widget;
 using System.Net.Mail;
 using System.IO;
@@ -32,6 +28,8 @@ namespace CyneTec
 {
     public partial class ScreenAgregarProductos : Activity, View.IOnTouchListener
     {
+        private const string llaveServicios = "SERVICE_KEY_PLACEHOLDER";
+
         #region Metodos asynconos
 
         private void proxi_ObtenerProductosOrdenesDetalleListasCompleted(object sender, ObtenerProductosOrdenesDetalleListasCompletedEventArgs e)

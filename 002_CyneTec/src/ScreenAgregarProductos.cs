@@ -15,25 +15,16 @@ using System.Runtime.Serialization.Json;
 using System.IO;
 using CyneTec.IxleLixService;
 using System.Threading;
-using SQLiteDataManipulation;
-using SignaturePad;
 using Microcharts;
 using Entry = Microcharts.ChartEntry;
 using Android.Net;
 using Android.Widget;
 using System.Data;
 using System.Data.SqlTypes;
-using CyneTec.WS.IxleLixWS;
-using CyneTec.WS.IxleLixWSotp;
 using System.Security.Cryptography;
 using Java.IO;
-using Android.Telecom;
-using Android.Nfc;
-using Android.Graphics.Pdf;
 using Environment = Android.OS.Environment;
 using File = System.IO.File;
-using CyneTec.WebServiceInventario;
-using CyneTec.MetodosEstaticos;
 
 
 namespace CyneTec

@@ -8,7 +8,6 @@ using System.Text;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.Media;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;

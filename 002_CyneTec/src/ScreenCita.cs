@@ -11,7 +11,6 @@ using System.Threading;
 using Android.Text;
 using Android.Util;
 
-using Android.Webkit;
 using CyneTec.IxleLixService;
 using System.Runtime.Serialization.Json;
 

@@ -12,7 +12,6 @@ using Android.Content;
 using Android.Graphics;
 using Android.Views;
 using Android.Widget;
-using Android.Webkit;
 using Android.Net;
 using Android.Runtime;
 using Android.Util;
@@ -20,7 +19,6 @@ using System.Threading;
 using System.Timers;
 
 
-using CyneTec.Eliminar;
 using System.Net.NetworkInformation;
 using CyneTec.IxleLixService;
 

@@ -16,7 +16,6 @@ using System.Runtime.Serialization.Json;
 
 
 
-using com.ixlelix.www;
 
 using SQLite;
 using System.IO;

@@ -18,21 +18,11 @@ using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
 
-using Android.App.Admin;
-using Android.Hardware;
-using Android.Provider;
-using Android.Telephony;
-using Android.Webkit;
-using static Android.Provider.Settings;
-using static Android.Provider.ContactsContract;
 using Android.Net;
-using Java.Net;
 using Java.Util;
 using System.Net.Http;
 using System.Text;
 using System.Net.Sockets;
-using Android.Telephony.Gsm;
-using Java.Text;
 using CyneTec.IxleLixService;
 
 namespace CyneTec

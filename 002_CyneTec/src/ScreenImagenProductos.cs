@@ -6,19 +6,13 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;
-using Android.Media;
 using Android.OS;
 using Android.Runtime;
-using Android.Text.Method;
 using Android.Util;
 using Android.Views;
-using Android.Webkit;
 using Android.Widget;
 using Java.IO;
-using Org.Json;
-using static Android.Net.Wifi.WifiEnterpriseConfig;
 using static Android.Views.View;
-using Orientation = Android.Content.Res.Orientation;
 using Uri = Android.Net.Uri;
 
 

@@ -13,13 +13,11 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Views.InputMethods;
-using Android.Webkit;
 using Android.Widget;
 using ZXing.Mobile;
 using CyneTec.IxleLixService;
 using Java.IO;
 using SQLite;
-using Xamarin.Android.Net;
 
 
 namespace CyneTec

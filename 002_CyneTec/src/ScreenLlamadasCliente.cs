@@ -8,7 +8,6 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 using Android.OS;
-using Android.Preferences;
 using CyneTec.IxleLixService;
 using Android.Widget;
 using Android.Views;

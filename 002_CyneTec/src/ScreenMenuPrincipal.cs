@@ -35,22 +35,42 @@ namespace CyneTec
                 ms.Dispose();
             }
 
+            // The section screens read these static lists with .Count on entry.
+            if (DatosLoginUsuario.ListaGastos == null)
+            {
+                DatosLoginUsuario.ListaGastos = new List<IxleLixService.DatosGastos>();
+            }
+            if (DatosLoginUsuario.ListaBusquedaClientes == null)
+            {
+                DatosLoginUsuario.ListaBusquedaClientes = new List<IxleLixService.Cliente2>();
+            }
+            if (DatosLoginUsuario.ListaProspectoss == null)
+            {
+                DatosLoginUsuario.ListaProspectoss = new List<IxleLixService.Lead>();
+            }
+
             DatosMenu datosMenu = datosLoginUsuario.ListaDatosMenu[0];
-            MostrarSeccion(Resource.Id.btTablero, datosMenu.Tablero);
-            MostrarSeccion(Resource.Id.btVentas, datosMenu.Ventas);
-            MostrarSeccion(Resource.Id.btClientes, datosMenu.Clientes);
-            MostrarSeccion(Resource.Id.btGastos, datosMenu.Gastos);
-            MostrarSeccion(Resource.Id.btReportes, datosMenu.Reportes);
-            MostrarSeccion(Resource.Id.btBodega, datosMenu.Bodega);
-            MostrarSeccion(Resource.Id.btProspectos, datosMenu.Prospectos);
-            MostrarSeccion(Resource.Id.btCredito, datosMenu.Credito);
-            MostrarSeccion(Resource.Id.btEntregas, datosMenu.Entregas);
-            MostrarSeccion(Resource.Id.btInventarios, datosMenu.Inventarios);
+            MostrarSeccion(Resource.Id.btTablero, datosMenu.Tablero, typeof(ScreenTablero));
+            MostrarSeccion(Resource.Id.btVentas, datosMenu.Ventas, typeof(ScreenVenta));
+            MostrarSeccion(Resource.Id.btClientes, datosMenu.Clientes, typeof(ScreenClientes), true);
+            MostrarSeccion(Resource.Id.btGastos, datosMenu.Gastos, typeof(ScreenGastos));
+            // The dashboard holds the reports as its tabs; the warehouse section is the catalogue.
+            MostrarSeccion(Resource.Id.btReportes, datosMenu.Reportes, typeof(ScreenTablero));
+            MostrarSeccion(Resource.Id.btBodega, datosMenu.Bodega, typeof(ScreenCatalogoProductos));
+            MostrarSeccion(Resource.Id.btProspectos, datosMenu.Prospectos, typeof(ScreenProspecto), false, true);
+            MostrarSeccion(Resource.Id.btCredito, datosMenu.Credito, typeof(ScreenBusquedaCredito));
+            MostrarSeccion(Resource.Id.btEntregas, datosMenu.Entregas, typeof(ScreenEntregas));
+            MostrarSeccion(Resource.Id.btInventarios, datosMenu.Inventarios, typeof(ScreenListaInventariosActivos));
         }
 
-        private void MostrarSeccion(int id, bool visible)
+        private void MostrarSeccion(int id, bool visible, Type pantalla, bool moduloClientes = false, bool moduloProspectos = false)
         {
-            FindViewById<Button>(id).Visibility = visible ? ViewStates.Visible : ViewStates.Gone;
+            Button boton = FindViewById<Button>(id);
+            boton.Visibility = visible ? ViewStates.Visible : ViewStates.Gone;
+            boton.Click += (sender, e) =>
+            {
+                AbrirSeccion(pantalla, moduloClientes, moduloProspectos);
+            };
         }
 
         /// <summary>

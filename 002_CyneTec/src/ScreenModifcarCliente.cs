@@ -15,15 +15,12 @@ using Java.Lang;
 using System.Threading;
 using System.Drawing;
 using System.Text;
-using Android.Provider;
 using System.ComponentModel;
 using Microcharts;
 using SkiaSharp;
 using Microcharts.Droid;
-using Android.Speech;
 using Android.Content.PM;
 using Android.Graphics;
-using Android.Locations;
 
 namespace CyneTec
 {

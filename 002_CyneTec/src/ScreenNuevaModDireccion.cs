@@ -704,7 +704,7 @@ namespace CyneTec
                     Otra = false;
                 }
 
-                EditText tfCP = FindViewById<EditText>(Resource.Id.TfCp);
+                tfCP = FindViewById<EditText>(Resource.Id.TfCp);
                 tfCP.TextChanged -= UpdateCP;
                 tfCP.TextChanged += UpdateCP;
                 var Colonia = FindViewById<LinearLayout>(Resource.Id.LayoutColonia);

@@ -18,14 +18,9 @@ using Android.Graphics;
 using Android.Bluetooth;
 using Android.Content;
 using Android.Content.PM;
-using Android.Preferences;
 using Android.Content.Res;
 using Android.Views;
 using Android.Widget;
-using Android.Support.V4.Widget;
-using Android.Support.V4.Content;
-using Android.Support.V4.App;
-using ZXing.Net.Mobile.Android;
 
 namespace CyneTec
 {

@@ -4,7 +4,6 @@ using System.IO;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.Database;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;

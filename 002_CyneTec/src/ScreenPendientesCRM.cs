@@ -11,7 +11,6 @@ using Android.OS;
 using System.Threading;
 using Android.Text;
 using Android.Util;
-using Android.Webkit;
 using CyneTec.IxleLixService;
 using System.Runtime.Serialization.Json;
 

@@ -12,17 +12,12 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using Android.Graphics;
 using Android.Content.PM;
-using Android.Provider;
-using SQLite.Net;
-using CyneTec.Classes;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using CyneTec.IxleLixService;
 using System.Linq;
-using Java.Security;
 using Java.IO;
 using System.Net.NetworkInformation;
-using Java.Net;
 using Net = System.Net;
 using System.Threading;
 

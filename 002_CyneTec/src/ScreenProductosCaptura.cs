@@ -16,7 +16,6 @@ using Java.Lang;
 using AlertDialog = Android.App.AlertDialog;
 using Exception = System.Exception;
 using Java.IO;
-using SignaturePad;
 using SQLite;
 using System.IO;
 using static Android.Widget.AdapterView;
@@ -24,10 +23,8 @@ using ZXing.Mobile;
 using ZXing.Common;
 using ZXing;
 using Android.Text;
-using Java.Nio.Channels;
 using Android.Views.InputMethods;
 using static Android.Widget.TextView;
-using static Android.Content.PM.ActivityInfo;
 using System.Runtime.Serialization.Json;
 using CyneTec.IxleLixService;
 using System.Net.NetworkInformation;
@@ -35,8 +32,6 @@ using System.Threading.Tasks;
 using System.Threading;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
-using static Android.App.WallpaperManager;
-using Xamarin.Android;
 using Android.Graphics.Drawables;
 
 namespace CyneTec

@@ -13,7 +13,6 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Android.Webkit;
 using Android.Bluetooth;
 
 

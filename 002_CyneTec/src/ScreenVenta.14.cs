@@ -11,10 +11,8 @@ using System.Runtime.Serialization.Json;
 using Android.App;
 using Android.Content;
 using Android.OS;
-using Android.Provider;
 using Android.Runtime;
 using Android.Views;
-using Android.Speech;
 
 using Android.Text;
 using Android.Widget;

@@ -7,10 +7,8 @@ using Android.Views;
 using Android.Widget;
 using CyneTec.IxleLixService;
 using System;
-using Clases_Generales;
 using System.Linq;
 using Android.Content.PM;
-using Google.Zxing.Client.Android;
 using static Android.Views.View;
 using System.Timers;
 using System.Threading;
@@ -23,7 +21,6 @@ using Android.Graphics;
 using Android.Bluetooth;
 using Java.Util;
 using Java.IO;
-using SkiaSharp.Views.Android;
 
 namespace CyneTec
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using Android.Runtime;
-using Android.Webkit;
 using System.Threading;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -30,9 +29,7 @@ using ZXing.Common;
 using ZXing;
 
 
-using SignaturePad;
 using CyneTec.IxleLixService;
-using Android.Print;
 using ZXing.Rendering;
 using AlertDialog = Android.App.AlertDialog;
 using Android.Content.PM;

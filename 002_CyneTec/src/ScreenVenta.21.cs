@@ -11,20 +11,13 @@ using Android.Widget;
 using Android.Util;
 using Android.Content.Res;
 using Android.Net;
-using Android.Database;
 using System.IO;
-using Java.Text;
 using ZXing.Mobile;
 using Android.Text;
-using Android.Text.Format;
-using Android.Media;
 using Android.Graphics;
 using Java.IO;
 using Microsoft.Win32.SafeHandles;
-using Android.Telephony;
 using CyneTec.IxleLixService;
-using static Android.Widget.ExpandableListView;
-using SignaturePad;
 
 namespace CyneTec
 {

@@ -13,14 +13,11 @@ using CyneTec.IxleLixService;
 using Color = Android.Graphics.Color;
 using Object = System.Object;
 using Android.Text;
-using Android.Views.Animations;
 using Android.Graphics;
-using Android.Media;
 using Microsoft.Win32;
 using System.Diagnostics;
 using System.Threading;
 using CyneTec.IxleLixService;
-using Android.Provider;
 
 namespace CyneTec
 {

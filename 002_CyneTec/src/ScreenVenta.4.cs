@@ -13,7 +13,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using Android.Webkit;
 using Android.Widget;
 using CyneTec.IxleLixService;
 using Uri = Android.Net.Uri;

@@ -10,15 +10,12 @@ using Android.Content.Res;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using Android.Database;
-using Android.Provider;
 using Android.Util;
 using System.Threading;
 using System.Runtime.Serialization.Json;
 using System.IO;
 
 using CyneTec.IxleLixService;
-using Android.Views.Animations;
 
 
 namespace CyneTec

@@ -13,9 +13,6 @@ using System.Threading;
 using CyneTec.IxleLixService;
 using Android.Graphics.Drawables;
 using Android.Graphics;
-using Objetos;
-using BI;
-using Android.Media;
 
 
 namespace CyneTec

@@ -11,20 +11,12 @@ using CyneTec.IxleLixService;
 using Android.Graphics;
 using ZXing;
 using System.Threading;
-using Java.Text;
-using SQLite.Net;
-using SQLite.Net.Platform.XamarinAndroid;
 using SQLiteNetExtensions.Extensions;
 using Android.Content;
 using Android.Views.InputMethods;
-using Android.Hardware;
 using System.Drawing.Imaging;
 using Android.Graphics.Drawables;
-using Android.Graphics.Drawables.Shapes;
-using Android.Database;
-using SkiaSharp.Views.Android;
 using SkiaSharp;
-using Android.Telephony;
 using System.Drawing.Text;
 
 namespace CyneTec

@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 using Android.OS;
-using Android.Support.V4.Content;
 using Android.Views;
 using Android.Widget;
 using System;
@@ -10,17 +9,13 @@ using System.Linq;
 using System.Threading;
 using Android.Util;
 using CyneTec.IxleLixService;
-using Java.Text;
 using Java.Util;
 using Android.Text;
-using Android.Text.Style;
 using Java.Lang;
 using Microcharts;
 using Microcharts.Droid;
 using SkiaSharp;
 using Color = Android.Graphics.Color;
-using Entry = Microcharts.Entry;
-using Android.Text.Format;
 
 namespace CyneTec
 {

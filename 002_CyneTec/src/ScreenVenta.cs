@@ -13,17 +13,13 @@ using Android.Net;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;
-using Android.Text.TextDirection;
 using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
 
 using Microsoft.Win32;
-using CyneTec.Adapters;
 using CyneTec.IxleLixService;
-using CyneTec.Utilities;
-using SQLite.Net;
 using ZXing.Mobile;
 
 namespace CyneTec

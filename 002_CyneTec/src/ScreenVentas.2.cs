@@ -9,45 +9,16 @@ using System;
 using System.IO;
 using System.Linq;
 using CyneTec.IxleLixService;
-using CyneTec.Data.Service;
-using CyneTec.Financiamiento;
 using System.Net.Sockets;
 
-using CyneTec.Utils;
-using CyneTec.Arca;
-using CyneTec.Periodos;
-using CyneTec.Catalogos;
-using CyneTec.Beneficios;
-using Android.Locations;
 using Android.Text;
 using Android.Bluetooth;
-using CyneTec.Reportes;
-using CyneTec.Liverpool;
-using CyneTec.Entregas;
-using CyneTec.UnCuadre;
-using Android.Provider;
-using Android.Text.Style;
 using Android.Graphics;
-using CyneTec.Listasdeprecios;
-using CyneTec.Globals;
-using CyneTec.Almacen;
-using CyneTec.Constants;
-using CyneTec.Altas;
 using ZXing.Mobile;
 using Android.Runtime;
-using Android.Graphics.Pdf;
-using CyneTec.PulsoMedico;
 using System.Drawing.Imaging;
-using Android.Service.Autofill;
-using Java.Sql;
-using Android.Nfc;
-using Javax.Security.Auth;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using static Android.Media.Session.MediaSession;
-using Java.Security;
-using Android.Renderscripts;
-using Android.Media;
 
 namespace CyneTec
 {

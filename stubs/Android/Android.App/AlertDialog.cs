@@ -8,7 +8,8 @@ namespace Android.App
 {
     public class AlertDialog : Dialog
     {
-        const int ButtonPositive = -1;
+        // The buttons in the order shown, by their Android numbers.
+        internal const int ButtonPositive = -1, ButtonNegative = -2;
 
         internal string Message;
         internal readonly SortedDictionary<int, Tuple<string, EventHandler<DialogClickEventArgs>>> Buttons =
@@ -20,6 +21,9 @@ namespace Android.App
 
         public void SetButton(string text, EventHandler<DialogClickEventArgs> handler) =>
             Buttons[ButtonPositive] = Tuple.Create(text, handler);
+
+        public void SetButton2(string text, EventHandler<DialogClickEventArgs> handler) =>
+            Buttons[ButtonNegative] = Tuple.Create(text, handler);
 
         internal void Press(EventHandler<DialogClickEventArgs> handler)
         {

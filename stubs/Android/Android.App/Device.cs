@@ -1,10 +1,14 @@
 // Stand-in for the device the app runs on: its one UI thread, a SynchronizationContext whose queue
 // the host runs (the service proxy's XAsync completions, StartActivity and Finish land there), the
-// back stack of activities and the dialogs on screen. It is idle when the queue is empty and no
-// asynchronous operation (AsyncOperationManager counts them here) is pending.
+// back stack of activities, the dialogs on screen, and the device's other apps: the intents started
+// for them (a call, a viewer) and those started for a result, which the host answers. It is idle
+// when the queue is empty and no asynchronous operation (AsyncOperationManager counts them here) is
+// pending.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Threading;
+using Android.Content;
 
 namespace Android.App
 {
@@ -19,6 +23,38 @@ namespace Android.App
         internal readonly List<Dialog> Dialogs = new List<Dialog>();
 
         internal Activity Top => Activities.Count == 0 ? null : Activities[Activities.Count - 1];
+
+        internal readonly Android.Views.IWindowManager WindowManager = new Android.Views.WindowManagerImpl();
+
+        // The app's assembly, where its Resource class is.
+        internal Assembly App;
+
+        // Intents for activities that are not the app's, in the order started.
+        internal readonly List<Intent> Started = new List<Intent>();
+
+        // Intents started for a result and not yet answered, oldest first.
+        internal readonly List<Request> Requests = new List<Request>();
+
+        internal class Request
+        {
+            internal Activity Caller;
+            internal int Code;
+            internal Intent Intent;
+        }
+
+        // The other app answers the oldest request: the caller gets the result in OnActivityResult.
+        // The system's "turn on Bluetooth?" screen turns it on when the user allows it. Call it on
+        // the UI thread.
+        internal void Answer(Result resultCode, Intent data)
+        {
+            if (Requests.Count == 0)
+                throw new ArgumentException("No activity was started for a result");
+            Request request = Requests[0];
+            Requests.RemoveAt(0);
+            if (request.Intent.Action == Android.Bluetooth.BluetoothAdapter.ActionRequestEnable && resultCode == Result.Ok)
+                Android.Bluetooth.BluetoothAdapter.DefaultAdapter.Enable();
+            request.Caller.DeliverResult(request.Code, resultCode, data);
+        }
 
         public override void Post(SendOrPostCallback d, object state)
         {

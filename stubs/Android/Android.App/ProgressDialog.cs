@@ -1,21 +1,19 @@
 // Stand-in for Android.App.ProgressDialog: a "please wait" dialog with title and message that Back
-// does not close.
+// does not close when made by Show.
 using Android.Content;
 
 namespace Android.App
 {
     public class ProgressDialog : AlertDialog
     {
-        ProgressDialog(Context context) : base(context)
-        {
-            Cancelable = false;
-        }
+        public ProgressDialog(Context context) : base(context) { }
 
         public static ProgressDialog Show(Context context, string title, string message)
         {
             var dialog = new ProgressDialog(context);
             dialog.SetTitle(title);
             dialog.SetMessage(message);
+            dialog.SetCancelable(false);
             dialog.Show();
             return dialog;
         }

@@ -3,6 +3,7 @@ namespace Android.Content.PM
 {
     public enum ScreenOrientation
     {
+        Landscape = 0,
         Portrait = 1,
     }
 }

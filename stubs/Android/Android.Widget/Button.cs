@@ -6,6 +6,9 @@ namespace Android.Widget
 {
     public class Button : TextView
     {
-        public Button(Context context) : base(context) { }
+        public Button(Context context) : base(context)
+        {
+            Clickable = true;
+        }
     }
 }

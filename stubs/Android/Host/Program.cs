@@ -1,12 +1,13 @@
 // The console host: plays the Android device for the app. Usage: mono AndroidHost.exe <app .dll>,
 // then one command a line on standard input; the screen is printed at the start and after each.
 using System;
+using System.Globalization;
 
 namespace AndroidHost
 {
     static class Program
     {
-        const string Commands = "commands: tap ID | type ID TEXT | button TEXT | back | show | quit";
+        const string Commands = "commands: tap ID | type ID TEXT | pick ID ROW | date YYYY-MM-DD | time HH:MM | scan CODE | button TEXT | answer ok [URI] | answer cancel | back | show | quit";
 
         static int Main(string[] args)
         {
@@ -29,6 +30,11 @@ namespace AndroidHost
                     {
                         case "tap": host.Tap(rest); break;
                         case "type": host.Type(words.Length > 1 ? words[1] : "", words.Length > 2 ? words[2] : ""); break;
+                        case "pick": host.Pick(words.Length > 1 ? words[1] : "", words.Length > 2 && int.TryParse(words[2], out int row) ? row : -1); break;
+                        case "date": host.Date(DateTime.ParseExact(rest, "yyyy-MM-dd", CultureInfo.InvariantCulture)); break;
+                        case "time": host.Time(TimeSpan.ParseExact(rest, "hh\\:mm", CultureInfo.InvariantCulture)); break;
+                        case "scan": host.Scan(rest); break;
+                        case "answer": host.Answer(words.Length > 1 && words[1] == "ok", words.Length > 2 ? words[2] : null); break;
                         case "button": host.Button(rest); break;
                         case "back": host.Back(); break;
                         case "show": host.WaitIdle(); break;
@@ -39,7 +45,7 @@ namespace AndroidHost
                 }
                 catch (Exception e)
                 {
-                    Console.WriteLine("error: " + (e is ArgumentException ? e.Message : e.ToString()));
+                    Console.WriteLine("error: " + (e is ArgumentException || e is FormatException ? e.Message : e.ToString()));
                 }
                 Console.WriteLine(host.Show());
             }
