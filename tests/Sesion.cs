@@ -14,6 +14,7 @@ namespace CyneTec.Tests
         public Sesion()
         {
             Environment.SetEnvironmentVariable("IXLELIX_URL", Servidor.Url);
+            Environment.SetEnvironmentVariable("IXLELIX_REPORTES_URL", Servidor.Almacen.DireccionPaginas + "VisorReportes2.aspx");
             Host.Start(typeof(MainActivity).Assembly);
         }
 

@@ -121,7 +121,7 @@ namespace CyneTec
 
 						proxi.ObtenerPorcentajeCotizarLeadCompleted -= new ObtenerPorcentajeCotizarLeadCompletedEventHandler(Proxi_ObtenerPorcentajeCotizadorLeadCompleted);
 						proxi.ObtenerPorcentajeCotizarLeadCompleted += new ObtenerPorcentajeCotizarLeadCompletedEventHandler(Proxi_ObtenerPorcentajeCotizadorLeadCompleted);
-						proxi.ObtenerPorcentajeCotizarLeadAsync("<service-key>" + IdLead.ToString(), IdLead, true);
+						proxi.ObtenerPorcentajeCotizarLeadAsync("<service-key>" + IdLead.ToString(), IdLead, true, new object());
 
 
 
@@ -134,7 +134,7 @@ namespace CyneTec
 
 						proxi.ObtenerPorcentajeCotizarClienteCompleted -= new ObtenerPorcentajeCotizarClienteCompletedEventHandler(Proxi_ObtenerPorcentajeCotizadorClienteCompleted);
 						proxi.ObtenerPorcentajeCotizarClienteCompleted += new ObtenerPorcentajeCotizarClienteCompletedEventHandler(Proxi_ObtenerPorcentajeCotizadorClienteCompleted);
-						proxi.ObtenerPorcentajeCotizarClienteAsync("<service-key>" + IdCliente.ToString(), IdCliente, true);
+						proxi.ObtenerPorcentajeCotizarClienteAsync("<service-key>" + IdCliente.ToString(), IdCliente, true, new object());
 
 						
 
@@ -287,7 +287,7 @@ namespace CyneTec
 					proxi.Timeout = 90000;
 					proxi.ObtenerVendedoresCompleted -= new ObtenerVendedoresCompletedEventHandler(Proxi_ObtenerVendedoresCompleted1);
 					proxi.ObtenerVendedoresCompleted += new ObtenerVendedoresCompletedEventHandler(Proxi_ObtenerVendedoresCompleted1);
-					proxi.ObtenerVendedoresAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true);
+					proxi.ObtenerVendedoresAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true, new object());
 
 				}
 

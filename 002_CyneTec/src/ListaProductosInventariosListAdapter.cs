@@ -112,9 +112,6 @@ namespace CyneTec
                     {
                         textConteo.SetText(item.Conteo3.ToString(), TextView.BufferType.Normal);
                     }
-                    // This runs after the selection above, so the Conteo column always ends up
-                    // showing Conteo1 whatever numconteo is.
-                    textConteo.SetText(item.Conteo1.ToString(), TextView.BufferType.Normal);
 
                     //Diferencias
                     TextView textDiferencia = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListDiferencia) as TextView;
@@ -148,9 +145,6 @@ namespace CyneTec
                     {
                         textConteo.SetText(item.Conteo3.ToString(), TextView.BufferType.Normal);
                     }
-                    // Same as the new-view branch: Conteo1 overwrites whichever count was chosen
-                    // just above.
-                    textConteo.SetText(item.Conteo1.ToString(), TextView.BufferType.Normal);
 
 
                     //Diferencias

@@ -333,9 +333,10 @@ namespace CyneTec
             try
             {
                 // Reached through the web-service completion event, so it must not assume the
-                // screen still shows the same product. prodVentas may be null here if no product
-                // came from the session, which ends in the catch.
-                prodVentas.Marbete = tfMarbeteCapturaManualInventario.Text.Trim();
+                // screen still shows the same product. prodVentas is null until a product came
+                // back from the detail screen.
+                if (prodVentas != null)
+                    prodVentas.Marbete = tfMarbeteCapturaManualInventario.Text.Trim();
                 IdCategoriaProducto = e.ObtenerCategoriaProductoResult;
                 datosLoginUsuario.IdCategoriaProducto = IdCategoriaProducto;
 

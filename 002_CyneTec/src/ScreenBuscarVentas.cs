@@ -261,7 +261,7 @@ namespace CyneTec
 			proxi.Timeout = 90000;
 			proxi.ObtenerCotizacionesCompleted -= proxi_ObtenerCotizacionesCompleted;
 			proxi.ObtenerCotizacionesCompleted += new IxleLixService.ObtenerCotizacionesCompletedEventHandler(proxi_ObtenerCotizacionesCompleted);
-			proxi.ObtenerCotizacionesAsync("<SERVICE_KEY>" + IdUsuario, IdUsuario, true, "", "", true);
+			proxi.ObtenerCotizacionesAsync("<SERVICE_KEY>" + IdUsuario, IdUsuario, true, "", "", new object());
 		}
 
 		private View CreateTabView(string tag)

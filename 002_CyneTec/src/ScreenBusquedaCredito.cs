@@ -290,6 +290,8 @@ namespace CyneTec
             // Every service call sends a key built as "CLAVE_SERVICIO" followed by the user id,
             // together with the id and its specified flag.
             proxi.ObtenerMaximoRetrasoLetraAsync(("CLAVE_SERVICIO"+IdUsuario.ToString()), (int)IdUsuario, true);
+            // Each load goes on its own client: one client takes one pending request.
+            proxi = new IxleLixService.IxleLixService();
             proxi.Timeout = 90000;
             // The handler is removed before it is added, so this method is never attached twice to
             // the same proxy.
@@ -301,16 +303,19 @@ namespace CyneTec
             // state and has already restored or requested the lists.
             if (IndexTab == null)
             {
+                proxi = new IxleLixService.IxleLixService();
                 proxi.ObtenerLetrasPorVencerCompleted += (object sender, ObtenerLetrasPorVencerCompletedEventArgs e) =>
                 {
                     Proxi_ObtenerLetrasPorVencerCompleted(sender, e);
                 };
                 proxi.ObtenerLetrasPorVencerAsync(("CLAVE_SERVICIO" + IdUsuario.ToString()), (int)IdUsuario, true, "", HastaDiasPorVencer, true);
+                proxi = new IxleLixService.IxleLixService();
                 proxi.ObtenerCreditosPorAprobarCompleted += (object sender, ObtenerCreditosPorAprobarCompletedEventArgs e) =>
                 {
                     Proxi_ObtenerCreditosPorAprobarCompleted(sender, e);
                 };
                 proxi.ObtenerCreditosPorAprobarAsync(("CLAVE_SERVICIO" + IdUsuario.ToString()), IdUsuario, true);
+                proxi = new IxleLixService.IxleLixService();
                 proxi.ObtenerLetrasVencidasCompleted += (object sender, ObtenerLetrasVencidasCompletedEventArgs e) =>
                 {
                     Proxi_ObtenerLetrasVencidasCompleted(sender, e);
@@ -320,6 +325,7 @@ namespace CyneTec
                 proxi.ObtenerLetrasVencidasAsync(("CLAVE_SERVICIO" + IdUsuario.ToString()), (int)IdUsuario, true, "", 1, true, 30, true);
             }
 
+            proxi = new IxleLixService.IxleLixService();
             proxi.Timeout = 90000;
             proxi.ObtenerFormasPagoTipoVentaCompleted += (object sender, ObtenerFormasPagoTipoVentaCompletedEventArgs e) =>
             {

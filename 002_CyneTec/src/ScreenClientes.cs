@@ -115,13 +115,13 @@ namespace CyneTec
             proxi.Timeout = 90000;
             proxi.ValidarUsuarioModificarClienteCompleted -= Proxi_ValidarUsuarioModificarClienteCompleted;
             proxi.ValidarUsuarioModificarClienteCompleted += Proxi_ValidarUsuarioModificarClienteCompleted;
-            // Both calls run at the same time and both completion handlers may write
-            // ModificarCliente. Whichever response arrives last decides the value used by later
-            // screens.
+            // Both calls run at the same time on this proxy, so the second one carries its own
+            // userState. Both completion handlers may write ModificarCliente. Whichever response
+            // arrives last decides the value used by later screens.
             proxi.ValidarUsuarioModificarClienteAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true);
             proxi.ObtenerConfiguracionUsuariosClienteCompleted -= Proxi_ObtenerConfiguracionUsuariosClienteCompleted;
             proxi.ObtenerConfiguracionUsuariosClienteCompleted += Proxi_ObtenerConfiguracionUsuariosClienteCompleted;
-            proxi.ObtenerConfiguracionUsuariosClienteAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true);
+            proxi.ObtenerConfiguracionUsuariosClienteAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true, "Configuracion");
 
 
 
@@ -217,6 +217,7 @@ namespace CyneTec
                 {
                     this.btNuevoCliente.Enabled = true;
                 });
+                dialogo.Show();
             }
             else
             {

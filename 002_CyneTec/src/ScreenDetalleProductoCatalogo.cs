@@ -291,15 +291,16 @@ namespace CyneTec
 			}
 
 			// All three events are hooked on whichever proxy instance is current, so the stock and
-			// list-price calls share the instance created in the branch above.
+			// list-price calls share the instance created in the branch above; calls running at once
+			// on one instance each need their own userState.
 			proxi.ObtenerExistenciaPorSucursalCompleted -= Proxi_ObtenerExistenciaPorSucursalCompleted;
 			proxi.ObtenerExistenciaPorSucursalCompleted += Proxi_ObtenerExistenciaPorSucursalCompleted;
-			proxi.ObtenerExistenciaPorSucursalAsync("API_KEY_PLACEHOLDER" + IdProducto.ToString(), IdProducto, true);
+			proxi.ObtenerExistenciaPorSucursalAsync("API_KEY_PLACEHOLDER" + IdProducto.ToString(), IdProducto, true, "Existencias");
 
 
 			proxi.ObtenerPrecioPorListaPreciosCompleted -= Proxi_ObtenerPrecioPorListaPreciosCompleted;
 			proxi.ObtenerPrecioPorListaPreciosCompleted += Proxi_ObtenerPrecioPorListaPreciosCompleted;
-			proxi.ObtenerPrecioPorListaPreciosAsync("API_KEY_PLACEHOLDER" + IdProducto.ToString(), IdProducto, true);
+			proxi.ObtenerPrecioPorListaPreciosAsync("API_KEY_PLACEHOLDER" + IdProducto.ToString(), IdProducto, true, "Precios");
 		}
 
 		/// <summary>

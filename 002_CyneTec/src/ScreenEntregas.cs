@@ -153,11 +153,12 @@ namespace CyneTec
 
             // Only the first configuration row is read. Its NoPoderEntregarConSaldo decides
             // whether tapping an order with a balance due offers payment instead of delivery.
+            // This call runs on the same proxy while the orders load, so it has its own userState.
             proxi.ObtenerConfiguracionUsuariosBodegaCompleted += delegate (Object sender, ObtenerConfiguracionUsuariosBodegaCompletedEventArgs args)
             {
                 datosLoginUsuario.NoPoderEntregarConSaldo = args.Result[0].NoPoderEntregarConSaldo;
             };
-            proxi.ObtenerConfiguracionUsuariosBodegaAsync("<CLAVE_SERVICIO>" + IdUsuario.ToString(), IdUsuario,true);
+            proxi.ObtenerConfiguracionUsuariosBodegaAsync("<CLAVE_SERVICIO>" + IdUsuario.ToString(), IdUsuario,true, "Bodega");
 
             btBuscarCliente.Click -= BtBuscarCliente_Click;
             btBuscarCliente.Click += BtBuscarCliente_Click;

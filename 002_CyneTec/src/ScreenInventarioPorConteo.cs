@@ -175,13 +175,13 @@ namespace CyneTec
             {
                 proxi.ValidarLocalizacionBodegaCompleted -= Proxi_ValidarLocalizacionBodegaCompleted;
                 proxi.ValidarLocalizacionBodegaCompleted += Proxi_ValidarLocalizacionBodegaCompleted;
-                proxi.ValidarLocalizacionBodegaAsync("<SERVICE_KEY>" + IdUsuario.ToString(), IdUsuario, true);
+                proxi.ValidarLocalizacionBodegaAsync("<SERVICE_KEY>" + IdUsuario.ToString(), IdUsuario, true, new object());
             }
             proxi.ObtenerReportesInventariosDetallePorUsuarioCompleted -= Proxi_ObtenerReportesInventariosDetallePorUsuarioCompleted;
             proxi.ObtenerReportesInventariosDetallePorUsuarioCompleted += Proxi_ObtenerReportesInventariosDetallePorUsuarioCompleted;
             // These three requests are started without waiting for each other, so their completion
             // handlers may run in any order.
-            proxi.ObtenerReportesInventariosDetallePorUsuarioAsync("<SERVICE_KEY>" + ObjInventarios.IdReporteInventario.ToString(), ObjInventarios.IdReporteInventario, true, ObjInventarios.NumConteos, true, IdUsuario, true);
+            proxi.ObtenerReportesInventariosDetallePorUsuarioAsync("<SERVICE_KEY>" + ObjInventarios.IdReporteInventario.ToString(), ObjInventarios.IdReporteInventario, true, ObjInventarios.NumConteos, true, IdUsuario, true, new object());
         }
 
         private void Proxi_ObtenerReportesInventariosDetallePorUsuarioCompleted(object sender, ObtenerReportesInventariosDetallePorUsuarioCompletedEventArgs args)

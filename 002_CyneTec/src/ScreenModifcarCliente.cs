@@ -180,14 +180,15 @@ namespace CyneTec
             proxi.Timeout = 90000;
             proxi.ObtenerRutasEmpresaCompleted -= proxi_ObtenerRutasEmpresaCompleted;
             proxi.ObtenerRutasEmpresaCompleted += proxi_ObtenerRutasEmpresaCompleted;
-            // Route and price-list calls are started on the same instance. The later branches then
-            // replace proxi, and those calls are still handled by the handlers attached here.
+            // Route and price-list calls are started on the same instance, so the second one carries
+            // its own userState. The later branches then replace proxi, and those calls are still
+            // handled by the handlers attached here.
             proxi.ObtenerRutasEmpresaAsync("YOUR_SERVICE_KEY" + IdUsuario.ToString(), IdUsuario, true);
 
             proxi.Timeout = 90000;
             proxi.ObtenerPreciosPorListaCompleted -= proxi_ObtenerPreciosPorListaCompleted;
             proxi.ObtenerPreciosPorListaCompleted += proxi_ObtenerPreciosPorListaCompleted;
-            proxi.ObtenerPreciosPorListaAsync("YOUR_SERVICE_KEY" + IdUsuario.ToString(), IdUsuario, true);
+            proxi.ObtenerPreciosPorListaAsync("YOUR_SERVICE_KEY" + IdUsuario.ToString(), IdUsuario, true, "PreciosPorLista");
 
             // Edit mode needs both an existing customer id and the Modificar flag. Any other case
             // sets the form up for a new customer.

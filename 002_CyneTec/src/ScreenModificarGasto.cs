@@ -190,24 +190,25 @@ namespace CyneTec
             proxi.ValidarBeneficiarioGastosAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true);
             // A new expense loads the category, payment method and branch lists straight away. An
             // existing expense loads them in Proxi_ObtenerDatosGastoCompleted, after its stored
-            // Ids are known, so each spinner can preselect the saved item.
+            // Ids are known, so each spinner can preselect the saved item. The calls run at once on
+            // one proxy, so each has its own userState.
             if (IdGasto == 0)
             {
                 proxi.ObtenerCategoriaGastosCompleted += (sender, args) => Proxi_ObtenerCategoriaGastosCompleted(sender, args);
-                proxi.ObtenerCategoriaGastosAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true);
+                proxi.ObtenerCategoriaGastosAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true, "Categorias");
 
                 proxi.ObtenerFormasPagoCompleted += (sender, args) => Proxi_ObtenerFormasPagoCompleted(sender, args);
-                proxi.ObtenerFormasPagoAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true);
+                proxi.ObtenerFormasPagoAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true, "FormasPago");
 
                 proxi.ObtenerSucursalesCompleted += (sender, args) => Proxi_ObtenerSucursalesCompleted(sender, args);
-                proxi.ObtenerSucursalesAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true);
+                proxi.ObtenerSucursalesAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true, "Sucursales");
 
             }
             if (IdGasto != 0)
             {
                 aler2 = ProgressDialog.Show(this, "Gastos...", "Obteniendo datos...");
                 proxi.ObtenerDatosGastoCompleted += (sender, args) => Proxi_ObtenerDatosGastoCompleted(sender, args);
-                proxi.ObtenerDatosGastoAsync("<service-key>" + IdGasto.ToString(), IdGasto, true);
+                proxi.ObtenerDatosGastoAsync("<service-key>" + IdGasto.ToString(), IdGasto, true, "Gasto");
             }
             else
             {
@@ -224,9 +225,9 @@ namespace CyneTec
                 CampoMonto_FocusChange();                
             };
 
-	    // With ModificarGastos set and an existing expense, the screen becomes read-only: no save
-	    // or pay button and every input disabled.
-	    if (datosLoginUsuario.ModificarGastos && datosLoginUsuario.IdGasto!=0) {
+	    // Without ModificarGastos, an existing expense is read-only: no save or pay button and
+	    // every input disabled.
+	    if (!datosLoginUsuario.ModificarGastos && datosLoginUsuario.IdGasto!=0) {
                 btGuardarGasto.Visibility = Android.Views.ViewStates.Gone;
                 btNuevoConcepto.Enabled = false;
                 btPagarGasto.Visibility = Android.Views.ViewStates.Gone;

@@ -65,6 +65,9 @@ namespace CyneTec
             }
             IdUsuario = datosLoginUsuario.IdUsuario;
             IdLead = datosLoginUsuario.IdLead;
+            // ScreenCita comes back here with CITA still set; left set, saving an appointment
+            // opened from ScreenPendientesCRM would open ScreenCita over the pending list.
+            datosLoginUsuario.CITA = false;
 
             tfNombre = FindViewById<EditText>(Resource.Id.tfNombre);
             tfApellidoPat = FindViewById<EditText>(Resource.Id.tfApPaterno);

@@ -614,8 +614,9 @@ namespace CyneTec
                 proxi.ObtenerRegimenFiscalSATCompleted -= Proxi_ObtenerRegimenFiscalSATCompleted;
                 proxi.ObtenerRegimenFiscalSATCompleted += Proxi_ObtenerRegimenFiscalSATCompleted;
                 // The regime list is requested after IdRegimenFiscal is set, so the saved regime
-                // can be selected when the list arrives.
-                proxi.ObtenerRegimenFiscalSATAsync("SERVICE_KEY");
+                // can be selected when the list arrives. proxi may still run the colonias lookup
+                // that setting tfCP started, so this call carries its own userState.
+                proxi.ObtenerRegimenFiscalSATAsync("SERVICE_KEY", "RegimenFiscal");
 
                 var tf = FindViewById<TextView>(Resource.Id.editText19);
                 tf.TextChanged += UpdateCP;

@@ -690,7 +690,9 @@ namespace CyneTec
 
                 proxi.ObtenerRegimenFiscalSATCompleted -= Proxi_ObtenerRegimenFiscalSATCompleted;
                 proxi.ObtenerRegimenFiscalSATCompleted += Proxi_ObtenerRegimenFiscalSATCompleted;
-                proxi.ObtenerRegimenFiscalSATAsync(PassWord);
+                // proxi may still run the colonias lookup that setting tfCP started, so this call
+                // carries its own userState.
+                proxi.ObtenerRegimenFiscalSATAsync(PassWord, "RegimenFiscal");
 
                 // A stored address with no neighbourhood id was typed in by hand. Otra makes
                 // proxi_ObtenerColoniasCompleted keep the free text field instead of replacing it

@@ -233,7 +233,7 @@ namespace CyneTec
             {
                 proxi.Timeout = 90000;
                 proxi.ObtenerDatosLeadsCompleted += Proxi_ObtenerDatosLeadsCompleted;
-                proxi.ObtenerDatosLeadsAsync("SERVICE_KEY"+IdLead.ToString(),IdLead, true);
+                proxi.ObtenerDatosLeadsAsync("SERVICE_KEY"+IdLead.ToString(),IdLead, true, new object());
             }
             else if (IdLead == 0 && !modificar && IdCategoria == 2)
             {
@@ -250,13 +250,13 @@ namespace CyneTec
                 LayoutNacimiento.Visibility = ViewStates.Visible;
                 proxi.Timeout = 90000;
                 proxi.ObtenerResonsablesLeadsCompleted += Proxi_ObtenerResonsablesLeadsCompleted;
-                proxi.ObtenerResonsablesLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);
+                proxi.ObtenerResonsablesLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true, new object());
                 proxi.Timeout = 90000;
                 proxi.ObtenerFasesLeadsCompleted += Proxi_ObtenerFasesLeadsCompleted;
-                proxi.ObtenerFasesLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);
+                proxi.ObtenerFasesLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true, new object());
                 proxi.Timeout = 90000;
                 proxi.ObtenerOrigenLeadsCompleted += Proxi_ObtenerOrigenLeadsCompleted;
-                proxi.ObtenerOrigenLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);
+                proxi.ObtenerOrigenLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true, new object());
 
 
             }
@@ -264,7 +264,7 @@ namespace CyneTec
             {
                 proxi.Timeout = 90000;
                 proxi.ObtenerDatosClientesCompleted += proxi_ObtenerDatosClientesCompleted;
-                proxi.ObtenerDatosClientesAsync("SERVICE_KEY"+IdCliente.ToString(),IdCliente, true);
+                proxi.ObtenerDatosClientesAsync("SERVICE_KEY"+IdCliente.ToString(),IdCliente, true, new object());
             }
             else if (!modificar && IdLead == 0)
             {
@@ -277,7 +277,7 @@ namespace CyneTec
                 tfNoCliente.Enabled = true;
                 proxi.Timeout = 90000;
                 proxi.ObtenerNoClienteAutomaticoCompleted += proxi_ObtenerNoClienteAutomaticoCompleted;
-                proxi.ObtenerNoClienteAutomaticoAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);
+                proxi.ObtenerNoClienteAutomaticoAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true, new object());
 
             }
             else
@@ -285,7 +285,7 @@ namespace CyneTec
                 tfNoCliente.Enabled = true;
                 proxi.Timeout = 90000;
                 proxi.ObtenerNoClienteAutomaticoCompleted += proxi_ObtenerNoClienteAutomaticoCompleted;
-                proxi.ObtenerNoClienteAutomaticoAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);
+                proxi.ObtenerNoClienteAutomaticoAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true, new object());
 
             }
             if (datosLoginUsuario.ModificarCliente == false && IdCliente != 0)
@@ -342,7 +342,7 @@ namespace CyneTec
              };
             proxi.Timeout = 90000;
             proxi.ObtenerPreciosPorListaCompleted += proxi_ObtenerPreciosPorListaCompleted;
-            proxi.ObtenerPreciosPorListaAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);
+            proxi.ObtenerPreciosPorListaAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true, new object());
 
         }
 

@@ -352,12 +352,15 @@ namespace CyneTec
             proxi.ObtenerSucursalesReportesCompleted -= Proxi_ObtenerSucursalesCompleted;
             proxi.ObtenerSucursalesReportesCompleted += Proxi_ObtenerSucursalesCompleted;
             // The branch list, the year list and the executive summary are all asked for at
-            // start-up on one client. Each reply is routed by its own completion event.
+            // start-up, each on its own client: one client takes one pending request.
             proxi.ObtenerSucursalesReportesAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true);
+            proxi = new IxleLixService.IxleLixService();
             proxi.Timeout = 90000;
             proxi.ObtenerAnoVentasCompleted -= Proxi_ObtenerAnoVentasCompleted;
             proxi.ObtenerAnoVentasCompleted += Proxi_ObtenerAnoVentasCompleted;
             proxi.ObtenerAnoVentasAsync("SERVICE_KEY_PLACEHOLDER"+IdUsuario, IdUsuario, true);
+            proxi = new IxleLixService.IxleLixService();
+            proxi.Timeout = 90000;
 
             proxi.ObtenerReporteVentasVSIngresosCompleted -= Proxi_ObtenerReporteVentasVSIngresosCompleted;
             proxi.ObtenerReporteVentasVSIngresosCompleted += Proxi_ObtenerReporteVentasVSIngresosCompleted;
@@ -375,6 +378,7 @@ namespace CyneTec
                 if (aler1 != null)
                 {
                     aler1.Dismiss();
+                    aler1 = null;
                 }
                 if (e.Error == null)
                 {
@@ -1046,6 +1050,7 @@ namespace CyneTec
 
             aler1 = ProgressDialog.Show(this, "Reportes...", "Cargando información...");
             
+            proxi = new IxleLixService.IxleLixService();
             proxi.ObtenerReporteVentasVSIngresosCompleted -= Proxi_ObtenerReporteVentasVSIngresosCompleted;
             proxi.ObtenerReporteVentasVSIngresosCompleted += Proxi_ObtenerReporteVentasVSIngresosCompleted;
             proxi.ObtenerReporteVentasVSIngresosAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true, FechaInicioEjecutivo, true, FechaFinEjecutivo.AddDays(1), true, SucursalEjecutivo);
@@ -1256,6 +1261,7 @@ namespace CyneTec
             {
                 aler3 = ProgressDialog.Show(this, "Reportes...", "Cargando información...");
                 FechaEntrega = DateTime.SpecifyKind(DateTime.Parse(FechaEntrega.ToShortDateString()), DateTimeKind.Utc);
+                proxi = new IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
                 proxi.ObtenerReporteCierreDiarioCompleted -= Proxi_ObtenerReporteCierreDiarioCompleted;
                 proxi.ObtenerReporteCierreDiarioCompleted += Proxi_ObtenerReporteCierreDiarioCompleted;
@@ -2143,6 +2149,7 @@ namespace CyneTec
                 if (aler1 != null)
                 {
                     aler1.Dismiss();
+                    aler1 = null;
                 }
                 List<ReporteVentasProductos2Movil> lista = e.Result.ToList();
 
@@ -2155,6 +2162,7 @@ namespace CyneTec
                 if (aler1 != null)
                 {
                     aler1.Dismiss();
+                    aler1 = null;
                 }
                 
             }

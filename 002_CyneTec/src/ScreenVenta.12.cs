@@ -328,13 +328,13 @@ namespace CyneTec
                     TotalMinimo = TotalMinimo + ListaProductosVenta[i].PrecioMinimo * ListaProductosVenta[i].Cantidad;
                 }
 
-                Android.Widget.EditText tfSubTotal = FindViewById<Android.Widget.EditText>(Resource.Id.textViewproductosSubTotal);
+                Android.Widget.EditText tfSubTotal = FindViewById<Android.Widget.EditText>(Resource.Id.tfSubTotal);
 
                 Android.Widget.EditText tfIva = FindViewById<Android.Widget.EditText>(Resource.Id.tfIva);
 
                 Android.Widget.EditText tfSaldo = FindViewById<Android.Widget.EditText>(Resource.Id.tfSaldo);
 
-                Android.Widget.EditText tfDescuento = FindViewById<Android.Widget.EditText>(Resource.Id.tfDescuento);
+                Android.Widget.EditText tfDescuento = FindViewById<Android.Widget.EditText>(Resource.Id.tvDescuento);
 
                 // The discount field must hold a number once "$", "Q" and "Ȑ" are removed;
                 // otherwise Convert throws and the catch block logs the error.
@@ -431,13 +431,13 @@ namespace CyneTec
                     TotalMinimo = TotalMinimo + ListaProductosVenta[i].PrecioMinimo * ListaProductosVenta[i].Cantidad;
                 }
 
-                Android.Widget.EditText tfSubTotal = FindViewById<Android.Widget.EditText>(Resource.Id.textViewproductosSubTotal);
+                Android.Widget.EditText tfSubTotal = FindViewById<Android.Widget.EditText>(Resource.Id.tfSubTotal);
 
                 Android.Widget.EditText tfIva = FindViewById<Android.Widget.EditText>(Resource.Id.tfIva);
 
                 Android.Widget.EditText tfSaldo = FindViewById<Android.Widget.EditText>(Resource.Id.tfSaldo);
 
-                Android.Widget.EditText tfDescuento = FindViewById<Android.Widget.EditText>(Resource.Id.tfDescuento);
+                Android.Widget.EditText tfDescuento = FindViewById<Android.Widget.EditText>(Resource.Id.tvDescuento);
 
                 decimal auxDescuento = Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("Ȑ", ""));
 

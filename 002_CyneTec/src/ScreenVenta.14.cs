@@ -649,6 +649,7 @@ namespace CyneTec
                             // slot can add a toast, so a promotion with several rewards can show
                             // several toasts.
                             IdPromocionAplicada = Promociones[ip].IdPromocion;
+                            datosLoginUsuario.IdPromocionAplicada = IdPromocionAplicada;
                             break;
                         }
 
@@ -716,6 +717,7 @@ namespace CyneTec
                         }
 
                         IdPromocionAplicada = 0;
+                        datosLoginUsuario.IdPromocionAplicada = IdPromocionAplicada;
                     }
                 }
 

@@ -99,7 +99,7 @@ namespace CyneTec
 
             proxi.ObtenerConfiguracionUsuariosClienteCompleted -= Proxi_ObtenerConfiguracionUsuariosClienteCompleted;
             proxi.ObtenerConfiguracionUsuariosClienteCompleted += Proxi_ObtenerConfiguracionUsuariosClienteCompleted;
-            proxi.ObtenerConfiguracionUsuariosClienteAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true);
+            proxi.ObtenerConfiguracionUsuariosClienteAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true, new object());
             btBuscarCliente.Click -= BtBuscarCliente_Click;
             btBuscarCliente.Click += BtBuscarCliente_Click;
 
@@ -256,7 +256,7 @@ namespace CyneTec
                     proxi.Timeout = 90000;
                     proxi.ObtenerNombresClientesLeadsCompleted -= proxi_ObtenerNombresClientesLeadsCompleted;
                     proxi.ObtenerNombresClientesLeadsCompleted += proxi_ObtenerNombresClientesLeadsCompleted;
-                    proxi.ObtenerNombresClientesLeadsAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true);
+                    proxi.ObtenerNombresClientesLeadsAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true, new object());
              
                     if (IdVenta == 0 && IdCotizacion == 0) {
                         Inicializar_Variables_ListaProductos();

@@ -51,7 +51,7 @@ namespace CyneTec
                         proxi.ObtenerDireccionesLeadsAsync("SERVICE_KEY_PREFIX" + IdLead.ToString(), IdLead, true);
                         proxi.ObtenerPorcentajeCotizarLeadCompleted -= Proxi_ObtenerPorcentajeCotizadorLeadCompleted;
                         proxi.ObtenerPorcentajeCotizarLeadCompleted += Proxi_ObtenerPorcentajeCotizadorLeadCompleted;
-                        proxi.ObtenerPorcentajeCotizarLeadAsync("SERVICE_KEY_PREFIX" + IdLead.ToString(), IdLead, true);
+                        proxi.ObtenerPorcentajeCotizarLeadAsync("SERVICE_KEY_PREFIX" + IdLead.ToString(), IdLead, true, new object());
                     }
                     else
                     {
@@ -61,7 +61,7 @@ namespace CyneTec
                         proxi.ObtenerDireccionesClientesAsync("SERVICE_KEY_PREFIX" + IdCliente.ToString(), IdCliente, true);
                         proxi.ObtenerPorcentajeCotizarClienteCompleted -= Proxi_ObtenerPorcentajeCotizadorClienteCompleted;
                         proxi.ObtenerPorcentajeCotizarClienteCompleted += Proxi_ObtenerPorcentajeCotizadorClienteCompleted;
-                        proxi.ObtenerPorcentajeCotizarClienteAsync("SERVICE_KEY_PREFIX" + IdCliente.ToString(), IdCliente, true);
+                        proxi.ObtenerPorcentajeCotizarClienteAsync("SERVICE_KEY_PREFIX" + IdCliente.ToString(), IdCliente, true, new object());
                     }
 
 
@@ -192,7 +192,7 @@ namespace CyneTec
                     proxi.Timeout = 90000;
                     proxi.ObtenerVendedoresCompleted -= Proxi_ObtenerVendedoresCompleted1;
                     proxi.ObtenerVendedoresCompleted += Proxi_ObtenerVendedoresCompleted1;
-                    proxi.ObtenerVendedoresAsync("SERVICE_KEY_PREFIX" + IdUsuario.ToString(), IdUsuario, true);
+                    proxi.ObtenerVendedoresAsync("SERVICE_KEY_PREFIX" + IdUsuario.ToString(), IdUsuario, true, new object());
                     #endregion
 
                     // The product list is set up only when sale configuration exists and the

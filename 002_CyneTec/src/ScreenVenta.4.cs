@@ -862,7 +862,7 @@ namespace CyneTec
                 this.proxi.Timeout = 90000;
                 this.proxi.ObtenerFormasPagoTipoVentaCompleted -= new CyneTec.IxleLixService.ObtenerFormasPagoTipoVentaCompletedEventHandler(this.Proxi_ObtenerFormasPagoTipoVentaCompleted);
                 this.proxi.ObtenerFormasPagoTipoVentaCompleted += new CyneTec.IxleLixService.ObtenerFormasPagoTipoVentaCompletedEventHandler(this.Proxi_ObtenerFormasPagoTipoVentaCompleted);
-                this.proxi.ObtenerFormasPagoTipoVentaAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true, false, true);
+                this.proxi.ObtenerFormasPagoTipoVentaAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true, false, true, new object());
             }
              
             this.btPagosXVenta = FindViewById<Button>(Resource.Id.btPagosXVenta);

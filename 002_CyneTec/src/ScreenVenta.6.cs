@@ -535,11 +535,11 @@ public void  CargarTodo ()
 		    proxi.Timeout = 90000;
 			proxi.ObtenerCategoriasVentasCompleted -= new IxleLixService.ObtenerCategoriasVentasCompletedEventHandler(proxi_ObtenerCategoriasVentasCompleted);
 			proxi.ObtenerCategoriasVentasCompleted += new IxleLixService.ObtenerCategoriasVentasCompletedEventHandler(proxi_ObtenerCategoriasVentasCompleted);
-			proxi.ObtenerCategoriasVentasAsync("SERVICE_KEY_PLACEHOLDER"+IdUsuario.ToString(),IdUsuario,true);	
+			proxi.ObtenerCategoriasVentasAsync("SERVICE_KEY_PLACEHOLDER"+IdUsuario.ToString(),IdUsuario,true,new object());	
 
 			proxi.ObtenerConfiguracionVentaCompleted -= new IxleLixService.ObtenerConfiguracionVentaCompletedEventHandler(proxi_ObtenerConfiguracionVentaCompleted);
 			proxi.ObtenerConfiguracionVentaCompleted += new IxleLixService.ObtenerConfiguracionVentaCompletedEventHandler(proxi_ObtenerConfiguracionVentaCompleted);
-			proxi.ObtenerConfiguracionVentaAsync("SERVICE_KEY_PLACEHOLDER"+IdUsuario.ToString(),IdUsuario,true);		
+			proxi.ObtenerConfiguracionVentaAsync("SERVICE_KEY_PLACEHOLDER"+IdUsuario.ToString(),IdUsuario,true,new object());		
 		}
 	}
 }

@@ -217,7 +217,7 @@ namespace CyneTec
                         proxi.ObtenerPorcentajeCotizarClienteCompleted += new ObtenerPorcentajeCotizarClienteCompletedEventHandler(Proxi_ObtenerPorcentajeCotizadorClienteCompleted);
                         // Addresses and quote percentage are requested in parallel, and their
                         // completions may arrive in either order.
-                        proxi.ObtenerPorcentajeCotizarClienteAsync("SERVICE_KEY_PLACEHOLDER" + IdCliente, IdCliente, true);
+                        proxi.ObtenerPorcentajeCotizarClienteAsync("SERVICE_KEY_PLACEHOLDER" + IdCliente, IdCliente, true, new object());
                     }
 
                 }
@@ -244,7 +244,7 @@ namespace CyneTec
                         proxi.Timeout = 90000;
                         proxi.ObtenerPorcentajeCotizarLeadCompleted -= new ObtenerPorcentajeCotizarLeadCompletedEventHandler(Proxi_ObtenerPorcentajeCotizadorLeadCompleted);
                         proxi.ObtenerPorcentajeCotizarLeadCompleted += new ObtenerPorcentajeCotizarLeadCompletedEventHandler(Proxi_ObtenerPorcentajeCotizadorLeadCompleted);
-                        proxi.ObtenerPorcentajeCotizarLeadAsync("SERVICE_KEY_PLACEHOLDER" + IdLead, IdLead, true);
+                        proxi.ObtenerPorcentajeCotizarLeadAsync("SERVICE_KEY_PLACEHOLDER" + IdLead, IdLead, true, new object());
                     }
                 }
             }
@@ -312,7 +312,7 @@ namespace CyneTec
                                 proxi.Timeout = 90000;
                                 proxi.ObtenerNombresClientesLeadsCompleted -= new ObtenerNombresClientesLeadsCompletedEventHandler(proxi_ObtenerNombresClientesLeadsCompleted);
                                 proxi.ObtenerNombresClientesLeadsCompleted += new ObtenerNombresClientesLeadsCompletedEventHandler(proxi_ObtenerNombresClientesLeadsCompleted);
-                                proxi.ObtenerNombresClientesLeadsAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true);
+                                proxi.ObtenerNombresClientesLeadsAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true, new object());
                             }
                             datosLoginUsuario.ModificarPreciosAdministrador = e.Result[0].ModificarPreciosAdministrador;
                             SoloCotizar = e.Result[0].SoloCotizar;
@@ -329,7 +329,7 @@ namespace CyneTec
                                     proxi.Timeout = 90000;
                                     proxi.ObtenerVendedoresCompleted -= new ObtenerVendedoresCompletedEventHandler(Proxi_ObtenerVendedoresCompleted);
                                     proxi.ObtenerVendedoresCompleted += new ObtenerVendedoresCompletedEventHandler(Proxi_ObtenerVendedoresCompleted);
-                                    proxi.ObtenerVendedoresAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true);
+                                    proxi.ObtenerVendedoresAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true, new object());
                                 }
                             }
                             DireccionesLeads = e.Result[0].DireccionesLeads;
@@ -359,13 +359,13 @@ namespace CyneTec
                         proxi.Timeout = 90000;
                         proxi.ObtenerProductosOrdenesRedCompleted -= new ObtenerProductosOrdenesRedCompletedEventHandler(proxi_ObtenerProductosOrdenesRedCompleted);
                         proxi.ObtenerProductosOrdenesRedCompleted += new ObtenerProductosOrdenesRedCompletedEventHandler(proxi_ObtenerProductosOrdenesRedCompleted);
-                        proxi.ObtenerProductosOrdenesRedAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true,"");
+                        proxi.ObtenerProductosOrdenesRedAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true,"", new object());
                         // The error counter restarts each time settings load successfully.
                         ErrorCont = 0;
                         proxi.Timeout = 90000;
                         proxi.ObtenerFormatoMonedaCompleted -= new ObtenerFormatoMonedaCompletedEventHandler(proxi_ObtenerFormatoMonedaCompleted);
                         proxi.ObtenerFormatoMonedaCompleted += new ObtenerFormatoMonedaCompletedEventHandler(proxi_ObtenerFormatoMonedaCompleted);
-                        proxi.ObtenerFormatoMonedaAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true);
+                        proxi.ObtenerFormatoMonedaAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario, IdUsuario, true, new object());
                     }
                 }
                 else
@@ -400,7 +400,7 @@ namespace CyneTec
                         // Picking a date replaces FechaEntrega with a date whose time is midnight.
                         // The time chosen before is dropped until a time is picked again.
                         FechaEntrega = args.Date;
-                        EditText tfFechaEntrega = FindViewById<EditText>(Resource.Id.tFechaEntrega);
+                        EditText tfFechaEntrega = FindViewById<EditText>(Resource.Id.TextFieldFechaEntrega);
                         tfFechaEntrega.SetText(FechaEntrega.ToShortDateString(), TextView.BufferType.Normal);
                         tfFechaEntrega.ClearFocus();
                     }, FechaEntrega.Date.Year, FechaEntrega.Date.Month - 1, FechaEntrega.Date.Day);
@@ -411,7 +411,7 @@ namespace CyneTec
                         // The time is rebuilt from the stored date plus hours and minutes in
                         // seconds. Example: 14:30 gives 14*3600 + 30*60 = 52200 s after midnight.
                         FechaEntrega = FechaEntrega.Date.AddSeconds(args.HourOfDay * 60 * 60 + args.Minute * 60);
-                        EditText tfHoraEntrega = FindViewById<EditText>(Resource.Id.tHoraEntrega);
+                        EditText tfHoraEntrega = FindViewById<EditText>(Resource.Id.TextFieldHoraEntrega);
                         tfHoraEntrega.SetText(FechaEntrega.ToShortTimeString(), TextView.BufferType.Normal);
                         tfHoraEntrega.ClearFocus();
                     }, FechaEntrega.Hour, FechaEntrega.Minute, false);

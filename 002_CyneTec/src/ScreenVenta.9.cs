@@ -289,7 +289,7 @@ namespace CyneTec
                     proxi.Timeout = 90000;
                     proxi.ObtenerPreciosPorListaCompleted -= proxi_ObtenerPreciosPorListaCompleted2;
                     proxi.ObtenerPreciosPorListaCompleted += proxi_ObtenerPreciosPorListaCompleted2;
-                    proxi.ObtenerPreciosPorListaAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true);
+                    proxi.ObtenerPreciosPorListaAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true, new object());
                 }
                 else
                 {

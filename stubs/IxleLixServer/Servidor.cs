@@ -38,6 +38,7 @@ namespace IxleLixServer
                 libre.Stop();
             }
             Almacen = Almacen.Cargar(AppDomain.CurrentDomain.BaseDirectory);
+            Almacen.DireccionPaginas = "http://127.0.0.1:" + puerto + "/";
             operaciones = new Operaciones(Almacen);
             listener.Prefixes.Add("http://127.0.0.1:" + puerto + "/");
             listener.Start();
@@ -53,6 +54,7 @@ namespace IxleLixServer
             using (var servidor = new Servidor(puerto))
             {
                 Console.WriteLine("IXLELIX_URL=" + servidor.Url);
+                Console.WriteLine("IXLELIX_REPORTES_URL=" + servidor.Almacen.DireccionPaginas + "VisorReportes2.aspx");
                 while (Console.ReadLine() != null) { }
             }
         }
@@ -76,6 +78,12 @@ namespace IxleLixServer
 
         void Atender(HttpListenerContext contexto)
         {
+            // The web pages beside the service (Paginas.cs) are read with GET.
+            if (contexto.Request.HttpMethod == "GET")
+            {
+                operaciones.Pagina(contexto);
+                return;
+            }
             string accion = (contexto.Request.Headers["SOAPAction"] ?? "").Trim('"');
             string operacion = accion.Substring(accion.LastIndexOf('/') + 1);
             MethodInfo metodo = typeof(IxleLixService).GetMethods().FirstOrDefault(m =>

@@ -2,8 +2,11 @@
 // opens the camera (showing CustomOverlay when UseCustomOverlay, else TopText and BottomText) and
 // waits until the user shows it a code (Give, from the host's `scan CODE`), or until the app calls
 // Cancel, which gives null. The result comes to the awaiting code through its context (the UI
-// queue), with the first format the app asked for.
+// queue), with the first format the app asked for. While the camera waits for the user the app
+// is idle: the awaiting async void handler, which counts itself as an operation of the UI
+// context, is not counted until a code or Cancel ends the wait.
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Views;
@@ -15,6 +18,7 @@ namespace ZXing.Mobile
         static readonly object gate = new object();
         TaskCompletionSource<Result> scan;
         MobileBarcodeScanningOptions options;
+        SynchronizationContext waiting;
 
         // Device side: the scanner whose camera is open, or null.
         public static MobileBarcodeScanner Open { get; private set; }
@@ -42,6 +46,8 @@ namespace ZXing.Mobile
                 this.options = options;
                 scan = new TaskCompletionSource<Result>(TaskCreationOptions.RunContinuationsAsynchronously);
                 Open = this;
+                waiting = SynchronizationContext.Current;
+                waiting?.OperationCompleted();
                 return scan.Task;
             }
         }
@@ -68,6 +74,8 @@ namespace ZXing.Mobile
         void Close(Result result)
         {
             Open = null;
+            waiting?.OperationStarted();
+            waiting = null;
             scan.SetResult(result);
         }
     }

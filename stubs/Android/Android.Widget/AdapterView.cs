@@ -34,7 +34,7 @@ namespace Android.Widget
 
         internal virtual void DataChanged() { }
 
-        internal void Draw()
+        internal virtual void Draw()
         {
             Rows = Enumerable.Range(0, adapter?.Count ?? 0).Select(i => adapter.GetView(i, null, this)).ToList();
             foreach (View row in Rows.Where(r => r != null))

@@ -1,9 +1,10 @@
 // Stand-in for the Android device's screen, touch input, scanners and other apps: starts the app's
-// launcher activity, shows what is on screen as text (views, list rows, tabs, the open dialog,
-// toasts, other apps started) and plays the user's taps, typing, picks in lists, spinners and tabs,
-// dates and times in pickers, dialog buttons, Back, scanned codes and other apps' answers on the
-// calling thread, which is the UI thread; after each it runs the UI queue until the app is idle,
-// draws the lists on screen (their adapters' GetView) and runs it again.
+// launcher activity, shows what is on screen as text (views, list rows, tabs, charts, the open
+// dialog or the open camera's overlay, toasts, other apps started) and plays the user's taps,
+// typing, picks in lists, spinners and tabs, dates and times in pickers, dialog buttons, Back,
+// scanned codes, the Bluetooth switch and other apps' answers on the calling thread, which is the
+// UI thread; after each it runs the UI queue until the app is idle, draws the lists on screen
+// (their adapters' GetView) and runs it again.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,11 +46,20 @@ namespace AndroidHost
 
         // A view of the open dialog, else of the activity.
         public View Find(string id) =>
-            Views(Dialog?.Content).Concat(Views(device.Top?.Content)).FirstOrDefault(v => v.IdName == id) ?? throw new ArgumentException("No view " + id + " on screen");
+            Views(Overlay).Concat(Views(Dialog?.Content)).Concat(Views(device.Top?.Content)).FirstOrDefault(v => v.IdName == id) ?? throw new ArgumentException("No view " + id + " on screen");
 
         public void Tap(string id)
         {
             View view = Usable(id);
+            Run(() => Touch(view, 0));
+        }
+
+        // Taps a view drawn in one row of a list (a button of the row).
+        public void Tap(string list, int row, string id)
+        {
+            var rows = (Usable(list) as AdapterView ?? throw new ArgumentException(list + " is not a list")).Rows;
+            View view = (row >= 0 && row < rows.Count ? Views(rows[row]).FirstOrDefault(v => v.IdName == id) : null)
+                ?? throw new ArgumentException("No view " + id + " in row " + row + " of " + list);
             Run(() => Touch(view, 0));
         }
 
@@ -85,6 +95,15 @@ namespace AndroidHost
         {
             if (!MobileBarcodeScanner.Give(code) && !PairedDevices.Scanner.Send(code + "\r\n"))
                 throw new ArgumentException("No scanner is open: the app is neither scanning with the camera nor linked to the Bluetooth scanner");
+        });
+
+        // The user switches the phone's Bluetooth on or off (off drops the open links).
+        public void Bluetooth(bool on) => Run(() =>
+        {
+            if (on)
+                BluetoothAdapter.DefaultAdapter.Enable();
+            else
+                BluetoothAdapter.DefaultAdapter.Disable();
         });
 
         // Sets the date of the open date picker; its button OK then gives it to the app.
@@ -146,7 +165,10 @@ namespace AndroidHost
                 Describe(s, dialog.Content, "    ");
             }
             if (MobileBarcodeScanner.Open != null)
+            {
                 s.Append("  camera scanning\n");
+                Describe(s, Overlay, "    ");
+            }
             foreach (Intent intent in device.Started.Skip(started))
                 s.Append("  started " + intent + "\n");
             foreach (Device.Request request in device.Requests)
@@ -177,6 +199,8 @@ namespace AndroidHost
         static string State(View view)
         {
             var text = view as TextView;
+            if (view is Microcharts.Droid.ChartView chart)
+                return chart.Chart == null ? "" : " \"" + chart.Chart + "\"";
             if (text == null)
                 return "";
             string s = " \"" + text.Text + "\"" + (text.Hint == null ? "" : " hint \"" + text.Hint + "\"");
@@ -186,12 +210,18 @@ namespace AndroidHost
         static string Texts(View row) =>
             string.Concat(Views(row).Select(v => v is TextView t ? State(t) : v is ImageView ? " (image)" : ""));
 
-        // A view the user can touch: shown, enabled, in the open dialog if there is one.
+        // The app's own view over the open camera (its custom overlay), or null.
+        static View Overlay => MobileBarcodeScanner.Open is MobileBarcodeScanner camera && camera.UseCustomOverlay ? camera.CustomOverlay : null;
+
+        // A view the user can touch: shown, enabled, on the open camera's overlay, else in the open
+        // dialog if there is one.
         View Usable(string id)
         {
             Dialog dialog = Dialog;
             View view = Find(id);
-            if (dialog != null && !Views(dialog.Content).Contains(view))
+            if (MobileBarcodeScanner.Open != null && !Views(Overlay).Contains(view))
+                throw new ArgumentException("The camera is open");
+            if (Overlay == null && dialog != null && !Views(dialog.Content).Contains(view))
                 throw new ArgumentException("A dialog is open");
             if (!Shown(view))
                 throw new ArgumentException(id + " is not visible");
@@ -220,7 +250,7 @@ namespace AndroidHost
                 action();
                 device.RunUntilIdle(Timeout);
                 // The layout pass: the lists on screen draw their rows.
-                foreach (AdapterView list in Views(device.Top?.Content).Concat(Views(Dialog?.Content)).OfType<AdapterView>().Where(Shown))
+                foreach (AdapterView list in Views(device.Top?.Content).Concat(Views(Dialog?.Content)).Concat(Views(Overlay)).OfType<AdapterView>().Where(Shown))
                     list.Draw();
                 device.RunUntilIdle(Timeout);
             }

@@ -7,7 +7,7 @@ namespace AndroidHost
 {
     static class Program
     {
-        const string Commands = "commands: tap ID | type ID TEXT | pick ID ROW | date YYYY-MM-DD | time HH:MM | scan CODE | button TEXT | answer ok [URI] | answer cancel | back | show | quit";
+        const string Commands = "commands: tap ID | tap LIST ROW ID | type ID TEXT | pick ID ROW | date YYYY-MM-DD | time HH:MM | scan CODE | bluetooth on|off | button TEXT | answer ok [URI] | answer cancel | back | show | quit";
 
         static int Main(string[] args)
         {
@@ -28,12 +28,19 @@ namespace AndroidHost
                 {
                     switch (words[0])
                     {
-                        case "tap": host.Tap(rest); break;
+                        case "tap":
+                            string[] parts = rest.Split(' ');
+                            if (parts.Length == 3 && int.TryParse(parts[1], out int listRow))
+                                host.Tap(parts[0], listRow, parts[2]);
+                            else
+                                host.Tap(rest);
+                            break;
                         case "type": host.Type(words.Length > 1 ? words[1] : "", words.Length > 2 ? words[2] : ""); break;
                         case "pick": host.Pick(words.Length > 1 ? words[1] : "", words.Length > 2 && int.TryParse(words[2], out int row) ? row : -1); break;
                         case "date": host.Date(DateTime.ParseExact(rest, "yyyy-MM-dd", CultureInfo.InvariantCulture)); break;
                         case "time": host.Time(TimeSpan.ParseExact(rest, "hh\\:mm", CultureInfo.InvariantCulture)); break;
                         case "scan": host.Scan(rest); break;
+                        case "bluetooth": host.Bluetooth(rest != "off"); break;
                         case "answer": host.Answer(words.Length > 1 && words[1] == "ok", words.Length > 2 ? words[2] : null); break;
                         case "button": host.Button(rest); break;
                         case "back": host.Back(); break;

@@ -1,0 +1,167 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using Android.Views;
+using Android.Widget;
+using CyneTec.IxleLixService;
+using IxleLixServer;
+using Xunit;
+
+namespace CyneTec.Tests
+{
+    // Expenses (ScreenGastos, ScreenGastosPorPagar, ScreenModificarGasto) and deliveries
+    // (ScreenEntregas, ScreenConfirmarEntrega) from the main menu, against datos.Gastos.xml.
+    public class GastosTests : IDisposable
+    {
+        readonly Sesion sesion = new Sesion();
+
+        AndroidHost.Host Host => sesion.Host;
+
+        Almacen Almacen => sesion.Servidor.Almacen;
+
+        readonly CultureInfo cultura = CultureInfo.CurrentCulture;
+
+        // The device speaks the users' language (their LoginUsuario.Cultura is es-MX); the amount
+        // fields read and write their text by it.
+        public GastosTests() => CultureInfo.CurrentCulture = new CultureInfo("es-MX");
+
+        public void Dispose()
+        {
+            sesion.Dispose();
+            CultureInfo.CurrentCulture = cultura;
+        }
+
+        string Texto(string id) => ((TextView)Host.Find(id)).Text;
+
+        int Filas(string id) => ((ListView)Host.Find(id)).Adapter?.Count ?? 0;
+
+        void Mensaje(string texto) => Assert.Contains("message \"" + texto + "\"", Host.Show());
+
+        DatosGastos Gasto(int id) => Almacen.Gastos.Single(g => g.IdGasto == id);
+
+        [Fact]
+        public void UnGastoNuevoConCategoriaYConceptoNuevosQuedaPorPagar()
+        {
+            sesion.AbrirSeccion("btGastos");
+            Host.Tap("btNuevoGasto");
+            Host.Tap("btnAgregarConcepto");
+            Host.Tap("btagregarcategoria");
+            Host.Type("tfNuevaCategoria", "publicidad");
+            Host.Tap("btguardarcategoria");
+            Host.Type("tfConceptoNuevoGasto", "volantes");
+            Host.Tap("btguardarcategoria");
+            Host.Pick("tfSucursalGastox", 2);
+            Host.Type("tfMontoGasto", "800");
+            Host.Type("tfDescripcionGastos", "volantes de temporada");
+            Host.Tap("btnguardarnuevogasto");
+
+            Assert.IsType<ScreenGastosPorPagar>(Host.Activity);
+            Assert.Contains("\"VOLANTES\"", Host.Show());
+            DatosGastos gasto = Almacen.Gastos.Last();
+            Assert.Equal(4, gasto.IdCategoria);
+            Assert.Equal("PUBLICIDAD", Almacen.CategoriasGasto.Last().Modelo);
+            Assert.Equal(("VOLANTES", 800m, "Sur", false), (gasto.Concepto, gasto.Monto, gasto.Sucursal, gasto.Pagado));
+        }
+
+        [Fact]
+        public void UnGastoPorPagarSeModificaYSePagaEnDosAbonos()
+        {
+            sesion.AbrirSeccion("btGastos");
+            Host.Tap("btGastosPendientes");
+            Host.Pick("screenGastosPorPagarListaBusquedaGastos", 0);
+            Assert.Equal("SERVICIO DE FRENOS CAMIONETA", Texto("tfDescripcionGastos"));
+            Host.Type("tfMontoGasto", "4200");
+            Host.Tap("btnguardarnuevogasto");
+            Assert.Equal(4200m, Gasto(4).Monto);
+
+            Host.Pick("screenGastosPorPagarListaBusquedaGastos", 0);
+            Host.Tap("btnPagar");
+            Assert.Equal("$1,500.00", Texto("tfPagado"));
+            Host.Tap("btguardarsnuevogasto");
+            Mensaje("Ingresa un monto valido...");
+            Host.Button("OK");
+            Host.Type("tfMontoAPagarPago", "1000");
+            Host.Tap("btguardarsnuevogasto");
+            Assert.Equal((2500m, false), (Gasto(4).Abonado, Gasto(4).Pagado));
+
+            // More than what is owed is cut to the balance.
+            Host.Tap("btnPagar");
+            Host.Type("tfMontoAPagarPago", "5000");
+            Assert.Equal("$1,700.00", Texto("tfMontoAPagarPago"));
+            Host.Tap("btguardarsnuevogasto");
+            Assert.True(Gasto(4).Pagado);
+            Assert.Equal(ViewStates.Gone, Host.Find("btnguardarnuevogasto").Visibility);
+            Assert.True(((CheckBox)Host.Find("swPagada")).Checked);
+        }
+
+        [Fact]
+        public void LaBusquedaDeGastosMuestraSoloLosPagadosYSuTotal()
+        {
+            sesion.AbrirSeccion("btGastos");
+            Host.Tap("btBuscarGastos");
+            Mensaje("Debe ingresar el nombre del gasto.");
+            Host.Button("OK");
+
+            // Every seeded expense has an "A"; only the two paid ones are expenses made.
+            Host.Type("tfBuscarGasto", "a");
+            Host.Tap("btBuscarGastos");
+            Assert.Equal(2, Filas("ListaBusquedaGastos"));
+            Assert.Equal("$2,050.00", Texto("tfTotal"));
+
+            Host.Type("tfBuscarGasto", "renta");
+            Host.Tap("btBuscarGastos");
+            Assert.Equal(ViewStates.Visible, Host.Find("lbNoHayGastos").Visibility);
+            Assert.Equal("$0.00", Texto("tfTotal"));
+        }
+
+        [Fact]
+        public void SinPermisoDeModificarUnGastoPorPagarSoloSeConsulta()
+        {
+            Almacen.ConfiguracionGastos.Single(c => c.IdUsuario == 1).Configuracion.ModificarGastos = false;
+            sesion.AbrirSeccion("btGastos");
+            Host.Tap("btGastosPendientes");
+            Host.Pick("screenGastosPorPagarListaBusquedaGastos", 1);
+            Assert.Equal("RECIBO DE LUZ NOVIEMBRE", Texto("tfDescripcionGastos"));
+            Assert.Equal(ViewStates.Gone, Host.Find("btnguardarnuevogasto").Visibility);
+            Assert.Equal(ViewStates.Gone, Host.Find("btnPagar").Visibility);
+            Assert.False(Host.Find("tfMontoGasto").Enabled);
+        }
+
+        [Fact]
+        public void UnPedidoConfirmadoSeEntregaAQuienLoRecibe()
+        {
+            sesion.AbrirSeccion("btEntregas");
+            Assert.Equal(3, Filas("listaBusquedaVentas"));
+            Host.Type("tfNoOrden", "302");
+            Host.Tap("btBuscarCliente");
+            Host.Pick("listaBusquedaVentas", 0);
+            Assert.IsType<ScreenConfirmarEntrega>(Host.Activity);
+            Assert.Equal(2, Filas("listaProductos"));
+
+            Host.Tap("btConfirmar");
+            Mensaje("Ingrese el nombre de quien recibe.");
+            Host.Button("OK");
+            Host.Type("tfNombre", "Rosa Perez");
+            Host.Type("tfParentesco", "Esposa");
+            Host.Tap("btConfirmar");
+            Mensaje("La entrega quedó confirmada.");
+            Host.Button("OK");
+
+            Assert.IsType<ScreenEntregas>(Host.Activity);
+            EntregaPedido entrega = Almacen.Entregas.Single();
+            Assert.Equal((302, "Rosa Perez", "Esposa", 1), (entrega.IdVenta, entrega.Nombre, entrega.Parentesco, entrega.IdUsuarioEntrego));
+            Assert.DoesNotContain("V-302", Host.Show());
+        }
+
+        [Fact]
+        public void UnPedidoConSaldoPideElPagoAntesDeEntregarse()
+        {
+            sesion.AbrirSeccion("btEntregas");
+            Host.Pick("listaBusquedaVentas", 2);
+            Assert.Contains("saldo pendiente de:$3,500.00,", Host.Show());
+            Host.Button("Cancelar");
+            Assert.IsType<ScreenEntregas>(Host.Activity);
+            Assert.Empty(Almacen.Entregas);
+        }
+    }
+}

@@ -1,0 +1,388 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using Android.Views;
+using Android.Widget;
+using CyneTec.IxleLixService;
+using IxleLixServer;
+using Xunit;
+
+namespace CyneTec.Tests
+{
+    // Sales from the main menu: a new sale or quote with its products, searching and reopening
+    // them, and scanning products into a sale, against the backend stand-in.
+    public class VentasTests : IDisposable
+    {
+        // The app is written for phones set to Mexican Spanish: it reads back the amounts it
+        // formats with the phone's currency.
+        readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+        readonly Sesion sesion;
+
+        public VentasTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-MX");
+            sesion = new Sesion();
+        }
+
+        public void Dispose()
+        {
+            Host.Bluetooth(true);
+            sesion.Dispose();
+            Thread.CurrentThread.CurrentCulture = cultura;
+        }
+
+        AndroidHost.Host Host => sesion.Host;
+        Almacen Almacen => sesion.Servidor.Almacen;
+
+        string Texto(string id) => ((TextView)Host.Find(id)).Text;
+
+        // Types as a keyboard does, one character after another.
+        void Teclear(string id, string texto)
+        {
+            for (int i = 1; i <= texto.Length; i++)
+                Host.Type(id, texto.Substring(0, i));
+        }
+
+        // The customer or lead whose name starts so, in the sale on screen.
+        void ElegirCliente(string nombre)
+        {
+            Teclear("AutoCompleteCampoNombreCliente", nombre);
+            Host.Pick("ListViewClientes", 0);
+        }
+
+        // A new sale from the menu for the customer MARIA FERNANDA GARCIA LOPEZ (1).
+        void NuevaVenta()
+        {
+            sesion.AbrirSeccion("btVentas");
+            Assert.IsType<ScreenVenta>(Host.Activity);
+            ElegirCliente("MARIA FERNANDA");
+        }
+
+        // The sales search, from a new sale's Cancel.
+        void BuscarVentas()
+        {
+            sesion.AbrirSeccion("btVentas");
+            Host.Tap("BotonCancelar");
+            Assert.IsType<ScreenBuscarVentas>(Host.Activity);
+        }
+
+        // Adds a product found by name, in the quantity given.
+        void AgregarProducto(string nombre, string cantidad)
+        {
+            Host.Tap("optionAgregarProductos");
+            Assert.IsType<ScreenAgregarProductos>(Host.Activity);
+            Host.Type("autocompletetfProducto", nombre);
+            Host.Pick("listViewAgregarProducto", 0);
+            Host.Type("tfCantidad", cantidad);
+            Host.Tap("btGuardarProducto");
+            Assert.IsType<ScreenVenta>(Host.Activity);
+        }
+
+        [Fact]
+        public void UnaVentaDeUnProductoSeGuardaComoApartado()
+        {
+            NuevaVenta();
+            Host.Tap("TextFieldFechaEntrega");
+            Host.Date(new DateTime(2026, 12, 28));
+            Host.Button("OK");
+            Host.Tap("TextFieldHoraEntrega");
+            Host.Time(new TimeSpan(17, 30, 0));
+            Host.Button("OK");
+            AgregarProducto("sala", "2");
+            Assert.Equal("28/12/2026", Texto("TextFieldFechaEntrega"));
+            Assert.Equal(new[] { "$31,896.55", "$5,103.45", "$37,000.00", "$37,000.00" }, new[] { Texto("tfSubTotal"), Texto("tfIva"), Texto("tfTotal"), Texto("tfSaldo") });
+
+            // Without an advance of 20 % a cash sale is offered as a layaway.
+            Host.Tap("btGuardarVenta");
+            Assert.Contains("message \"Esta venta no cubre el monto necesario para manejarla como venta, desea manejarla como apartado?\"", Host.Show());
+            Host.Button("Apartado");
+            Host.Tap("btGuardarVenta");
+
+            DatosVentas venta = Almacen.Ventas.Last().Datos;
+            Assert.Equal(new[] { 1, 3 }, new[] { venta.IdCliente, venta.Categoria });
+            Assert.Equal(37000m, venta.Total);
+            Assert.Equal(new DateTime(2026, 12, 28, 17, 30, 0), venta.FechaEntrega);
+            Assert.Equal("101 x2", string.Join(",", venta.ListaProductos.Select(p => p.IdProducto + " x" + p.Cantidad)));
+            Assert.Equal(new[] { "Venta " + venta.IdVenta }, Almacen.Correos);
+            Assert.Contains("title \"Ventas...\"", Host.Show());
+        }
+    
+        // From the saved sale or quote, through its PDF (the report viewer tells if it has none), back
+        // to the search to open a quote.
+        void AbrirCotizacion(string folio)
+        {
+            Host.Button("Imprimir con Pdf");
+            Assert.IsType<ScreenVisorReportes>(Host.Activity);
+            if (Host.Dialog != null)
+                Host.Button("OK");
+            Host.Tap("btRegresar");
+            Host.Tap("BotonCancelar");
+            Assert.IsType<ScreenBuscarVentas>(Host.Activity);
+            Host.Pick("tabhost", 1);
+            Host.Type("tfNoCotizacion", folio);
+            Host.Tap("btBusquedaCotizaciones");
+            Host.Pick("lista", 0);
+            Assert.IsType<ScreenVenta>(Host.Activity);
+        }
+
+        [Fact]
+        public void SeBuscaUnaVentaPorFolioYClienteYSeAbre()
+        {
+            BuscarVentas();
+            Host.Type("tfFolioVentaBusqueda", "1");
+            Host.Type("tfClienteBusquedaVenta", "perez");
+            Host.Tap("btBuscarVenta");
+            Assert.Equal(ViewStates.Visible, Host.Find("lbBusquedaVentas").Visibility);
+
+            Host.Type("tfClienteBusquedaVenta", "hernandez");
+            Host.Tap("btBuscarVenta");
+            Assert.Equal(1, ((ListView)Host.Find("ListaBusquedaVentas")).Adapter.Count);
+            Assert.Contains("[0] \"1\" \"20/11/2026\" \"LUIS HERNANDEZ RUIZ\"", Host.Show());
+            Host.Pick("ListaBusquedaVentas", 0);
+
+            Assert.IsType<ScreenVenta>(Host.Activity);
+            Assert.Equal(new[] { "LUIS HERNANDEZ RUIZ", "Por Confirmar", "$12,900.00" }, new[] { Texto("AutoCompleteCampoNombreCliente"), Texto("tvStatus"), Texto("tfTotal") });
+            Assert.Contains("[0] \"COM-010 Comedor Roble 6 sillas\"", Host.Show());
+            Assert.False(Host.Find("optionAgregarProductos").Enabled);
+        }
+
+        [Fact]
+        public void UnaCotizacionSeGuardaSeModificaYSeVende()
+        {
+            BuscarVentas();
+            Host.Pick("tabhost", 1);
+            Host.Tap("btCrearNuevaVenta");
+            ElegirCliente("JOSE");
+            AgregarProducto("colchon", "1");
+            Host.Tap("btGuardarVenta");
+            DatosCotizaciones cotizacion = Almacen.Cotizaciones.Last();
+            Assert.Equal(new[] { 2, 3, 2 }, new[] { cotizacion.IdCotizacion, cotizacion.IdCliente, cotizacion.Categoria });
+            Assert.Equal(new[] { "Cotizado", "Cotización 2" }, new[] { cotizacion.NombreStatus, Almacen.Correos.Single() });
+
+            // Reopened from the search, a product is added to it.
+            AbrirCotizacion("2");
+            Assert.Equal("JOSE PEREZ DIAZ", Texto("AutoCompleteCampoNombreCliente"));
+            AgregarProducto("buro", "2");
+            Host.Tap("btGuardarVenta");
+            Assert.Equal(2, Almacen.Cotizaciones.Count);
+            Assert.Equal("203 x1,103 x2", string.Join(",", cotizacion.ListaProductos.Select(p => p.IdProducto + " x" + p.Cantidad)));
+            Assert.Equal(10650m, cotizacion.Total);
+
+            // Sold: the sale takes its products and the quote is marked sold.
+            AbrirCotizacion("2");
+            Host.Tap("btConvertirAventa");
+            Host.Tap("btGuardarVenta");
+            Host.Button("Apartado");
+            Host.Tap("btGuardarVenta");
+            DatosVentas venta = Almacen.Ventas.Last().Datos;
+            Assert.Equal(new[] { 3, 3 }, new[] { venta.IdCliente, venta.Categoria });
+            Assert.Equal(10650m, venta.Total);
+            Assert.Equal("Vendido", cotizacion.NombreStatus);
+        }
+    
+        [Fact]
+        public void SeEscaneanProductosConElLectorBluetoothYConLaCamara()
+        {
+            NuevaVenta();
+            Host.Tap("btQRcode");
+            Host.Pick("listDevices", 1);
+            Host.Scan("SAL-001");
+            Host.Scan("7501000000103");
+            Host.Scan("NO-EXISTE");
+            Host.Tap("btAceptarEscanner");
+            Assert.Null(Host.Dialog);
+
+            // With Bluetooth off the camera scans, in the quantity given.
+            Host.Bluetooth(false);
+            Host.Tap("btQRcode");
+            Host.Type("tfConfirmarCantidad", "3");
+            Host.Scan("COL-203");
+            Host.Tap("btAceptarEscanner");
+
+            string pantalla = Host.Show();
+            Assert.Contains("[0] \"SAL-001 Sala Milan\" \"Sala de tela gris con chaise\" \"1\"", pantalla);
+            Assert.Contains("[1] \"BUR-005 Buro Nogal\" \"Buro de nogal con cajon\" \"1\"", pantalla);
+            Assert.Contains("[2] \"COL-203 Colchon Reposo Matrimonial\" \"Colchon matrimonial de resortes\" \"3\" \"P.U. $5,850.00\" \"$17,550.00\"", pantalla);
+            Assert.Equal(3, ((ListView)Host.Find("listViewProductosVenta")).Adapter.Count);
+            Assert.Equal("$36,950.00", Texto("tfTotal"));
+        }
+    
+        [Fact]
+        public void UnaTelaSeVendePorMetrosYUnSofaLlevaSuTelaLigada()
+        {
+            NuevaVenta();
+            Host.Tap("optionAgregarProductos");
+            Host.Type("autocompletetfProducto", "tela");
+            Host.Pick("listViewAgregarProducto", 0);
+            Host.Type("tfMetrostela", "4.5");
+            Host.Tap("btGuardarMetros");
+            Assert.Equal("$1,575.00", Texto("tfTotal"));
+            Host.Tap("btGuardarProducto");
+
+            Host.Tap("optionAgregarProductos");
+            Host.Type("autocompletetfProducto", "sofa");
+            Host.Pick("listViewAgregarProducto", 0);
+            Assert.Equal("6.00", Texto("tfTamanoTela"));
+            Host.Type("tfComboTela", "T");
+            Host.Pick("ListViewLigarTelas", 0);
+            Host.Tap("btGuardarLigarTelas");
+            Host.Type("tfCantidad", "1");
+            Host.Tap("btGuardarProducto");
+
+            string pantalla = Host.Show();
+            Assert.Contains("[0] \"TEL-201 Tela Lino Gris\" \"4.50 mts.\" \"1\" \"P.U. $350.00\" \"$1,575.00\"", pantalla);
+            Assert.Contains("[1] \"SOF-202 Sofa Cama Cannes\"", pantalla);
+            Assert.Contains("[2] \"TEL-201 Tela Lino Gris\" \"6.00 mts.\" \"1\" \"P.U. $350.00\" \"$0.00\"", pantalla);
+            Assert.Equal("$11,375.00", Texto("tfTotal"));
+        }
+
+        [Fact]
+        public void UnVendedorDePisoCambiaUnPrecioConAutorizacionYSinPasarDelDescuentoMaximo()
+        {
+            sesion.Entrar("piso@cynetec.test", "piso123");
+            Host.Tap("btVentas");
+            ElegirCliente("MARIA FERNANDA");
+            Host.Tap("optionAgregarProductos");
+            Host.Type("autocompletetfProducto", "sala");
+            Host.Pick("listViewAgregarProducto", 0);
+            Host.Type("tfCantidad", "1");
+
+            // The floor seller's role asks for an administrator's user and password.
+            Host.Tap("btNuevoPrecio");
+            Host.Type("tfUsuarioLogin", "vendedor@cynetec.test");
+            Host.Type("tfPasswordLogin", "vendedor123");
+            Host.Tap("btEntrarLogin");
+            Assert.Throws<ArgumentException>(() => Host.Find("tfPrecio2"));
+            Host.Type("tfUsuarioLogin", "admin@cynetec.test");
+            Host.Type("tfPasswordLogin", "admin123");
+            Host.Tap("btEntrarLogin");
+
+            // 13.5 % off is more than the 10 % allowed.
+            Host.Type("tfPrecio2", "16000");
+            Host.Tap("btGuardar2");
+            Assert.Contains("message \"El precio que ingreso no es válido por que tiene un descuento mayor al permitido, favor de verificarlo\"", Host.Show());
+            Host.Button("OK");
+            Host.Type("tfPrecio2", "17000");
+            Host.Tap("btGuardar2");
+            Host.Back();
+            Host.Tap("btGuardarProducto");
+            Assert.Contains("[0] \"SAL-001 Sala Milan\" \"Sala de tela gris con chaise\" \"1\" \"P.U. $17,000.00\" \"$17,000.00\"", Host.Show());
+        }
+    
+        [Fact]
+        public void SeVenLasExistenciasPorSucursalYLaImagenDelProducto()
+        {
+            NuevaVenta();
+            Host.Tap("optionAgregarProductos");
+            Host.Type("autocompletetfProducto", "sala");
+            Host.Pick("listViewAgregarProducto", 0);
+            Host.Tap("btVerExistencia");
+            string existencias = Host.Show();
+            Assert.Contains("[0] \"Existencia: 3  Piso: 1\"\n      [1] \"Existencia: 1  Piso: 0\"\n      [2] \"Existencia: 0  Piso: 0\"", existencias);
+            Assert.Equal(new[] { "4", "1" }, new[] { Texto("tTotalc"), Texto("tTotal") });
+            Host.Tap("ButtonNuevoPrecioXSucursal");
+
+            Host.Tap("btImagenProducto");
+            Assert.Equal("Imagen del producto", Texto("txtImagenTitulo"));
+            Host.Tap("btImagenProductoCancelar");
+
+            // A product without a photo shows none.
+            Host.Type("autocompletetfProducto", "buro");
+            Host.Pick("listViewAgregarProducto", 0);
+            Host.Tap("btImagenProducto");
+            Assert.Null(Host.Dialog);
+        }
+
+        [Fact]
+        public void UnPaqueteLlevaSuDescripcionYUnaSalaSusMateriales()
+        {
+            // The search tells the sale that package descriptions are written by the seller.
+            BuscarVentas();
+            Host.Tap("btCrearNuevaVenta");
+            ElegirCliente("MARIA FERNANDA");
+            Host.Tap("optionAgregarProductos");
+            Host.Type("autocompletetfProducto", "recamara");
+            Host.Pick("listViewAgregarProducto", 0);
+            Host.Type("tfCantidad", "1");
+            Host.Tap("btDetalleProducto");
+            Host.Type("tfDescripcionModNombre", "Recamara nogal con cabecera tapizada");
+            Host.Tap("btGuardarModProductoNombre");
+            Host.Tap("btGuardarProducto");
+
+            Host.Tap("optionAgregarProductos");
+            Host.Type("autocompletetfProducto", "sala");
+            Host.Pick("listViewAgregarProducto", 0);
+            Host.Type("tfCantidad", "1");
+            Host.Tap("btDetalleProducto");
+            Assert.IsType<ScreenDetalleProducto>(Host.Activity);
+            Assert.Equal("220", Texto("tfAncho"));
+            Host.Pick("cmbMatCubierta", 1);
+            Host.Type("tfAncho", "240");
+            Host.Tap("btGuardar");
+            Assert.IsType<ScreenAgregarProductos>(Host.Activity);
+            Host.Tap("btGuardarProducto");
+
+            string pantalla = Host.Show();
+            Assert.Contains("[0] \"REC-204 Recamara Nogal\" \"Recamara nogal con cabecera tapizada\" \"1\" \"P.U. $21,900.00\"", pantalla);
+            Assert.Contains("[1] \"BUR-005 Buro Nogal\" \"Buro de nogal con cajon\" \"2\" \"P.U. $0.00\" \"$0.00\"", pantalla);
+            Assert.Contains("[2] \"SAL-001 Sala Milan\" \"Sala de tela gris con chaise  Madera de pino  Piel cafe MEDIDAS: Alto: 90 Ancho: 240 Largo: 95\"", pantalla);
+            Assert.Equal("$40,400.00", Texto("tfTotal"));
+        }
+    
+        [Fact]
+        public void UnaPromocionDescuentaDesdeElMontoMinimoYSeGuardaConLaVenta()
+        {
+            NuevaVenta();
+            Host.Tap("btQRcode");
+            Host.Pick("listDevices", 1);
+            Host.Scan("SAL-001");
+            Assert.Empty(Host.Toasts);
+            Host.Scan("SAL-001");
+            Assert.Contains("Buen Fin $1,500.00 de descuento", Host.Toasts);
+            Host.Tap("btAceptarEscanner");
+            Assert.Equal(new[] { "$1,500.00", "$35,500.00" }, new[] { Texto("tvDescuento"), Texto("tfTotal") });
+
+            Host.Tap("btGuardarVenta");
+            Host.Button("Apartado");
+            Host.Tap("btGuardarVenta");
+            DatosVentas venta = Almacen.Ventas.Last().Datos;
+            Assert.Equal(new[] { 1500m, 35500m }, new[] { venta.Descuento, venta.Total });
+            Assert.Equal(1, venta.IdPromocion);
+        }
+    
+        [Fact]
+        public void UnClienteNuevoSeCreaDesdeLaVentaYQuedaElegido()
+        {
+            sesion.AbrirSeccion("btVentas");
+            Host.Tap("BotonNuevoCliente");
+            Assert.IsType<ScreenNuevoModCliente>(Host.Activity);
+            Host.Type("etNombre", "ROSA");
+            Host.Type("etApPaterno", "MEDINA");
+            Host.Type("etApMaterno", "SOLIS");
+            Host.Type("etCorreo", "rosa.medina@correo.test");
+            Host.Pick("spinnerRuta", 1);
+            Host.Tap("btnGuardarcliente");
+
+            Assert.IsType<ScreenVenta>(Host.Activity);
+            Cliente cliente = Almacen.Clientes.Last();
+            Assert.Equal(new[] { "ROSA MEDINA SOLIS", "1004" }, new[] { cliente.NombreCompleto, cliente.NoCliente });
+            Assert.Equal("ROSA MEDINA SOLIS", Texto("AutoCompleteCampoNombreCliente"));
+            Assert.True(Host.Find("optionAgregarProductos").Enabled);
+        }
+    
+        [Fact]
+        public void ElDescuentoNoPasaDelMaximoYConAnticipoLaVentaPasaAlCobro()
+        {
+            NuevaVenta();
+            AgregarProducto("sala", "1");
+            Host.Type("tfPorcentajeDescuento", "15");
+            Assert.Equal(new[] { "10.00 %", "$1,850.00", "$16,650.00" }, new[] { Texto("tfPorcentajeDescuento"), Texto("tvDescuento"), Texto("tfTotal") });
+            Host.Type("tfAnticipo", "5000");
+            Assert.Equal("$11,650.00", Texto("tfSaldo"));
+
+            Host.Tap("btGuardarVenta");
+            Assert.IsType<ScreenPagos>(Host.Activity);
+        }
+    }
+}
