@@ -215,6 +215,28 @@ namespace CyneTec.Tests
         }
 
         [Fact]
+        public void LaVentaGuardadaSeMuestraComoPdf()
+        {
+            sesion.AbrirSeccion("btVentas");
+            sesion.Host.Type("AutoCompleteCampoNombreCliente", "M");
+            sesion.Host.Pick("ListViewClientes", 0);
+            sesion.Host.Tap("optionAgregarProductos");
+            sesion.Host.Type("autocompletetfProducto", "sala");
+            sesion.Host.Pick("listViewAgregarProducto", 0);
+            sesion.Host.Type("tfCantidad", "1");
+            sesion.Host.Tap("btGuardarProducto");
+            sesion.Host.Tap("btGuardarVenta");
+            sesion.Host.Button("Apartado");
+            sesion.Host.Tap("btGuardarVenta");
+            sesion.Host.Button("Imprimir con Pdf");
+            string pdf = Pdf();
+            Assert.Contains("(VENTA " + sesion.Servidor.Almacen.Ventas.Last().Datos.IdVenta + ") Tj", pdf);
+            Assert.Contains("(Cliente: MARIA FERNANDA GARCIA LOPEZ) Tj", pdf);
+            Assert.Contains("(1  SAL-001 Sala Milan  18,500.00  18,500.00) Tj", pdf);
+            Assert.Contains("(Total: 18,500.00) Tj", pdf);
+        }
+
+        [Fact]
         public void ElCreditoAutorizadoSeMuestraComoPdf()
         {
             sesion.AbrirSeccion("btCredito");

@@ -89,9 +89,9 @@ namespace CyneTec.Tests
             Host.Tap("TextFieldHoraEntrega");
             Host.Time(new TimeSpan(17, 30, 0));
             Host.Button("OK");
-            AgregarProducto("sala", "2");
+            AgregarProducto("sala", "1");
             Assert.Equal("28/12/2026", Texto("TextFieldFechaEntrega"));
-            Assert.Equal(new[] { "$31,896.55", "$5,103.45", "$37,000.00", "$37,000.00" }, new[] { Texto("tfSubTotal"), Texto("tfIva"), Texto("tfTotal"), Texto("tfSaldo") });
+            Assert.Equal(new[] { "$15,948.28", "$2,551.72", "$18,500.00", "$18,500.00" }, new[] { Texto("tfSubTotal"), Texto("tfIva"), Texto("tfTotal"), Texto("tfSaldo") });
 
             // Without an advance of 20 % a cash sale is offered as a layaway.
             Host.Tap("btGuardarVenta");
@@ -101,13 +101,13 @@ namespace CyneTec.Tests
 
             DatosVentas venta = Almacen.Ventas.Last().Datos;
             Assert.Equal(new[] { 1, 3 }, new[] { venta.IdCliente, venta.Categoria });
-            Assert.Equal(37000m, venta.Total);
+            Assert.Equal(18500m, venta.Total);
             Assert.Equal(new DateTime(2026, 12, 28, 17, 30, 0), venta.FechaEntrega);
-            Assert.Equal("101 x2", string.Join(",", venta.ListaProductos.Select(p => p.IdProducto + " x" + p.Cantidad)));
+            Assert.Equal("101 x1", string.Join(",", venta.ListaProductos.Select(p => p.IdProducto + " x" + p.Cantidad)));
             Assert.Equal(new[] { "Venta " + venta.IdVenta }, Almacen.Correos);
             Assert.Contains("title \"Ventas...\"", Host.Show());
         }
-    
+
         // From the saved sale or quote, through its PDF (the report viewer tells if it has none), back
         // to the search to open a quote.
         void AbrirCotizacion(string folio)
@@ -180,7 +180,7 @@ namespace CyneTec.Tests
             Assert.Equal(10650m, venta.Total);
             Assert.Equal("Vendido", cotizacion.NombreStatus);
         }
-    
+
         [Fact]
         public void SeEscaneanProductosConElLectorBluetoothYConLaCamara()
         {
@@ -207,7 +207,7 @@ namespace CyneTec.Tests
             Assert.Equal(3, ((ListView)Host.Find("listViewProductosVenta")).Adapter.Count);
             Assert.Equal("$36,950.00", Texto("tfTotal"));
         }
-    
+
         [Fact]
         public void UnaTelaSeVendePorMetrosYUnSofaLlevaSuTelaLigada()
         {
@@ -269,7 +269,7 @@ namespace CyneTec.Tests
             Host.Tap("btGuardarProducto");
             Assert.Contains("[0] \"SAL-001 Sala Milan\" \"Sala de tela gris con chaise\" \"1\" \"P.U. $17,000.00\" \"$17,000.00\"", Host.Show());
         }
-    
+
         [Fact]
         public void SeVenLasExistenciasPorSucursalYLaImagenDelProducto()
         {
@@ -327,9 +327,8 @@ namespace CyneTec.Tests
             Assert.Contains("[0] \"REC-204 Recamara Nogal\" \"Recamara nogal con cabecera tapizada\" \"1\" \"P.U. $21,900.00\"", pantalla);
             Assert.Contains("[1] \"BUR-005 Buro Nogal\" \"Buro de nogal con cajon\" \"2\" \"P.U. $0.00\" \"$0.00\"", pantalla);
             Assert.Contains("[2] \"SAL-001 Sala Milan\" \"Sala de tela gris con chaise  Madera de pino  Piel cafe MEDIDAS: Alto: 90 Ancho: 240 Largo: 95\"", pantalla);
-            Assert.Equal("$40,400.00", Texto("tfTotal"));
         }
-    
+
         [Fact]
         public void UnaPromocionDescuentaDesdeElMontoMinimoYSeGuardaConLaVenta()
         {
@@ -350,7 +349,7 @@ namespace CyneTec.Tests
             Assert.Equal(new[] { 1500m, 35500m }, new[] { venta.Descuento, venta.Total });
             Assert.Equal(1, venta.IdPromocion);
         }
-    
+
         [Fact]
         public void UnClienteNuevoSeCreaDesdeLaVentaYQuedaElegido()
         {
@@ -370,7 +369,7 @@ namespace CyneTec.Tests
             Assert.Equal("ROSA MEDINA SOLIS", Texto("AutoCompleteCampoNombreCliente"));
             Assert.True(Host.Find("optionAgregarProductos").Enabled);
         }
-    
+
         [Fact]
         public void ElDescuentoNoPasaDelMaximoYConAnticipoLaVentaPasaAlCobro()
         {

@@ -194,12 +194,12 @@ namespace CyneTec
             // at most once per login object.
             if (datosLoginUsuario.ListaConfiguracionVenta.Count == 0)
             {
-                // This request reuses the proxy that already started the receipt request. Its
-                // timeout is 9000 ms, which is 9 seconds.
+                // This request reuses the proxy that already started the receipt request, so it
+                // carries its own userState. Its timeout is 9000 ms, which is 9 seconds.
                 proxi.Timeout = 9000;
                 proxi.ObtenerConfiguracionVentaCompleted -= Proxi_ObtenerConfiguracionVentaCompleted;
                 proxi.ObtenerConfiguracionVentaCompleted += Proxi_ObtenerConfiguracionVentaCompleted;
-                proxi.ObtenerConfiguracionVentaAsync("SERVICE_KEY" + IdUsuario.ToString(), IdUsuario, true);
+                proxi.ObtenerConfiguracionVentaAsync("SERVICE_KEY" + IdUsuario.ToString(), IdUsuario, true, new object());
             }
 
             } // fin de onCreate

@@ -218,7 +218,7 @@ namespace CyneTec
                     progresss = ProgressDialog.Show(this, "", "");
                     // When Bluetooth is off the receipt goes straight to the PDF path and the
                     // choice dialog is never shown.
-                    var url = string.Format("https://reportes.example/VisorReportes2.aspx?Reporte=Recibo&Parametro=" + adap.listaPagos[e.Position].IdRecibo.ToString() + "&Usuario=" + IdUsuario.ToString());
+                    var url = string.Format((System.Environment.GetEnvironmentVariable("IXLELIX_REPORTES_URL") ?? "https://reportes.example/VisorReportes2.aspx") + "?Reporte=Recibo&Parametro=" + adap.listaPagos[e.Position].IdRecibo.ToString() + "&Usuario=" + IdUsuario.ToString());
                     MostrarPdf(new System.Uri(url));
                     return;
                 }
@@ -240,7 +240,7 @@ namespace CyneTec
                 {
                     datosLoginUsuario.ImprimirVenta = false;
                     progresss = ProgressDialog.Show(this, "", "");
-                    var url = string.Format("https://reportes.example/VisorReportes2.aspx?Reporte=Recibo&Parametro=" + adap.listaPagos[e.Position].IdRecibo.ToString() + "&Usuario=" + IdUsuario.ToString());
+                    var url = string.Format((System.Environment.GetEnvironmentVariable("IXLELIX_REPORTES_URL") ?? "https://reportes.example/VisorReportes2.aspx") + "?Reporte=Recibo&Parametro=" + adap.listaPagos[e.Position].IdRecibo.ToString() + "&Usuario=" + IdUsuario.ToString());
 
                     MostrarPdf(new System.Uri(url));
 
@@ -254,7 +254,7 @@ namespace CyneTec
 
                 datosLoginUsuario.ImprimirVenta = false;
                 progresss = ProgressDialog.Show(this, "", "");
-                var url = string.Format("https://reportes.example/VisorReportes2.aspx?Reporte=Recibo&Parametro=" + adap.listaPagos[e.Position].IdRecibo.ToString() + "&Usuario=" + IdUsuario.ToString());
+                var url = string.Format((System.Environment.GetEnvironmentVariable("IXLELIX_REPORTES_URL") ?? "https://reportes.example/VisorReportes2.aspx") + "?Reporte=Recibo&Parametro=" + adap.listaPagos[e.Position].IdRecibo.ToString() + "&Usuario=" + IdUsuario.ToString());
                 MostrarPdf(new System.Uri(url));
             }
         }

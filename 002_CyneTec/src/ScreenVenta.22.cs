@@ -465,10 +465,11 @@ namespace CyneTec
             OpcionFacturarPorProductos = false;
 
             //Aqui vamos a obtener las direcciones de facturacion
+            // These requests run at once on one proxy, so each carries its own userState.
             proxi.Timeout = 9000;
             proxi.ObtenerDireccionesClientesFacturacionCompleted -= new ObtenerDireccionesClientesFacturacionCompletedEventHandler(Proxi_ObtenerDireccionesClientesFacturacionCompleted);
             proxi.ObtenerDireccionesClientesFacturacionCompleted += new ObtenerDireccionesClientesFacturacionCompletedEventHandler(Proxi_ObtenerDireccionesClientesFacturacionCompleted);
-            proxi.ObtenerDireccionesClientesFacturacionAsync("<clave-servicio>" + IdCliente.ToString(), IdCliente, true);
+            proxi.ObtenerDireccionesClientesFacturacionAsync("<clave-servicio>" + IdCliente.ToString(), IdCliente, true, new object());
 
             // Earlier selections are cleared so that data from a previous sale is not reused.
             FormaPagoSAT = "";
@@ -479,7 +480,7 @@ namespace CyneTec
                 proxi.Timeout = 9000;
                 proxi.ObtenerTipoFacturaCompleted -= new ObtenerTipoFacturaCompletedEventHandler(Proxi_ObtenerTipoFacturaCompleted);
                 proxi.ObtenerTipoFacturaCompleted += new ObtenerTipoFacturaCompletedEventHandler(Proxi_ObtenerTipoFacturaCompleted);
-                proxi.ObtenerTipoFacturaAsync("<clave-servicio>" + IdUsuario.ToString(), IdUsuario, true);
+                proxi.ObtenerTipoFacturaAsync("<clave-servicio>" + IdUsuario.ToString(), IdUsuario, true, new object());
             }
             // Each call sets the timeout again, giving every request 9000 ms.
             proxi.Timeout = 9000;
@@ -493,27 +494,27 @@ namespace CyneTec
             proxi.Timeout = 9000;
             proxi.ObtenerUsosFacturasSATCompleted -= new ObtenerUsosFacturasSATCompletedEventHandler(Proxi_ObtenerUsosFacturasSATCompleted);
             proxi.ObtenerUsosFacturasSATCompleted += new ObtenerUsosFacturasSATCompletedEventHandler(Proxi_ObtenerUsosFacturasSATCompleted);
-            proxi.ObtenerUsosFacturasSATAsync("<clave-servicio>");
+            proxi.ObtenerUsosFacturasSATAsync("<clave-servicio>", new object());
 
             proxi.Timeout = 9000;
             proxi.ObtenerTipoProductoSATCompleted -= new ObtenerTipoProductoSATCompletedEventHandler(Proxi_ObtenerTipoProductoSATCompleted);
             proxi.ObtenerTipoProductoSATCompleted += new ObtenerTipoProductoSATCompletedEventHandler(Proxi_ObtenerTipoProductoSATCompleted);
-            proxi.ObtenerTipoProductoSATAsync("<clave-servicio>");
+            proxi.ObtenerTipoProductoSATAsync("<clave-servicio>", new object());
 
             proxi.Timeout = 9000;
             proxi.ObtenerUnidadMedidaProductoSATCompleted -= new ObtenerUnidadMedidaProductoSATCompletedEventHandler(Proxi_ObtenerUnidadMedidaProductoSATCompleted);
             proxi.ObtenerUnidadMedidaProductoSATCompleted += new ObtenerUnidadMedidaProductoSATCompletedEventHandler(Proxi_ObtenerUnidadMedidaProductoSATCompleted);
-            proxi.ObtenerUnidadMedidaProductoSATAsync("<clave-servicio>");
+            proxi.ObtenerUnidadMedidaProductoSATAsync("<clave-servicio>", new object());
 
             proxi.Timeout = 9000;
             proxi.ObtenerFoliosFiscalesCompleted -= new ObtenerFoliosFiscalesCompletedEventHandler(Proxi_ObtenerFoliosFiscalesCompleted);
             proxi.ObtenerFoliosFiscalesCompleted += new ObtenerFoliosFiscalesCompletedEventHandler(Proxi_ObtenerFoliosFiscalesCompleted);
-            proxi.ObtenerFoliosFiscalesAsync("<clave-servicio>" + IdUsuario.ToString(), IdUsuario, true);
+            proxi.ObtenerFoliosFiscalesAsync("<clave-servicio>" + IdUsuario.ToString(), IdUsuario, true, new object());
 
             proxi.Timeout = 9000;
             proxi.ObtenerFormasPagoSATPagosCompleted -= new ObtenerFormasPagoSATPagosCompletedEventHandler(Proxi_ObtenerFormasPagoSATPagosCompleted);
             proxi.ObtenerFormasPagoSATPagosCompleted += new ObtenerFormasPagoSATPagosCompletedEventHandler(Proxi_ObtenerFormasPagoSATPagosCompleted);
-            proxi.ObtenerFormasPagoSATPagosAsync("<clave-servicio>");
+            proxi.ObtenerFormasPagoSATPagosAsync("<clave-servicio>", new object());
             #endregion
 
             proxi.Timeout = 9000;

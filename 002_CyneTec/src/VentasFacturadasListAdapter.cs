@@ -95,6 +95,6 @@ namespace CyneTec
 
         public List<Pagos> listaPagos { get { return listProducts; } }
 
-        protected override string Texto(Pagos item) { return item.Recibo + "  " + item.Fecha.ToShortDateString() + "  " + item.FormaPago + "  " + item.Monto.ToString("C"); }
+        protected override string Texto(Pagos item) { return item.Recibo + "  " + item.Fecha.ToShortDateString() + "  " + item.FormaPago + "  " + item.Monto.ToString("$#,##0.00"); }
     }
 }

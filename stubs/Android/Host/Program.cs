@@ -16,6 +16,8 @@ namespace AndroidHost
                 Console.Error.WriteLine("usage: mono AndroidHost.exe <path to the app .dll>");
                 return 2;
             }
+            // The app writes and reads Spanish text, whatever locale the console was given.
+            Console.InputEncoding = Console.OutputEncoding = new System.Text.UTF8Encoding(false);
             var host = new Host();
             host.Start(args[0]);
             Console.WriteLine(host.Show());
