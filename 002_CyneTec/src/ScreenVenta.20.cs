@@ -416,15 +416,15 @@ namespace CyneTec
                         proxi.InsertarDireccionClienteFacturacionCompleted -= new CyneTec.IxleLixService.InsertarDireccionClienteFacturacionCompletedEventHandler(Proxi_InsertarDireccionClienteFacturacionCompleted);
                         proxi.InsertarDireccionClienteFacturacionCompleted += new CyneTec.IxleLixService.InsertarDireccionClienteFacturacionCompletedEventHandler(Proxi_InsertarDireccionClienteFacturacionCompleted);
                         // The address link and the invoice request are both started here without
-                        // waiting for each other, so the order in which they complete is not
-                        // guaranteed.
+                        // waiting for each other (so the invoice carries its own userState), and the
+                        // order in which they complete is not guaranteed.
                         proxi.InsertarDireccionClienteFacturacionAsync("SERVICE_KEY" + IdVenta.ToString(), IdVenta, true, IdDireccionFacturacion, true);
 
                         proxi.InsertarFacturaPorDineroCompleted -= new CyneTec.IxleLixService.InsertarFacturaPorDineroCompletedEventHandler(Proxi_InsertarFacturaPorDineroCompleted);
                         proxi.InsertarFacturaPorDineroCompleted += new CyneTec.IxleLixService.InsertarFacturaPorDineroCompletedEventHandler(Proxi_InsertarFacturaPorDineroCompleted);
                         proxi.InsertarFacturaPorDineroAsync("SERVICE_KEY" + IdUsuario.ToString(), IdVenta, true, IdUsuario, true, IdDireccionFacturacion, true, Convert.ToDecimal(tfAbonadoFacAgrupadas.Text.Replace("$", "").Replace("Q", "").Replace("€", "")), true,
                             tfClaveFacAgrupadas.Text, tfConceptoFacAgrupadas.Text, tfDescripcionFacAgrupadas.Text, IdFolioFiscal, true, ClaveTipoPago, NumCuenta, IdUsoFactura, true, IdTipoProductoSAT, true, IdUnidadDeMedidaProductoSAT, true,
-                            "", "", "");
+                            "", "", "", new object());
                     }
                 }
 
