@@ -1,10 +1,8 @@
 using System;
 using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using Android.Bluetooth;
 using Android.Views;
 using Android.Widget;
@@ -18,20 +16,16 @@ namespace CyneTec.Tests
     {
         readonly Sesion sesion = new Sesion();
         readonly string path = Environment.GetEnvironmentVariable("PATH");
-        readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
         string carpeta;
 
-        // The sale screens read their amounts in the company's culture; ImprimirTicket asks for the
-        // printer (it remembers the last one in a static).
+        // ImprimirTicket asks for the printer (it remembers the last one in a static).
         public CatalogoTests()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-MX");
             DatosLoginUsuario.Address = null;
         }
 
         public void Dispose()
         {
-            Thread.CurrentThread.CurrentCulture = cultura;
             sesion.Dispose();
             if (carpeta != null)
             {
@@ -76,12 +70,7 @@ namespace CyneTec.Tests
             Assert.IsType<ImprimirTicket>(sesion.Host.Activity);
             int antes = PairedDevices.Printer.Received.Length;
             sesion.Host.Pick("listDevices", 0);
-            // The link comes up on the printing service's own thread.
-            for (int i = 0; i < 100 && Texto("lbEstado") != "Ticket impreso."; i++)
-            {
-                Thread.Sleep(50);
-                sesion.Host.WaitIdle();
-            }
+            Assert.Equal("Ticket impreso.", Texto("lbEstado"));
             return Encoding.GetEncoding("ISO-8859-1").GetString(PairedDevices.Printer.Received.Skip(antes).ToArray());
         }
 

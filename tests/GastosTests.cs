@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using Android.Views;
 using Android.Widget;
@@ -19,17 +18,7 @@ namespace CyneTec.Tests
 
         Almacen Almacen => sesion.Servidor.Almacen;
 
-        readonly CultureInfo cultura = CultureInfo.CurrentCulture;
-
-        // The device speaks the users' language (their LoginUsuario.Cultura is es-MX); the amount
-        // fields read and write their text by it.
-        public GastosTests() => CultureInfo.CurrentCulture = new CultureInfo("es-MX");
-
-        public void Dispose()
-        {
-            sesion.Dispose();
-            CultureInfo.CurrentCulture = cultura;
-        }
+        public void Dispose() => sesion.Dispose();
 
         string Texto(string id) => ((TextView)Host.Find(id)).Text;
 

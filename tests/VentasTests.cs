@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using Android.Views;
 using Android.Widget;
 using CyneTec.IxleLixService;
@@ -14,22 +12,12 @@ namespace CyneTec.Tests
     // them, and scanning products into a sale, against the backend stand-in.
     public class VentasTests : IDisposable
     {
-        // The app is written for phones set to Mexican Spanish: it reads back the amounts it
-        // formats with the phone's currency.
-        readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-        readonly Sesion sesion;
-
-        public VentasTests()
-        {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-MX");
-            sesion = new Sesion();
-        }
+        readonly Sesion sesion = new Sesion();
 
         public void Dispose()
         {
             Host.Bluetooth(true);
             sesion.Dispose();
-            Thread.CurrentThread.CurrentCulture = cultura;
         }
 
         AndroidHost.Host Host => sesion.Host;

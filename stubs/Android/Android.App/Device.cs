@@ -2,8 +2,8 @@
 // the host runs (the service proxy's XAsync completions, StartActivity and Finish land there), the
 // back stack of activities, the dialogs on screen, and the device's other apps: the intents started
 // for them (a call, a viewer) and those started for a result, which the host answers. It is idle
-// when the queue is empty and no asynchronous operation (AsyncOperationManager counts them here) is
-// pending.
+// when the queue is empty and no asynchronous operation (AsyncOperationManager and the Bluetooth
+// sockets count them here) is pending.
 using System;
 using System.Collections.Generic;
 using System.Reflection;

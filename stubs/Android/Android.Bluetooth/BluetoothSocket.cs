@@ -2,6 +2,9 @@
 // (Java.IO.IOException) while Bluetooth is off, when the device is out of range or already linked.
 // OutputStream hands the bytes to the device, which keeps them; InputStream reads what the device
 // sends, waiting until it sends or the link closes (then Java.IO.IOException, as on Android).
+// A socket made on the UI thread is pending work for the host until Connect runs there (it blocks
+// the UI thread); when another thread connects it (the print service's ConnectThread), until the
+// app first writes on it or closes it, so that the host waits for the link and the printing.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,9 +18,13 @@ namespace Android.Bluetooth
         bool connected, closed;
         // The UI thread's context while bytes sent from it wait to be read: the app is not idle.
         SynchronizationContext unread;
+        // The UI thread's context from the socket's making there until the link is made or used.
+        SynchronizationContext linking;
 
         internal BluetoothSocket(BluetoothDevice device)
         {
+            if ((linking = SynchronizationContext.Current) != null)
+                linking.OperationStarted();
             RemoteDevice = device;
             InputStream = new LinkStream(this, true);
             OutputStream = new LinkStream(this, false);
@@ -31,6 +38,8 @@ namespace Android.Bluetooth
 
         public void Connect()
         {
+            if (SynchronizationContext.Current == linking)
+                Linked();
             lock (RemoteDevice)
                 lock (this)
                 {
@@ -47,6 +56,7 @@ namespace Android.Bluetooth
             {
                 closed = true;
                 Handled();
+                Linked();
                 Monitor.PulseAll(this);
             }
             lock (RemoteDevice)
@@ -66,6 +76,15 @@ namespace Android.Bluetooth
                     unread.OperationStarted();
                 Monitor.PulseAll(this);
                 return true;
+            }
+        }
+
+        void Linked()
+        {
+            lock (this)
+            {
+                linking?.OperationCompleted();
+                linking = null;
             }
         }
 
@@ -99,6 +118,7 @@ namespace Android.Bluetooth
                 if (!connected || closed)
                     throw new Java.IO.IOException("socket closed");
             RemoteDevice.Keep(buffer, offset, count);
+            Linked();
         }
 
         sealed class LinkStream : Stream

@@ -4,9 +4,10 @@
 // typing, picks in lists, spinners and tabs, dates and times in pickers, dialog buttons, Back,
 // scanned codes, the Bluetooth switch and other apps' answers on the calling thread, which is the
 // UI thread; after each it runs the UI queue until the app is idle, draws the lists on screen
-// (their adapters' GetView) and runs it again.
+// (their adapters' GetView) and runs it again. The phone is set to Mexican Spanish (es-MX).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -28,6 +29,9 @@ namespace AndroidHost
 
         static readonly TimeSpan Timeout = TimeSpan.FromSeconds(60);
 
+        // The phone's locale, that of the seeded users (their Cultura).
+        static readonly CultureInfo Locale = new CultureInfo("es-MX");
+
         public Activity Activity => device.Top;
 
         // The top dialog shown over the current activity.
@@ -38,8 +42,11 @@ namespace AndroidHost
 
         public void Start(string appAssemblyPath) => Start(Assembly.LoadFrom(appAssemblyPath));
 
+        // The app's threads, the calling one (the UI thread) and those it starts, run in the phone's locale.
         public void Start(Assembly app)
         {
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = Locale;
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = Locale;
             Type launcher = app.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             Run(() => Android.App.Activity.Launch(device, new Intent(null, launcher)));
         }

@@ -2,12 +2,14 @@
 // then one command a line on standard input; the screen is printed at the start and after each.
 using System;
 using System.Globalization;
+using System.Text;
+using Android.Bluetooth;
 
 namespace AndroidHost
 {
     static class Program
     {
-        const string Commands = "commands: tap ID | tap LIST ROW ID | type ID TEXT | pick ID ROW | date YYYY-MM-DD | time HH:MM | scan CODE | bluetooth on|off | button TEXT | answer ok [URI] | answer cancel | back | show | quit";
+        const string Commands = "commands: tap ID | tap LIST ROW ID | type ID TEXT | pick ID ROW | date YYYY-MM-DD | time HH:MM | scan CODE | bluetooth on|off | printer | button TEXT | answer ok [URI] | answer cancel | back | show | quit";
 
         static int Main(string[] args)
         {
@@ -47,6 +49,8 @@ namespace AndroidHost
                         case "button": host.Button(rest); break;
                         case "back": host.Back(); break;
                         case "show": host.WaitIdle(); break;
+                        // The paper of the paired ticket printer: the text (ISO-8859-1) it has received, without its CR and NUL bytes.
+                        case "printer": Console.WriteLine(Encoding.GetEncoding("ISO-8859-1").GetString(PairedDevices.Printer.Received).Replace("\r", "").Replace("\0", "")); continue;
                         case "quit": return 0;
                         case "": continue;
                         default: Console.WriteLine(Commands); continue;
