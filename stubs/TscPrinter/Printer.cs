@@ -92,7 +92,7 @@ namespace TscPrinter
                     Run(() => Serve(client));
                 }
             }
-            catch (Exception e) when (e is SocketException || e is ObjectDisposedException)
+            catch (Exception e) when (e is SocketException || e is ObjectDisposedException || e is InvalidOperationException)
             {
                 // stopped
             }
