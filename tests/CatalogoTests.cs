@@ -161,7 +161,7 @@ namespace CyneTec.Tests
         }
 
         [Fact]
-        public void ElReciboDeUnPagoDeLaVentaSeReimprimeEnLaImpresoraBluetooth()
+        public void ElReciboDeUnPagoYLaVentaSeReimprimenEnLaImpresoraBluetooth()
         {
             sesion.AbrirSeccion("btVentas");
             sesion.Host.Tap("BotonCancelar");
@@ -176,6 +176,16 @@ namespace CyneTec.Tests
             Assert.Contains("\0Recibo: 201\n\r\0", impreso);
             Assert.Contains("\0Cliente: MARIA FERNANDA GARCIA LOPEZ\n\r\0", impreso);
             Assert.Contains("\0Monto: 5,000.00\n\r\0Saldo: 13,500.00\n\r\0", impreso);
+
+            // The sale itself, with the printer asked for again.
+            sesion.Host.Tap("btRegresar");
+            sesion.Host.Tap("btCancelar");
+            DatosLoginUsuario.Address = null;
+            sesion.Host.Tap("btImprimirVenta");
+            sesion.Host.Button("Impresora Bluetooth");
+            impreso = Imprimir();
+            Assert.Contains("\0Venta: 11\n\r\0", impreso);
+            Assert.Contains("\01 SALA-001 SALA MILAN 3 PIEZAS 18,500.00\n\r\0", impreso);
         }
 
         [Fact]
@@ -234,6 +244,45 @@ namespace CyneTec.Tests
             Assert.Contains("(Cliente: MARIA FERNANDA GARCIA LOPEZ) Tj", pdf);
             Assert.Contains("(1  SAL-001 Sala Milan  18,500.00  18,500.00) Tj", pdf);
             Assert.Contains("(Total: 18,500.00) Tj", pdf);
+        }
+
+        // The customer of sale 11 has no billing address: one is made inside the invoice. After the
+        // invoice's PDF, the sale's PDF shows the sale.
+        [Fact]
+        public void LaFacturaConDireccionNuevaSeMuestraComoPdfYDespuesLaVenta()
+        {
+            sesion.AbrirSeccion("btVentas");
+            sesion.Host.Tap("BotonCancelar");
+            sesion.Host.Type("tfClienteBusquedaVenta", "garcia");
+            sesion.Host.Tap("btBuscarVenta");
+            sesion.Host.Pick("ListaBusquedaVentas", 0);
+            sesion.Host.Tap("BotonUltimoAñadirProducto");
+            Action facturar = () =>
+            {
+                sesion.Host.Tap("btVentanaFacturar");
+                sesion.Host.Pick("ComboMetodoPagoFoliosFac", 1);
+                sesion.Host.Pick("ComboUsoFacturaFoliosFac", 1);
+                sesion.Host.Tap("btGuardarFoliosFac");
+            };
+            facturar();
+            sesion.Host.Tap("btActNewDireccion");
+            sesion.Host.Type("ettfRazonSocial", "MARIA FERNANDA GARCIA LOPEZ");
+            sesion.Host.Type("ettfRFC", "GALM800101AB1");
+            sesion.Host.Type("ettfCP", "06700");
+            sesion.Host.Type("ettfCalle", "DURANGO");
+            sesion.Host.Tap("btGuardarDireccion");
+            sesion.Host.Tap("btGuardarSeleccionDireccionFacturacion");
+            sesion.Host.Button("OK");
+            facturar();
+            string pdf = Pdf();
+            Assert.Contains("(RFC: GALM800101AB1  MARIA FERNANDA GARCIA LOPEZ) Tj", pdf);
+            Assert.Contains("(Venta: 11) Tj", pdf);
+
+            sesion.Host.Tap("btRegresar");
+            sesion.Host.Tap("btCancelarHisFac");
+            sesion.Host.Tap("btImprimirVenta");
+            sesion.Host.Button("Imprimir con Pdf");
+            Assert.Contains("(VENTA 11) Tj", Pdf());
         }
 
         [Fact]

@@ -44,14 +44,15 @@ namespace CyneTec.Tests
             Assert.Equal("1004", Texto("tfNoCliente"));
             Assert.False(Host.Find("tfNoCliente").Enabled);
             Host.Type("tfNombre", "ana");
-            Host.Type("tfApMaterno", "ruiz");
+            Host.Type("tfApPaterno", "ruiz");
+            Host.Type("tfApMaterno", "soto");
             Host.Type("tfCorreo", "ana.ruiz@correo.test");
             Host.Pick("spinnerRuta", 2);
             Host.Pick("spinnerTipoCliente", 2);
             Host.Tap("btCrearCuenta");
             Assert.IsType<ScreenClientes>(Host.Activity);
             Cliente nuevo = Almacen.Clientes.Single(c => c.IdCliente == 4);
-            Assert.Equal(new[] { "1004", "ANA RUIZ", "RUTA PONIENTE" }, new[] { nuevo.NoCliente, nuevo.NombreCompleto, nuevo.Ruta });
+            Assert.Equal(new[] { "1004", "ANA RUIZ SOTO", "RUTA PONIENTE" }, new[] { nuevo.NoCliente, nuevo.NombreCompleto, nuevo.Ruta });
             Assert.Equal(2, nuevo.IdTipoCliente);
 
             AbrirCliente("1004");

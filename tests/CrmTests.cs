@@ -40,7 +40,7 @@ namespace CyneTec.Tests
         {
             sesion.AbrirSeccion("btProspectos");
             Buscar("an");
-            Assert.Contains("[0] \"ANA LOPEZ MARTINEZ\"", Host.Show());
+            Assert.Contains("[0] \"ANA LOPEZ MARTINEZ\" \"Telefono: 5551234567\" \"Tel. Oficina: 5550001122\"", Host.Show());
             Assert.Contains("[1] \"MARIA FERNANDEZ RUIZ\"", Host.Show());
             Assert.Equal(2, Filas("ListaBusquedaProspectos"));
             Host.Pick("ListaBusquedaProspectos", 0);

@@ -54,10 +54,10 @@ namespace CyneTec.Tests
             Host.Button("OK");
             Assert.EndsWith("21,900.00", Texto("txtTotalVentasPagina3"));
             Assert.EndsWith("11,150.00", Texto("txtSaldoDiarioPagina3"));
-            Assert.EndsWith("13,800.00", Texto("txtVentasAnoAnterior"));
+            Assert.Matches("txtVentasAnoAnterior TextView \".*13,800.00\" visible", Host.Show());
             // The products tab loads its own report before the branch of the close changes.
             Host.Pick("tabHost", 3);
-            Host.Pick("tabHost", 0);
+            Host.Pick("tabHost", 2);
             Host.Pick("spiTipoSucursal", 2);
             Assert.EndsWith("15,100.00", Texto("txtTotalVentasPagina3"));
             Assert.Equal(1, Filas("ListaDetalleVentasDelDia"));

@@ -90,6 +90,7 @@ namespace CyneTec.Tests
             Host.Time(new TimeSpan(17, 30, 0));
             Host.Button("OK");
             AgregarProducto("sala", "1");
+            Assert.Equal(ViewStates.Gone, Host.Find("BotonUltimoAñadirProducto").Visibility);
             Assert.Equal("28/12/2026", Texto("TextFieldFechaEntrega"));
             Assert.Equal(new[] { "$15,948.28", "$2,551.72", "$18,500.00", "$18,500.00" }, new[] { Texto("tfSubTotal"), Texto("tfIva"), Texto("tfTotal"), Texto("tfSaldo") });
 
@@ -145,6 +146,44 @@ namespace CyneTec.Tests
             Assert.Equal(new[] { "LUIS HERNANDEZ RUIZ", "Por Confirmar", "$12,900.00" }, new[] { Texto("AutoCompleteCampoNombreCliente"), Texto("tvStatus"), Texto("tfTotal") });
             Assert.Contains("[0] \"COM-010 Comedor Roble 6 sillas\"", Host.Show());
             Assert.False(Host.Find("optionAgregarProductos").Enabled);
+        }
+
+        // A payment on an opened sale goes to its receipt; Cancelar returns to the sale, paid down.
+        [Fact]
+        public void UnPagoDeUnaVentaAbiertaLlevaAlReciboYVuelveALaVenta()
+        {
+            BuscarVentas();
+            Host.Type("tfClienteBusquedaVenta", "garcia");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("btnPagoVenta");
+            Host.Type("tfMontoPago", "1000");
+            Host.Tap("btGuardarPago");
+            Host.Button("Imprimir con Pdf");
+            Assert.EndsWith("Reporte_Recibo_205_IxleLix.pdf", Texto("lbReporte"));
+            Host.Back();
+            Host.Tap("btCancelarPago");
+            Assert.IsType<ScreenVenta>(Host.Activity);
+            Assert.Equal(new[] { "MARIA FERNANDA GARCIA LOPEZ", "$12,500.00" }, new[] { Texto("AutoCompleteCampoNombreCliente"), Texto("tfSaldo") });
+        }
+
+        // A credit sale is saved from its plan's screen; back from its PDF that screen is free.
+        [Fact]
+        public void UnaVentaACreditoSeGuardaConSuPlanYMuestraSuPdf()
+        {
+            NuevaVenta();
+            Host.Pick("spinnerTipoVenta", 3);
+            AgregarProducto("sala", "1");
+            Host.Tap("btGuardarVenta");
+            Assert.IsType<ScreenPagoCreditos>(Host.Activity);
+            Assert.Equal(new[] { "26", "$756.72" }, new[] { Texto("efNoPagos"), Texto("efparcialidad") });
+            Host.Tap("btGuardarPago");
+            Assert.IsType<ScreenVisorReportes>(Host.Activity);
+            DatosVentas venta = Almacen.Ventas.Last().Datos;
+            Assert.Equal(new[] { 4m, 18500m }, new[] { venta.Categoria, venta.Total });
+            Host.Back();
+            Assert.IsType<ScreenPagoCreditos>(Host.Activity);
+            Assert.Null(Host.Dialog);
         }
 
         [Fact]

@@ -61,9 +61,9 @@ namespace CyneTec
             aler = ProgressDialog.Show(this, "Ticket...", "Obteniendo datos del ticket...");
             proxi = new IxleLixService.IxleLixService();
             proxi.Timeout = 90000;
-            // A payment (Pago) and a receipt reprint (ImprimirVenta) print the receipt IdRecibo;
-            // a credit instalment comes with Pago too, its receipt in IdRecibo.
-            if (datosLoginUsuario.Pago || datosLoginUsuario.ImprimirVenta)
+            // A payment (Pago) and a receipt reprint (ImprimirVenta with IdRecibo) print the receipt
+            // IdRecibo, a credit instalment with Pago too; a sale or quote reprint clears IdRecibo.
+            if (datosLoginUsuario.Pago || (datosLoginUsuario.ImprimirVenta && datosLoginUsuario.IdRecibo != 0))
             {
                 proxi.ObtenerDatosRecibosTicketsCompleted += Proxi_ObtenerDatosRecibosTicketsCompleted;
                 proxi.ObtenerDatosRecibosTicketsAsync("<SERVICE_KEY>" + IdUsuario.ToString(), datosLoginUsuario.IdRecibo, true);

@@ -69,8 +69,7 @@ namespace CyneTec
 
 			var txtDetalle2 = view.FindViewById(Resource.Id.txtDetalle2) as TextView;
 
-			// The office number label is filled from Casa2.
-			txtDetalle2.Text = "Tel. Oficina: " + pl.Casa2;
+			txtDetalle2.Text = "Tel. Oficina: " + pl.Oficina;
 
 			var txtDetalle3 = view.FindViewById(Resource.Id.txtDetalle3) as TextView;
 

@@ -130,13 +130,11 @@ namespace CyneTec
             tfFechadNacimiento.FocusChange -= fecha_FocusChange;
             tfFechadNacimiento.FocusChange += fecha_FocusChange;
 
-            // The field names are swapped against the layout ids: tfApellidoPat is bound to
-            // tfApMaterno and tfApellidoMat to tfApPaterno.
-            tfApellidoPat = FindViewById<EditText>(Resource.Id.tfApMaterno);
+            tfApellidoPat = FindViewById<EditText>(Resource.Id.tfApPaterno);
             tfApellidoPat.FocusChange -= Campo_FocusChange;
             tfApellidoPat.FocusChange += Campo_FocusChange;
 
-            tfApellidoMat = FindViewById<EditText>(Resource.Id.tfApPaterno);
+            tfApellidoMat = FindViewById<EditText>(Resource.Id.tfApMaterno);
             tfApellidoMat.FocusChange -= Campo_FocusChange;
             tfApellidoMat.FocusChange += Campo_FocusChange;
 

@@ -809,6 +809,11 @@ namespace CyneTec
         protected override void OnStop()
         {
             base.OnStop();
+            if (pro != null)
+            {
+                pro.Dismiss();
+                pro = null;
+            }
 
             // A disabled button means navigation has already started, so the screen is torn down
             // when it is no longer visible.

@@ -660,7 +660,6 @@ namespace CyneTec
 					datosLoginUsuario.Pago = true;
 					datosLoginUsuario.Reporte = false;
 					datosLoginUsuario.Cotizacion = false;
-					datosLoginUsuario.IdVenta = e.InsertarPagosResult;
 					datosLoginUsuario.IdRecibo = e.InsertarPagosResult;
 
 					var serialise = new DataContractJsonSerializer (typeof(DatosLoginUsuario));
@@ -707,7 +706,6 @@ namespace CyneTec
 					datosLoginUsuario.Pago = true;
 					datosLoginUsuario.Reporte = true;
 					datosLoginUsuario.Cotizacion = false;
-					datosLoginUsuario.IdVenta = e.InsertarPagosResult;
 					datosLoginUsuario.IdRecibo = e.InsertarPagosResult;
 
 					var serialise = new DataContractJsonSerializer (typeof(DatosLoginUsuario));

@@ -10,8 +10,11 @@ namespace CyneTec
     /// </summary>
     public class ScreenTransito : Activity
     {
+        List<int> listaSeleccionados;
+
         public void ItemSelecionado(List<int> item)
         {
+            listaSeleccionados = item;
         }
     }
 }

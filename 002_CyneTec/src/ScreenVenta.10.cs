@@ -740,6 +740,8 @@ namespace CyneTec
         protected override void OnResume()
         {
             base.OnResume();
+            // Back from an invoice's report: the next report is the one asked for, not the invoice.
+            datosLoginUsuario.Factura = 0;
         }
 
         protected override void OnRestoreInstanceState(Bundle savedInstanceState)

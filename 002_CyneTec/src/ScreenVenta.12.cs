@@ -169,6 +169,7 @@ namespace CyneTec
 
                     });
                     alerta3.Show();
+                    if (ProgressFacturas != null) ProgressFacturas.Hide();
                     this.Click_VentanaSeleccionDireccionFacturacion();
 
 

@@ -44,12 +44,17 @@ namespace CyneTec
             btRegresar.Click += (sender, e) => OnBackPressed();
 
             // Each caller sets the flags of one report right before starting this screen.
-            // Factura is never cleared by anyone, so it counts only when no other report was asked
-            // for; a credit approval (AutorisarCredito) shows its sale like any other sale.
+            // Factura is set only for an invoice's report (ScreenVenta clears it when it comes back),
+            // so it goes first; a credit approval (AutorisarCredito) shows its sale like any other sale.
             // Reporte tells that the products have images, which the report with photos shows.
             string reporte;
             int parametro;
-            if (datosLoginUsuario.HistorialPagos)
+            if (datosLoginUsuario.Factura != 0)
+            {
+                reporte = "Factura";
+                parametro = datosLoginUsuario.Factura;
+            }
+            else if (datosLoginUsuario.HistorialPagos)
             {
                 reporte = "HistorialPagos";
                 parametro = datosLoginUsuario.IdCliente;
@@ -63,11 +68,6 @@ namespace CyneTec
             {
                 reporte = datosLoginUsuario.Reporte ? "CotizacionImagenes" : "Cotizacion";
                 parametro = datosLoginUsuario.IdCotizacion;
-            }
-            else if (datosLoginUsuario.Factura != 0)
-            {
-                reporte = "Factura";
-                parametro = datosLoginUsuario.Factura;
             }
             else
             {

@@ -22,7 +22,7 @@ namespace CyneTec
         protected TextoListAdapter(Activity context, List<T> lProducts, bool spinner, string formato = null) : base()
         {
             this.context = context;
-            listProducts = lProducts;
+            listProducts = lProducts ?? new List<T>();
             Formato = formato;
             layout = spinner ? Resource.Layout.SpinnerItem : Resource.Layout.itemListString;
             idTexto = spinner ? Resource.Id.tvSpinner : Resource.Id.txtTitle;
