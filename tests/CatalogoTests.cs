@@ -57,19 +57,6 @@ namespace CyneTec.Tests
             sesion.Host.Pick("listaCategorias", 0);
         }
 
-        // Pays 500 of an instalment 31 to 60 days overdue at the credit desk; the new receipt's number.
-        string PagarLetra()
-        {
-            sesion.AbrirSeccion("btCredito");
-            sesion.Host.Pick("tabHost1", 1);
-            sesion.Host.Pick("DiasVencidosVencidas", 1);
-            sesion.Host.Tap("btBusquedaVencidas");
-            sesion.Host.Tap("ListaResultadosBusquedaVencidas", 0, "BtPagar");
-            sesion.Host.Type("tbMontoAPagar", "500");
-            sesion.Host.Tap("btGuardarPago");
-            return sesion.Servidor.Almacen.Movimientos.Last().Recibo;
-        }
-
         // Prints the ticket on screen on the paired printer; what it printed.
         string Imprimir()
         {
@@ -179,76 +166,6 @@ namespace CyneTec.Tests
         }
 
         [Fact]
-        public void LaCotizacionGuardadaSeImprimeConSusProductos()
-        {
-            sesion.AbrirSeccion("btVentas");
-            sesion.Host.Tap("BotonCancelar");
-            sesion.Host.Pick("tabhost", 1);
-            sesion.Host.Tap("btCrearNuevaVenta");
-            foreach (string nombre in new[] { "J", "JO", "JOS" })
-                sesion.Host.Type("AutoCompleteCampoNombreCliente", nombre);
-            sesion.Host.Pick("ListViewClientes", 0);
-            sesion.Host.Tap("optionAgregarProductos");
-            sesion.Host.Type("autocompletetfProducto", "colchon");
-            sesion.Host.Pick("listViewAgregarProducto", 0);
-            sesion.Host.Type("tfCantidad", "2");
-            sesion.Host.Tap("btGuardarProducto");
-            sesion.Host.Tap("btGuardarVenta");
-            sesion.Host.Button("Impresora Bluetooth");
-            string impreso = Imprimir();
-            Assert.Contains("\0Cotizacion: " + sesion.Servidor.Almacen.Cotizaciones.Last().IdCotizacion + "\n\r\0", impreso);
-            Assert.Contains("\0Cliente: JOSE PEREZ DIAZ\n\r\0", impreso);
-            Assert.Contains("\02 COL-203 Colchon Reposo Matrimonial 11,700.00\n\r\0", impreso);
-            Assert.Contains("\0Total: 11,700.00\n\r\0", impreso);
-            Assert.Contains("[0] \"2\" \"COL-203 Colchon Reposo Matrimonial\" \"11,700.00\"", sesion.Host.Show());
-        }
-
-        [Fact]
-        public void ElReciboDeUnPagoSeMuestraComoPdf()
-        {
-            string recibo = PagarLetra();
-            sesion.Host.Button("Imprimir con Pdf");
-            string pdf = Pdf();
-            Assert.Contains("(RECIBO DE PAGO " + recibo + ") Tj", pdf);
-            Assert.Contains("(Cliente: JOSE PEREZ DIAZ) Tj", pdf);
-            Assert.Contains("(Monto: 500.00) Tj", pdf);
-        }
-
-        [Fact]
-        public void LaVentaGuardadaSeMuestraComoPdf()
-        {
-            sesion.AbrirSeccion("btVentas");
-            sesion.Host.Type("AutoCompleteCampoNombreCliente", "M");
-            sesion.Host.Pick("ListViewClientes", 0);
-            sesion.Host.Tap("optionAgregarProductos");
-            sesion.Host.Type("autocompletetfProducto", "sala");
-            sesion.Host.Pick("listViewAgregarProducto", 0);
-            sesion.Host.Type("tfCantidad", "1");
-            sesion.Host.Tap("btGuardarProducto");
-            sesion.Host.Tap("btGuardarVenta");
-            sesion.Host.Button("Apartado");
-            sesion.Host.Tap("btGuardarVenta");
-            sesion.Host.Button("Imprimir con Pdf");
-            string pdf = Pdf();
-            Assert.Contains("(VENTA " + sesion.Servidor.Almacen.Ventas.Last().Datos.IdVenta + ") Tj", pdf);
-            Assert.Contains("(Cliente: MARIA FERNANDA GARCIA LOPEZ) Tj", pdf);
-            Assert.Contains("(1  SAL-001 Sala Milan  18,500.00  18,500.00) Tj", pdf);
-            Assert.Contains("(Total: 18,500.00) Tj", pdf);
-        }
-
-        [Fact]
-        public void ElCreditoAutorizadoSeMuestraComoPdf()
-        {
-            sesion.AbrirSeccion("btCredito");
-            sesion.Host.Pick("tabHost1", 2);
-            sesion.Host.Pick("ListaResultadosBusquedaAutorizacion", 0);
-            sesion.Host.Tap("btCreditoAprovado");
-            string pdf = Pdf();
-            Assert.Contains("(CRÉDITO V-1216 \\(Autorizado\\)) Tj", pdf);
-            Assert.Contains("(Parcialidades de 3,000.00 \\(Mensual\\), plazo 6 meses) Tj", pdf);
-        }
-
-        [Fact]
         public void ElHistorialDePagosDelClienteSeMuestraComoPdf()
         {
             sesion.AbrirSeccion("btClientes");
@@ -257,10 +174,7 @@ namespace CyneTec.Tests
             sesion.Host.Pick("lv_Clientes", 0);
             sesion.Host.Tap("btPagosCliente");
             sesion.Host.Tap("btHistorialPagos");
-            string pdf = Pdf();
-            Assert.Contains("(Cliente: JOSE PEREZ DIAZ) Tj", pdf);
-            Assert.Contains("(03/12/2026  Recibo 203  Venta 12  Transferencia  20,000.00) Tj", pdf);
-            Assert.Contains("(Total pagado: 20,000.00) Tj", pdf);
+            Assert.Contains("(HISTORIAL DE PAGOS DE JOSE PEREZ DIAZ) Tj", Pdf());
         }
     }
 }

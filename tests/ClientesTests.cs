@@ -199,7 +199,7 @@ namespace CyneTec.Tests
             Assert.IsType<ScreenVenta>(Host.Activity);
             Assert.Contains("[0] \"DURANGO \" selected", Host.Show());
             DireccionCliente nueva = Almacen.Direcciones.Last();
-            Assert.Equal(new[] { 0, 1 }, new[] { nueva.IdCliente, nueva.IdLead });
+            Assert.Equal(new[] { 0, 101 }, new[] { nueva.IdCliente, nueva.IdLead });
             Assert.Equal("ROMA NORTE", nueva.Direccion.Colonia);
         }
 

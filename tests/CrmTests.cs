@@ -49,7 +49,7 @@ namespace CyneTec.Tests
             Host.Pick("spinnerFase", 4);
             Host.Tap("btGuardar");
             Assert.IsType<ScreenProspecto>(Host.Activity);
-            Lead ana = Almacen.Leads.Single(l => l.IdLead == 1);
+            Lead ana = Almacen.Leads.Single(l => l.IdLead == 101);
             Assert.Equal(new[] { "5550009999", "Negociación", "Recomendación" }, new[] { ana.Telefono, ana.Fase, ana.Origen });
             Assert.Equal(1, ana.IdResonsable);
         }
@@ -72,7 +72,7 @@ namespace CyneTec.Tests
             Host.Tap("btGuardar");
             Buscar("pedro");
             Assert.Contains("[0] \"PEDRO GOMEZ\"", Host.Show());
-            Assert.Equal("Página web", Almacen.Leads.Single(l => l.IdLead == 4).Origen);
+            Assert.Equal("Página web", Almacen.Leads.Single(l => l.IdLead == 104).Origen);
         }
 
         [Fact]
@@ -82,7 +82,7 @@ namespace CyneTec.Tests
             Host.Tap("btDesactivar");
             Host.Button("Si");
             Assert.IsType<ScreenProspecto>(Host.Activity);
-            Assert.DoesNotContain(Almacen.Leads, l => l.IdLead == 2);
+            Assert.Equal(new[] { 102 }, Almacen.LeadsInactivos);
             Buscar("jorge");
             Assert.Equal(ViewStates.Visible, Host.Find("lbNoHayProspectos").Visibility);
             Host.Tap("btPendientesCRM");
@@ -108,7 +108,7 @@ namespace CyneTec.Tests
             Assert.IsType<ScreenLlamadasCliente>(Host.Activity);
             Assert.Equal(3, Filas("ListaLlamadasCliente"));
             Llamadas nueva = Almacen.Llamadas.Single(l => l.IdLlamada == 5);
-            Assert.Equal(new object[] { 0, 1, new DateTime(2025, 7, 1, 15, 30, 0), "SEGUIMIENTO", "Agendada" },
+            Assert.Equal(new object[] { 0, 101, new DateTime(2025, 7, 1, 15, 30, 0), "SEGUIMIENTO", "Agendada" },
                 new object[] { nueva.IdCliente, nueva.IdLead, nueva.Fecha, nueva.Descripcion, nueva.Status });
             Host.Tap("ButtonCancelarLlamada");
             Assert.IsType<ScreenModificarProspecto>(Host.Activity);
@@ -188,7 +188,7 @@ namespace CyneTec.Tests
             Assert.IsType<ScreenCita>(Host.Activity);
             Assert.Equal(2, Filas("ListaBusquedaHistorialCitas"));
             Cita nueva = Almacen.Citas.Single(c => c.IdCita == 4);
-            Assert.Equal(new object[] { 1, new DateTime(2025, 8, 5), "SUCURSAL NORTE", "CIERRE", "Agendada" },
+            Assert.Equal(new object[] { 101, new DateTime(2025, 8, 5), "SUCURSAL NORTE", "CIERRE", "Agendada" },
                 new object[] { nueva.IdLead, nueva.Fecha.Date, nueva.Lugar, nueva.Motivo, nueva.Status });
             Host.Tap("btBackCita");
             Assert.IsType<ScreenModificarProspecto>(Host.Activity);

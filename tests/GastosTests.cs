@@ -154,7 +154,7 @@ namespace CyneTec.Tests
         }
 
         [Fact]
-        public void UnPedidoConSaldoPideElPagoAntesDeEntregarse()
+        public void UnPedidoConSaldoPideElPagoAntesDeEntregarseYPagadoSeEntrega()
         {
             sesion.AbrirSeccion("btEntregas");
             Host.Pick("listaBusquedaVentas", 2);
@@ -162,6 +162,24 @@ namespace CyneTec.Tests
             Host.Button("Cancelar");
             Assert.IsType<ScreenEntregas>(Host.Activity);
             Assert.Empty(Almacen.Entregas);
+
+            // Paid on its sale, the order is no longer held back.
+            Host.Pick("listaBusquedaVentas", 2);
+            Host.Button("Pagar");
+            Host.Tap("btnPagoVenta");
+            Host.Type("tfMontoPago", "3500");
+            Host.Tap("btGuardarPago");
+            Assert.Equal(0m, Almacen.Ventas.Single(v => v.Datos.IdVenta == 1).Datos.Total);
+            Host.Button("Imprimir con Pdf");
+            Host.Tap("btRegresar");
+            // Back from the payment reopens the sale, which may report a load error.
+            Host.Back();
+            if (Host.Dialog != null)
+                Host.Button("OK");
+            Host.Tap("BotonMenu");
+            Host.Tap("btEntregas");
+            Host.Pick("listaBusquedaVentas", 2);
+            Assert.IsType<ScreenConfirmarEntrega>(Host.Activity);
         }
     }
 }

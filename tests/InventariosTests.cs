@@ -82,7 +82,7 @@ namespace CyneTec.Tests
             s.Host.Tap("btGuardarCaptura");
 
             Assert.IsType<ScreenInventarioPorConteo>(s.Host.Activity);
-            Assert.Contains("\"COM-010\" \"Comedor Roble 6 sillas\" \"2\" \"2\" \"0\"", s.Host.Show());
+            Assert.Contains("\"COM-010\" \"Comedor Roble 6 sillas\" \"1\" \"2\" \"1\"", s.Host.Show());
             LineaInventario linea = Lineas(2).Last();
             Assert.Equal((2, 1, "COM-010", 2), (linea.Conteo, linea.IdUsuario, linea.Producto.Clave, linea.Producto.Cantidad));
         }
@@ -94,8 +94,9 @@ namespace CyneTec.Tests
         {
             s.AbrirSeccion("btInventarios");
             AbrirInventario(1002);
-            Assert.Contains("\"SAL-001\" \"Sala Milan\" \"4\" \"4\" \"0\"", s.Host.Show());
-            Assert.Contains("\"BUR-005\" \"Buro Nogal\" \"6\" \"0\" \"-6\"", s.Host.Show());
+            // The system stock is the branch's on its floor (Matriz, Piso).
+            Assert.Contains("\"SAL-001\" \"Sala Milan\" \"1\" \"4\" \"3\"", s.Host.Show());
+            Assert.Contains("\"TEL-201\" \"Tela Lino Gris\" \"30\" \"0\" \"-30\"", s.Host.Show());
 
             s.Host.Tap("checkCapturadosPorUsuario");
             Assert.Contains("[0] \"Sala Milan SAL-001\" \"Sala de tela gris con chaise\" \"CONTADO POR: Administrador\" \"4\"\n", s.Host.Show());

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Text;
 using Android.Widget;
 using CyneTec.IxleLixService;
 using IxleLixServer;
@@ -32,6 +34,9 @@ namespace CyneTec.Tests
         string Grafica(string id) => ((Microcharts.Droid.ChartView)Host.Find(id)).Chart?.ToString();
 
         int Filas(string id) => ((ListView)Host.Find(id)).Adapter.Count;
+
+        // The text of the PDF report the viewer downloaded.
+        string Pdf() => File.ReadAllText(Texto("lbReporte"), Encoding.GetEncoding(1252));
 
         [Fact]
         public void ElTableroMuestraLasVentasDelAnoSusGraficasYElCierreDiarioPorSucursal()
@@ -113,8 +118,11 @@ namespace CyneTec.Tests
             Assert.Equal("ABONO DE LA LETRA V-1102-10", pago.Concepto);
             Assert.Equal(500m, pago.Entrada);
             Assert.Equal("Efectivo", pago.FormaPago);
+            // Receipts are numbered in one sequence, after the sales' payments (204).
+            Assert.Equal("205", pago.Recibo);
             Host.Button("Imprimir con Pdf");
             Assert.IsType<ScreenVisorReportes>(Host.Activity);
+            Assert.Contains("(RECIBO DE PAGO 205) Tj", Pdf());
         }
 
         [Fact]
@@ -162,6 +170,7 @@ namespace CyneTec.Tests
             Host.Tap("btCreditoAprovado");
             Assert.Equal("Autorizado", Almacen.CreditosPorAutorizar.Single(c => c.IdVenta == 1216).Status);
             Assert.IsType<ScreenVisorReportes>(Host.Activity);
+            Assert.Contains("(CRÉDITO V-1216 \\(Autorizado\\)) Tj", Pdf());
         }
     }
 }

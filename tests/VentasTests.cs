@@ -1,6 +1,8 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using Android.Views;
 using Android.Widget;
@@ -36,6 +38,9 @@ namespace CyneTec.Tests
         Almacen Almacen => sesion.Servidor.Almacen;
 
         string Texto(string id) => ((TextView)Host.Find(id)).Text;
+
+        // The text of the PDF report the viewer downloaded.
+        string Pdf() => File.ReadAllText(Texto("lbReporte"), Encoding.GetEncoding(1252));
 
         // Types as a keyboard does, one character after another.
         void Teclear(string id, string texto)
@@ -106,14 +111,16 @@ namespace CyneTec.Tests
             Assert.Equal("101 x1", string.Join(",", venta.ListaProductos.Select(p => p.IdProducto + " x" + p.Cantidad)));
             Assert.Equal(new[] { "Venta " + venta.IdVenta }, Almacen.Correos);
             Assert.Contains("title \"Ventas...\"", Host.Show());
+            Host.Button("Imprimir con Pdf");
+            Assert.Contains("(VENTA " + venta.IdVenta + ") Tj", Pdf());
         }
 
-        // From the saved sale or quote, through its PDF (the report viewer tells if it has none), back
-        // to the search to open a quote.
-        void AbrirCotizacion(string folio)
+        // From the saved sale or quote, through its PDF (the report viewer tells if it has none) or its
+        // ticket, back to the search to open a quote; the ticket's text.
+        string AbrirCotizacion(string folio, string impresion = "Imprimir con Pdf")
         {
-            Host.Button("Imprimir con Pdf");
-            Assert.IsType<ScreenVisorReportes>(Host.Activity);
+            Host.Button(impresion);
+            string ticket = Host.Activity is ImprimirTicket ? Texto("lbTicket") : null;
             if (Host.Dialog != null)
                 Host.Button("OK");
             Host.Tap("btRegresar");
@@ -124,6 +131,7 @@ namespace CyneTec.Tests
             Host.Tap("btBusquedaCotizaciones");
             Host.Pick("lista", 0);
             Assert.IsType<ScreenVenta>(Host.Activity);
+            return ticket;
         }
 
         [Fact]
@@ -160,8 +168,11 @@ namespace CyneTec.Tests
             Assert.Equal(new[] { 2, 3, 2 }, new[] { cotizacion.IdCotizacion, cotizacion.IdCliente, cotizacion.Categoria });
             Assert.Equal(new[] { "Cotizado", "Cotización 2" }, new[] { cotizacion.NombreStatus, Almacen.Correos.Single() });
 
-            // Reopened from the search, a product is added to it.
-            AbrirCotizacion("2");
+            // Its ticket, then reopened from the search, a product is added to it.
+            string ticket = AbrirCotizacion("2", "Impresora Bluetooth");
+            Assert.Contains("Cotizacion: 2\n", ticket);
+            Assert.Contains("1 COL-203 Colchon Reposo Matrimonial 5,850.00\n", ticket);
+            Assert.Contains("Total: 5,850.00\n", ticket);
             Assert.Equal("JOSE PEREZ DIAZ", Texto("AutoCompleteCampoNombreCliente"));
             AgregarProducto("buro", "2");
             Host.Tap("btGuardarVenta");
@@ -382,6 +393,41 @@ namespace CyneTec.Tests
 
             Host.Tap("btGuardarVenta");
             Assert.IsType<ScreenPagos>(Host.Activity);
+
+            // The down payment is the sale's first payment, under the next receipt; the search, the
+            // sale and its payments show one total, paid and balance.
+            Host.Tap("btGuardarPago");
+            DatosVentas venta = Almacen.Ventas.Last().Datos;
+            Assert.Equal(new[] { 11650m, 5000m }, new[] { venta.Total, venta.Anticipo });
+            Host.Button("Imprimir con Pdf");
+            Assert.Contains("(VENTA " + venta.IdVenta + ") Tj", Pdf());
+            Host.Tap("btRegresar");
+            Host.Back();
+            Host.Back();
+            Assert.Contains("\"" + venta.IdVenta + "\" \"" + venta.FechaCompra.ToString("dd/MM/yyyy") + "\" \"MARIA FERNANDA GARCIA LOPEZ\" \"Vendedor Administrador\" \"\" \"$16,650.00\"", Host.Show());
+            Host.Pick("ListaBusquedaVentas", 0);
+            Assert.Equal(new[] { "$16,650.00", "$5,000.00", "$11,650.00" }, new[] { Texto("tfTotal"), Texto("tfAnticipo"), Texto("tfSaldo") });
+            Host.Tap("btPagosXVenta");
+            Assert.Contains("[0] \"205  " + venta.FechaCompra.ToString("dd/MM/yyyy") + "  Efectivo  $5,000.00\"", Host.Show());
+        }
+
+        [Fact]
+        public void UnaVentaACreditoLlegaALaAutorizacionConSuPlan()
+        {
+            NuevaVenta();
+            Host.Pick("spinnerTipoVenta", 3);
+            AgregarProducto("colchon", "1");
+            Host.Tap("btGuardarVenta");
+            Assert.IsType<ScreenPagoCreditos>(Host.Activity);
+            Host.Pick("stformaPago", 2);
+            Assert.Equal(new[] { "6", "$1,044.38" }, new[] { Texto("efNoPagos"), Texto("efparcialidad") });
+            Host.Tap("btGuardarPago");
+
+            DatosVentas venta = Almacen.Ventas.Last().Datos;
+            CreditosPorAutorizar credito = Almacen.CreditosPorAutorizar.Last();
+            Assert.Equal((venta.IdVenta, "Por autorizar", "6 meses", "Mensual"), (credito.IdVenta, credito.Status, credito.Plazo, credito.TipoPago));
+            Assert.Equal(new[] { 5850m, 0m, 5850m, 1044.38m }, new[] { credito.MontoVenta, credito.Enganche, credito.MontoCredito, credito.Parcialidad });
+            Assert.Equal(1, venta.StatusCredito);
         }
     }
 }

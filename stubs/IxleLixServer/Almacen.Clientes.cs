@@ -21,7 +21,8 @@ namespace IxleLixServer
         public List<SolicitudCredito> SolicitudesCredito = new List<SolicitudCredito>();
     }
 
-    // An address of a customer, or of a lead (IdCliente 0).
+    // An address of a customer, or of a lead (IdCliente 0); one a lead gave as it became a
+    // customer (InsertarDireccionClienteLead) keeps both ids.
     [XmlType(Namespace = Almacen.Ns)]
     public class DireccionCliente
     {

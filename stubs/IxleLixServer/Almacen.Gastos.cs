@@ -1,7 +1,8 @@
 // Stands in for the backend's expense and delivery tables: each user's expense settings, the
 // expense categories and their concepts, the expenses (paid or still to pay, with what was paid
-// so far), each user's warehouse permissions, the confirmed orders waiting for delivery with
-// their products, and the deliveries made; seeded from datos.Gastos.xml.
+// so far), each user's warehouse permissions, the confirmed orders waiting for delivery (each
+// with its number IdVenta and its stored sale Id) with their products, and the deliveries made;
+// seeded from datos.Gastos.xml.
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

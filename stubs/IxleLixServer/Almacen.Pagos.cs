@@ -3,7 +3,8 @@
 // back), the credit plans and their payment frequencies, the invoices (CFDI) issued for sales with
 // the products each one invoices, the customers whose invoices carry the retail complement, the
 // company's invoice type and the SAT catalogues (invoice uses, product types, units, the fiscal
-// folio series, payment forms); seeded from datos.Pagos.xml.
+// folio series, payment forms), and the customers' wallets (monederos) that pay with their
+// balance; seeded from datos.Pagos.xml.
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using CyneTec.IxleLixService;
@@ -24,6 +25,20 @@ namespace IxleLixServer
         public List<Modelos> UnidadesMedidaSAT = new List<Modelos>();
         public List<Modelos> FoliosFiscales = new List<Modelos>();
         public List<FormasPagoSAT> FormasPagoSAT = new List<FormasPagoSAT>();
+        public List<Monedero> Monederos = new List<Monedero>();
+    }
+
+    // The wallet card Numero of customer IdCliente: in Datos its id, owner, NIP and balance.
+    [XmlType(Namespace = Almacen.Ns)]
+    public class Monedero
+    {
+        [XmlAttribute]
+        public string Numero;
+
+        [XmlAttribute]
+        public int IdCliente;
+
+        public Monederos Datos;
     }
 
     // An invoice of sale IdVenta, to its billing address IdDireccion: in Datos its number

@@ -1,7 +1,8 @@
-// Stands in for the backend's sales tables: the company's sale settings and currency format, the
-// sale types, the promotions, what the sale screens need of a product beyond the product table
-// (fabric sold by the metre, a linked fabric to ask for, the pieces of a package), the stock of
-// each product in each branch, the quote markup of each customer type, the sales and the quotes;
+// Stands in for the backend's sales tables: the company's sale settings, currency format and
+// exchange rate, the sale types, the promotions, what the sale screens need of a product beyond
+// the product table (fabric sold by the metre, a linked fabric to ask for, the pieces of a
+// package), the stock of each product in each branch (Existencia in its warehouse, Piso on its
+// floor), the quote markup of each customer type, the sales and the quotes;
 // seeded from datos.Ventas.xml (which also adds products to the product table).
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -14,6 +15,8 @@ namespace IxleLixServer
         public List<ConfiguracionVenta> ConfiguracionVenta = new List<ConfiguracionVenta>();
         // One entry: the company's currency format, "{0:...}".
         public List<string> FormatoMoneda = new List<string>();
+        // One entry: the pesos a unit of the company's foreign currency is worth in a sale.
+        public List<decimal> TipoCambio = new List<decimal>();
         public List<CategoriasVentas> CategoriasVentas = new List<CategoriasVentas>();
         public List<Promociones> Promociones = new List<Promociones>();
         public List<ProductoVenta> ProductosVenta = new List<ProductoVenta>();
@@ -80,7 +83,9 @@ namespace IxleLixServer
         public decimal Porcentaje;
     }
 
-    // A sale, to a customer or to a lead (IdLead, and IdCliente 0 in Datos).
+    // A sale, to a customer or to a lead (IdLead, and IdCliente 0 in Datos). Its Datos.Total is
+    // what is still owed (the balance the sale screen shows), Anticipo what has been paid, and
+    // Subtotal + Iva - Descuento (with TAX: Subtotal - Descuento + TAX) the sale's total.
     [XmlType(Namespace = Almacen.Ns)]
     public class Venta
     {

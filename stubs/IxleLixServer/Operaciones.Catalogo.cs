@@ -83,10 +83,11 @@ namespace IxleLixServer
             } };
         }
 
+        // A sale's ticket: its total and what has been paid (the sale's Total is its balance).
         public DatosVentasTicket[] ObtenerDatosVentasTickets(string ClaveServicio, int IdVenta, bool IdVentaSpecified)
         {
             return almacen.Ventas.Select(v => v.Datos).Where(v => v.IdVenta == IdVenta)
-                .Select(v => Ticket(v.IdVenta, v.FechaCompra, v.Nombre, v.ListaProductos, v.Subtotal, v.Descuento, v.Iva, v.Total, v.Anticipo, v.Vendedor)).ToArray();
+                .Select(v => Ticket(v.IdVenta, v.FechaCompra, v.Nombre, v.ListaProductos, v.Subtotal, v.Descuento, v.Iva, TotalVentaPagos(v), v.Anticipo, v.Vendedor)).ToArray();
         }
 
         public DatosVentasTicket[] ObtenerDatosCotizacionesTickets(string ClaveServicio, int IdCotizacion, bool IdCotizacionSpecified)

@@ -160,6 +160,46 @@ namespace IxleLixServer
             InsertarDireccionLeadResultSpecified = true;
         }
 
+        // The lead becomes a customer (the first time: a customer made from its data, numbered after
+        // the highest number) and the address is that customer's; it keeps the lead's id, by which
+        // ObtenerIdClientePorLead finds the customer.
+        public void InsertarDireccionClienteLead(string ClaveServicio, int IdLead, bool IdLeadSpecified, int IdDireccion, bool IdDireccionSpecified, string Calle, string CP, int Asentamiento, bool AsentamientoSpecified, string Telefono, string RFC, string RazonSocial, string Colonia, string Municipio, string Ciudad, string Estado, string NoExterior, string NoInterior, string Referencias, bool RetencionIva, bool RetencionIvaSpecified, int IdRegimenFiscal, bool IdRegimenFiscalSpecified, out int InsertarDireccionClienteLeadResult, out bool InsertarDireccionClienteLeadResultSpecified)
+        {
+            Lead lead = almacen.Leads.FirstOrDefault(l => l.IdLead == IdLead) ?? throw new ArgumentException("No existe el prospecto " + IdLead + ".");
+            ObtenerIdClientePorLead(ClaveServicio, IdLead, true, out int idCliente, out bool especificado);
+            if (idCliente == 0)
+            {
+                int numero = 0;
+                var cliente = EspecificadoClientes(new Cliente
+                {
+                    IdCliente = idCliente = almacen.Clientes.Select(c => c.IdCliente).DefaultIfEmpty().Max() + 1,
+                    NoCliente = (almacen.Clientes.Select(c => int.TryParse(c.NoCliente, out numero) ? numero : 0).DefaultIfEmpty().Max() + 1).ToString(),
+                    Nombre = lead.Nombre, Paterno = lead.Paterno, Materno = lead.Materno, NombreCompleto = lead.NombreCompleto, Correo = lead.Correo,
+                    FechaNacimiento = lead.FechaNacimiento, Telefono = lead.Telefono, Celular = lead.Celular, Oficina = lead.Oficina, Casa2 = lead.Casa2,
+                    Nextel = lead.Nextel, Extension = lead.Extension, IdTipoCliente = lead.IdTipoCliente, IdAgente = lead.IdResonsable, IdOrigen = lead.IdOrigen, Origen = lead.Origen
+                });
+                almacen.Clientes.Add(cliente);
+            }
+            int idDireccion = GuardarDireccionClientes(idCliente, IdLead, new Direccion
+            {
+                IdDireccion = IdDireccion, Calle = Calle, CP = CP, IdAsentamiento = Asentamiento, Telefono = Telefono, RFC = RFC, RazonSocial = RazonSocial,
+                Colonia = Colonia, Municipio = Municipio, Ciudad = Ciudad, Estado = Estado, NoExterior = NoExterior, NoInterior = NoInterior,
+                Referencias = Referencias, RetencionIva = RetencionIva, IdRegimenFiscal = IdRegimenFiscal
+            });
+            DireccionCliente guardada = almacen.Direcciones.First(d => d.Direccion.IdDireccion == idDireccion);
+            guardada.IdCliente = idCliente;
+            guardada.IdLead = IdLead;
+            InsertarDireccionClienteLeadResult = idDireccion;
+            InsertarDireccionClienteLeadResultSpecified = true;
+        }
+
+        // The customer the lead became (InsertarDireccionClienteLead), else 0.
+        public void ObtenerIdClientePorLead(string ClaveServicio, int IdLead, bool IdLeadSpecified, out int ObtenerIdClientePorLeadResult, out bool ObtenerIdClientePorLeadResultSpecified)
+        {
+            ObtenerIdClientePorLeadResult = almacen.Direcciones.FirstOrDefault(d => d.IdLead == IdLead && d.IdCliente != 0 && IdLead != 0)?.IdCliente ?? 0;
+            ObtenerIdClientePorLeadResultSpecified = true;
+        }
+
         // The colonias of a postal code, then "Otra" for one the catalogue lacks.
         public Colonia[] ObtenerColonias(string ClaveServicio, string CP, int IdUsuario, bool IdUsuarioSpecified)
         {

@@ -10,10 +10,10 @@ namespace IxleLixServer
 {
     public partial class Operaciones
     {
-        // The stand-in serves one company, so IdUsuario selects nothing more.
+        // The active leads; the stand-in serves one company, so IdUsuario selects nothing more.
         public Lead[] ObtenerLeads(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, string Filtro)
         {
-            return almacen.Leads.Where(l => ContieneCrm(l.NombreCompleto, Filtro)).ToArray();
+            return almacen.Leads.Where(l => !almacen.LeadsInactivos.Contains(l.IdLead) && ContieneCrm(l.NombreCompleto, Filtro)).ToArray();
         }
 
         public Lead[] ObtenerDatosLeads(string ClaveServicio, int IdLead, bool IdLeadSpecified)
@@ -62,10 +62,12 @@ namespace IxleLixServer
             InsertarLeadResultSpecified = true;
         }
 
-        // A deactivated lead leaves the searches and the pending activities.
+        // A deactivated lead stays in the store, marked inactive: it leaves the searches and the
+        // pending activities.
         public void DesactivarLead(string ClaveServicio, int IdLead, bool IdLeadSpecified)
         {
-            almacen.Leads.RemoveAll(l => l.IdLead == IdLead);
+            if (!almacen.LeadsInactivos.Contains(IdLead))
+                almacen.LeadsInactivos.Add(IdLead);
         }
 
         // A lead's person in charge is one of the users.
@@ -192,7 +194,7 @@ namespace IxleLixServer
             if (idCliente != 0)
                 return almacen.Clientes.Where(c => c.IdCliente == idCliente).Select(c => new ActividadesCRM
                     { TipoActividad = c.NombreCompleto, Telefono = c.Telefono ?? "", Celular = c.Celular ?? "", Oficina = c.Oficina ?? "" }).FirstOrDefault();
-            return almacen.Leads.Where(l => l.IdLead == idLead).Select(l => new ActividadesCRM
+            return almacen.Leads.Where(l => l.IdLead == idLead && !almacen.LeadsInactivos.Contains(idLead)).Select(l => new ActividadesCRM
                 { TipoActividad = l.NombreCompleto, Telefono = l.Telefono ?? "", Celular = l.Celular ?? "", Oficina = l.Oficina ?? "" }).FirstOrDefault();
         }
 

@@ -140,7 +140,7 @@ namespace IxleLixServer
         }
 
         // The orders not delivered yet whose folio or customer holds the text, with the days left
-        // to their delivery date.
+        // to their delivery date and the balance of their sale (Id).
         public ReporteConfirmados[] ObtenerPedidosConfirmados(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, string Filtro)
         {
             Filtro = (Filtro ?? "").Trim();
@@ -149,6 +149,8 @@ namespace IxleLixServer
             {
                 pedido.Dias = (pedido.Fecha.Date - DateTime.Today).Days;
                 pedido.DiasSpecified = true;
+                pedido.Saldo = VentaPagos(pedido.Id).Total;
+                pedido.SaldoSpecified = true;
             }
             return pedidos;
         }

@@ -43,11 +43,15 @@ namespace IxleLixServer
         }
 
         // Each product with system stock or counted in the inventory: what each count found and how
-        // far the given count is from the stock.
+        // far the given count is from the stock. The system stock is the inventory branch's, in its
+        // warehouse (Existencia) or on its floor (Piso).
         public ReporteInventariosPorConteo[] ObtenerReportesInventariosPorConteo(string ClaveServicio, int IdReporteInventario, bool IdReporteInventarioSpecified, int NumConteos, bool NumConteosSpecified)
         {
+            Inventario inventario = InventarioDe(IdReporteInventario);
             var lineas = almacen.LineasInventario.Where(l => l.IdReporteInventario == IdReporteInventario).ToList();
-            return almacen.Productos.Where(p => p.Existensia > 0 || lineas.Any(l => l.Producto.IdProducto == p.IdProducto)).Select(p =>
+            Func<Producto, int> sistema = p => almacen.Existencias.Where(e => e.IdProducto == p.IdProducto && e.IdSucursal == inventario.IdSucursal)
+                .Sum(e => inventario.IdUbicacion == 2 ? e.Piso : e.Existencia);
+            return almacen.Productos.Where(p => sistema(p) > 0 || lineas.Any(l => l.Producto.IdProducto == p.IdProducto)).Select(p =>
             {
                 int[] conteos = Enumerable.Range(1, 3).Select(c => lineas.Where(l => l.Conteo == c && l.Producto.IdProducto == p.IdProducto).Sum(l => l.Producto.Cantidad)).ToArray();
                 return EspecificadoInventario(new ReporteInventariosPorConteo
@@ -56,11 +60,11 @@ namespace IxleLixServer
                     Clave = p.Clave,
                     Producto = p.Nombre,
                     Categoria = p.Categoria,
-                    Sistema = p.Existensia,
+                    Sistema = sistema(p),
                     Conteo1 = conteos[0],
                     Conteo2 = conteos[1],
                     Conteo3 = conteos[2],
-                    Diferencia = conteos[NumConteos - 1] - p.Existensia
+                    Diferencia = conteos[NumConteos - 1] - sistema(p)
                 });
             }).ToArray();
         }

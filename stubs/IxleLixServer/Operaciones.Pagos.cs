@@ -48,7 +48,7 @@ namespace IxleLixServer
         public void InsertarPagos(string ClaveServicio, int IdCliente, bool IdClienteSpecified, int IdUsuario, bool IdUsuarioSpecified, int IdVenta, bool IdVentaSpecified, decimal Precio, bool PrecioSpecified, int FormaPago, bool FormaPagoSpecified, int NoRecibo, bool NoReciboSpecified, string Concepto, string Voucher, decimal Comision, bool ComisionSpecified, int IdMonedero, bool IdMonederoSpecified, string NoCuenta, string FolioRecibo, out int InsertarPagosResult, out bool InsertarPagosResultSpecified)
         {
             InsertarPagosResult = SiguienteRecibo();
-            Pagar(VentaPagos(IdVenta), Precio - Comision, FormaPago, Concepto, IdUsuario, InsertarPagosResult);
+            Pagar(VentaPagos(IdVenta), Precio - Comision, FormaPago, Concepto, IdUsuario, InsertarPagosResult, IdMonedero);
             InsertarPagosResultSpecified = true;
         }
 
@@ -57,7 +57,7 @@ namespace IxleLixServer
         {
             DatosVentas venta = VentaPagos(IdVenta);
             InsertarPagosClientesPorVentaResult = SiguienteRecibo();
-            Pagar(venta, Precio - Comision, FormaPago, Concepto, IdUsuario, InsertarPagosClientesPorVentaResult);
+            Pagar(venta, Precio - Comision, FormaPago, Concepto, IdUsuario, InsertarPagosClientesPorVentaResult, IdMonedero);
             venta.SaldoCredito = Math.Max(0, venta.SaldoCredito - (Precio - Comision));
             InsertarPagosClientesPorVentaResultSpecified = true;
         }
@@ -75,10 +75,16 @@ namespace IxleLixServer
                 decimal monto = Math.Min(resto, venta.Total);
                 if (monto == 0)
                     break;
-                Pagar(venta, monto, FormaPago, "ABONO A CUENTA DEL PEDIDO No. ", IdUsuario, InsertarPagosClientesResult);
+                Pagar(venta, monto, FormaPago, "ABONO A CUENTA DEL PEDIDO No. ", IdUsuario, InsertarPagosClientesResult, IdMonedero);
                 resto -= monto;
             }
             InsertarPagosClientesResultSpecified = true;
+        }
+
+        // The wallet of that number, if it is the customer's.
+        public Monederos[] ObtenerDatosMonederos(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, string NumMonedero, int IdCliente, bool IdClienteSpecified)
+        {
+            return almacen.Monederos.Where(m => m.Numero == (NumMonedero ?? "").Trim() && m.IdCliente == IdCliente).Select(m => m.Datos).ToArray();
         }
 
         public FormasPagoCredito[] ObtenerFormasPagoCredito(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified)
@@ -248,11 +254,15 @@ namespace IxleLixServer
             return almacen.Direcciones.Where(d => d.IdCliente == idCliente && idCliente != 0 && !string.IsNullOrEmpty(d.Direccion.RFC)).Select(d => d.Direccion);
         }
 
-        // The payment goes off the sale's balance and enters the day's cash under its receipt.
-        void Pagar(DatosVentas venta, decimal monto, int formaPago, string concepto, int idUsuario, int recibo)
+        // The payment goes off the sale's balance (and off the wallet it is paid from) and enters
+        // the day's cash under its receipt.
+        void Pagar(DatosVentas venta, decimal monto, int formaPago, string concepto, int idUsuario, int recibo, int idMonedero)
         {
             if (monto <= 0 || monto > venta.Total)
                 throw new ArgumentException("El pago debe ser mayor que cero y no mayor que el saldo de la venta " + venta.IdVenta + ".");
+            Monederos monedero = almacen.Monederos.FirstOrDefault(m => m.Datos.IdMonedero == idMonedero && idMonedero != 0)?.Datos;
+            if (monedero != null)
+                monedero.Saldo -= monto;
             venta.Total -= monto;
             venta.Anticipo += monto;
             string forma = almacen.FormasPagoV.FirstOrDefault(f => f.IdFormaPago == formaPago)?.Nombre;

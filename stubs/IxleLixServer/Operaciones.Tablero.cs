@@ -174,14 +174,15 @@ namespace IxleLixServer
             return vencidas.Where(l => Maximo == 0 || l.Dias >= Minimo && l.Dias <= Maximo).ToArray();
         }
 
-        // The store keeps the same payment methods for every sale type.
+        // A credit sale (EsCredito) takes every payment method but those for cash sales only.
         public FormasPagoV[] ObtenerFormasPagoTipoVenta(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, bool EsCredito, bool EsCreditoSpecified)
         {
-            return almacen.FormasPagoV.ToArray();
+            return almacen.FormasPagoV.Where(f => !EsCredito || !almacen.FormasPagoSoloContado.Contains(f.IdFormaPago)).ToArray();
         }
 
         // The amount goes to the instalment's interest first, then to its balance; the payment
-        // enters the day's cash with a new receipt, whose number is returned.
+        // enters the day's cash with the next receipt (of the one sequence), whose number is
+        // returned.
         public void InsertarPagosLetra(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, int IdLetra, bool IdLetraSpecified, decimal Precio, bool PrecioSpecified, int FormaPago, bool FormaPagoSpecified, string Concepto, decimal MontoAbonado, bool MontoAbonadoSpecified, bool Pagada, bool PagadaSpecified, string Voucher, int IdMonedero, bool IdMonederoSpecified, string NoCuenta, string FolioRecibo, out int InsertarPagosLetraResult, out bool InsertarPagosLetraResultSpecified)
         {
             Letras letra = almacen.Letras.FirstOrDefault(l => l.IdLetra == IdLetra && l.Status != "Pagada")
@@ -191,7 +192,7 @@ namespace IxleLixServer
             letra.Saldo -= Precio - intereses;
             if (letra.Saldo == 0 && letra.Intereses == 0)
                 letra.Status = "Pagada";
-            InsertarPagosLetraResult = almacen.Movimientos.Select(m => int.TryParse(m.Recibo, out int r) ? r : 0).DefaultIfEmpty().Max() + 1;
+            InsertarPagosLetraResult = SiguienteRecibo();
             InsertarPagosLetraResultSpecified = true;
             almacen.Movimientos.Add(new ReporteContable
             {
@@ -207,14 +208,23 @@ namespace IxleLixServer
             return almacen.CreditosPorAutorizar.Where(c => c.Status == "Por autorizar").ToArray();
         }
 
+        // The stored sale takes the credit's status (2 authorised, 3 denied, as the sale screen
+        // reads it); an authorised credit owes the sale's balance.
         public void AutorizarCredito(string ClaveServicio, int IdVenta, bool IdVentaSpecified, int IdUsuario, bool IdUsuarioSpecified, string Comentario, int Convenio, bool ConvenioSpecified)
         {
             CreditoPorAutorizarTablero(IdVenta).Status = "Autorizado";
+            foreach (DatosVentas venta in almacen.Ventas.Select(v => v.Datos).Where(d => d.IdVenta == IdVenta))
+            {
+                venta.StatusCredito = 2;
+                venta.SaldoCredito = venta.Total;
+            }
         }
 
         public void NegarCredito(string ClaveServicio, int IdVenta, bool IdVentaSpecified, int IdUsuario, bool IdUsuarioSpecified, string Comentario, int Convenio, bool ConvenioSpecified)
         {
             CreditoPorAutorizarTablero(IdVenta).Status = "Negado";
+            foreach (DatosVentas venta in almacen.Ventas.Select(v => v.Datos).Where(d => d.IdVenta == IdVenta))
+                venta.StatusCredito = 3;
         }
 
         CreditosPorAutorizar CreditoPorAutorizarTablero(int idVenta) =>

@@ -32,11 +32,18 @@ namespace IxleLixServer
             return almacen.Promociones.Where(p => IdPromocion == 0 ? p.FechaInicio <= DateTime.Now && DateTime.Now < p.FechaFin.AddDays(1) : p.IdPromocion == IdPromocion).ToArray();
         }
 
-        // Customers (TipoCliente 1) and leads (TipoCliente 2), each under its own id.
+        // Customers (TipoCliente 1) and active leads (TipoCliente 2), each under its own id (the
+        // seed numbers leads apart from customers).
         public NombresCliente[] ObtenerNombresClientesLeads(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified)
         {
             return almacen.Clientes.Select(c => NombreEnVentas(c.IdCliente, c.NombreCompleto, 1))
-                .Concat(almacen.Leads.Select(l => NombreEnVentas(l.IdLead, l.NombreCompleto, 2))).ToArray();
+                .Concat(almacen.Leads.Where(l => !almacen.LeadsInactivos.Contains(l.IdLead)).Select(l => NombreEnVentas(l.IdLead, l.NombreCompleto, 2))).ToArray();
+        }
+
+        // Those whose name holds Nombre.
+        public NombresCliente[] ObtenerNombresClientesLeadsPorNombre(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, string Nombre)
+        {
+            return ObtenerNombresClientesLeads(ClaveServicio, IdUsuario, true).Where(n => n.Nombre.IndexOf((Nombre ?? "").Trim(), StringComparison.CurrentCultureIgnoreCase) >= 0).ToArray();
         }
 
         static NombresCliente NombreEnVentas(int id, string nombre, int tipo)
@@ -101,10 +108,22 @@ namespace IxleLixServer
                 .Select(pieza => ProductoOrden(almacen.Productos.First(p => p.IdProducto == pieza.IdProducto), pieza.Cantidad))).ToArray();
         }
 
-        // The stand-in keeps one price for each product, which is also its price on every list.
+        // The customer's (or else the lead's) type buys at the price list of the same id, where
+        // that list has the product; else at the product's own price.
         public ProductoOrdenes[] ObtenerProductosOrdenesDetalleListas(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, int IdProducto, bool IdProductoSpecified, int Cantidad, bool CantidadSpecified, int IdCliente, bool IdClienteSpecified, int IdLead, bool IdLeadSpecified)
         {
-            return ObtenerProductosOrdenesDetalle(ClaveServicio, IdUsuario, true, IdProducto, true, Cantidad, true, IdCliente, true);
+            int? tipo = IdCliente != 0 ? almacen.Clientes.FirstOrDefault(c => c.IdCliente == IdCliente)?.IdTipoCliente : almacen.Leads.FirstOrDefault(l => l.IdLead == IdLead)?.IdTipoCliente;
+            ProductoOrdenes[] productos = ObtenerProductosOrdenesDetalle(ClaveServicio, IdUsuario, true, IdProducto, true, Cantidad, true, IdCliente, true);
+            foreach (ProductoOrdenes producto in productos)
+            {
+                PreciosFueraDLineaDetalle precio = almacen.PreciosFueraDLinea.Where(l => l.IdListaPrecios == tipo).SelectMany(l => l.Detalle).FirstOrDefault(d => d.IdProducto == producto.IdProducto);
+                if (precio != null)
+                {
+                    producto.Precio = precio.Precio;
+                    producto.PrecioMinimo = precio.PrecioMinimo;
+                }
+            }
+            return productos;
         }
 
         ProductoOrdenes ProductoOrden(Producto p, int cantidad)
@@ -129,7 +148,8 @@ namespace IxleLixServer
 
         public ProductoOrdenes[] ObtenerProductosOrdenesDetalleListasPorClave(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, string Clave, int Cantidad, bool CantidadSpecified, int IdCliente, bool IdClienteSpecified, int IdLead, bool IdLeadSpecified)
         {
-            return ObtenerProductosOrdenesDetallePorClave(ClaveServicio, IdUsuario, true, Clave, Cantidad, true, IdCliente, true);
+            Producto producto = almacen.Productos.FirstOrDefault(p => string.Equals(p.Clave, Clave, StringComparison.OrdinalIgnoreCase) || (p.SKU != null && p.SKU == Clave));
+            return producto == null ? new ProductoOrdenes[0] : ObtenerProductosOrdenesDetalleListas(ClaveServicio, IdUsuario, true, producto.IdProducto, true, Cantidad, true, IdCliente, true, IdLead, true);
         }
 
         // One row for each branch, in the order of the branches.
@@ -147,6 +167,19 @@ namespace IxleLixServer
         public MaterialesTodos[] ObtenerMaterialesProductosTodos(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, int TipoMueble, bool TipoMuebleSpecified, int IdMaterialBase, bool IdMaterialBaseSpecified, int IdMaterialCubierta, bool IdMaterialCubiertaSpecified, int IdMaterialOtro, bool IdMaterialOtroSpecified, int IdMaterialPatas, bool IdMaterialPatasSpecified, int IdMaterialDecorativo, bool IdMaterialDecorativoSpecified)
         {
             return ObtenerMaterialesProductosTodosCompras(ClaveServicio, IdUsuario, true, TipoMueble, true, IdMaterialBase, true, IdMaterialCubierta, true, IdMaterialOtro, true, IdMaterialPatas, true, IdMaterialDecorativo, true);
+        }
+
+        // The materials of one kind (1 base, 2 cover, 3 other, 4 legs, 5 decorative) for the
+        // furniture category TipoMueble.
+        public Material[] ObtenerMaterialesProductos(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, int TipoMaterial, bool TipoMaterialSpecified, int TipoMueble, bool TipoMuebleSpecified)
+        {
+            return almacen.Materiales.Where(m => m.Tipo == TipoMaterial && m.IdCategoria == TipoMueble).Select(m => m.Material).ToArray();
+        }
+
+        public void ObtenerTipoCambioVenta(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, out decimal ObtenerTipoCambioVentaResult, out bool ObtenerTipoCambioVentaResultSpecified)
+        {
+            ObtenerTipoCambioVentaResult = almacen.TipoCambio.FirstOrDefault();
+            ObtenerTipoCambioVentaResultSpecified = true;
         }
 
         // The sale setting Descripcion: the seller writes the description of a package line.
@@ -170,7 +203,10 @@ namespace IxleLixServer
         }
 
         // IdVenta 0 records a new sale ("Por Confirmar"), and sells the quote it comes from; any
-        // other id changes that sale.
+        // other id changes that sale. A sale's Total is its balance (as the sale screen reads it and
+        // the app sends it): its figures' total less Anticipo, what has been paid. The new sale's
+        // down payment (Anticipo less the bank's Comision) is paid as InsertarPagos pays, under the
+        // next receipt. A credit plan (IdFormaPagoCredito) goes to the credits to authorise.
         public void InsertarVentasLead(string ClaveServicio, int IdVenta, bool IdVentaSpecified, int IdCliente, bool IdClienteSpecified, int IdLead, bool IdLeadSpecified, string Nombre, bool ParaEntregar, bool ParaEntregarSpecified, DateTime FechaEntrega, bool FechaEntregaSpecified, int Direccion, bool DireccionSpecified, int IdUsuario, bool IdUsuarioSpecified, bool Facturar, bool FacturarSpecified, int DireccionFacturacion, bool DireccionFacturacionSpecified, decimal subtotal, bool subtotalSpecified, decimal iva, bool ivaSpecified, decimal Total, bool TotalSpecified, decimal Anticipo, bool AnticipoSpecified, ProductosVentas[] Productos, string Comentarios, int IdFormaPago, bool IdFormaPagoSpecified, int NoFactura, bool NoFacturaSpecified, decimal Descuento, bool DescuentoSpecified, bool Piso, bool PisoSpecified, int IdCategoriaVenta, bool IdCategoriaVentaSpecified, int IdFormaPagoCredito, bool IdFormaPagoCreditoSpecified, int IdTipoPago, bool IdTipoPagoSpecified, decimal PagoParcial, bool PagoParcialSpecified, int IdCotizacion, bool IdCotizacionSpecified, int IdCajero, bool IdCajeroSpecified, string Voucher, decimal TAX, bool TAXSpecified, decimal Comision, bool ComisionSpecified, decimal Retencion, bool RetencionSpecified, int IdMonedero, bool IdMonederoSpecified, string NoCuenta, int IdPromocion, bool IdPromocionSpecified, int IdOrigenVenta, bool IdOrigenVentaSpecified, string FolioVenta, string FolioRecibo, int IdMonederoMR, bool IdMonederoMRSpecified, decimal TipoCambio, bool TipoCambioSpecified, int IdMoneda, bool IdMonedaSpecified, bool DescuentoPorcentaje, bool DescuentoPorcentajeSpecified, out int InsertarVentasLeadResult, out bool InsertarVentasLeadResultSpecified)
         {
             Venta venta = almacen.Ventas.FirstOrDefault(v => v.Datos.IdVenta == IdVenta);
@@ -200,8 +236,6 @@ namespace IxleLixServer
             d.TAX = TAX;
             d.Descuento = Descuento;
             d.DescuentoPorcentaje = DescuentoPorcentaje;
-            d.Total = Total;
-            d.Anticipo = Anticipo;
             d.Retencion = Retencion;
             d.IdPromocion = IdPromocion;
             d.IdMoneda = IdMoneda;
@@ -209,7 +243,22 @@ namespace IxleLixServer
             d.Comentarios = Comentarios;
             d.ListaProductos = Productos.Select(EspecificadoVentas).ToArray();
             d.UltimaModificacion = DateTime.Now.ToString("dd/MM/yyyy HH:mm");
+            d.Total = TotalVentaPagos(d) - d.Anticipo;
             EspecificadoVentas(d);
+            if (IdVenta == 0 && Anticipo - Comision > 0)
+                Pagar(d, Anticipo - Comision, IdFormaPago, "ANTICIPO DEL PEDIDO No. ", IdUsuario, SiguienteRecibo(), IdMonedero);
+            if (IdFormaPagoCredito != 0)
+            {
+                almacen.CreditosPorAutorizar.RemoveAll(c => c.IdVenta == d.IdVenta);
+                almacen.CreditosPorAutorizar.Add(EspecificadoVentas(new CreditosPorAutorizar
+                {
+                    IdVenta = d.IdVenta, Folio = "V-" + d.IdVenta, IdCliente = IdCliente, Cliente = d.Nombre, Fecha = DateTime.Now,
+                    MontoVenta = TotalVentaPagos(d), Enganche = d.Anticipo, MontoCredito = d.Total, Parcialidad = PagoParcial,
+                    Plazo = almacen.FormasPagoCredito.FirstOrDefault(f => f.IdFormaPago == IdFormaPagoCredito)?.Nombre,
+                    TipoPago = almacen.TiposPagoCredito.FirstOrDefault(t => t.IdTipoPago == IdTipoPago)?.Nombre, Status = "Por autorizar"
+                }));
+                d.StatusCredito = 1;
+            }
             InsertarVentasLeadResult = d.IdVenta;
             InsertarVentasLeadResultSpecified = true;
         }
@@ -219,11 +268,12 @@ namespace IxleLixServer
             return almacen.Ventas.Where(v => v.Datos.IdVenta == IdVenta).Select(v => v.Datos).ToArray();
         }
 
-        // The sales of folio Venta (when given) whose customer's name holds Filtro, newest first.
+        // The sales of folio Venta (when given) whose customer's name holds Filtro, newest first;
+        // each row's Total is the sale's total and Saldo its balance.
         public Ventas[] ObtenerVentas(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, string Venta, string Filtro)
         {
             return almacen.Ventas.Select(v => RenglonVentas(v.Datos.IdVenta, v.Datos.FechaCompra, v.Datos.IdCliente, v.IdLead, v.Datos.Nombre, v.Datos.NombreStatus,
-                    almacen.CategoriasVentas.FirstOrDefault(c => c.IdCategoria == v.Datos.Categoria)?.Categoria, v.Datos.Total, v.Datos.Total - v.Datos.Anticipo, v.Datos.Vendedor, v.Datos.ListaProductos.Length))
+                    almacen.CategoriasVentas.FirstOrDefault(c => c.IdCategoria == v.Datos.Categoria)?.Categoria, TotalVentaPagos(v.Datos), v.Datos.Total, v.Datos.Vendedor, v.Datos.ListaProductos.Length))
                 .Where(r => BuscaVentas(r, Venta, Filtro)).OrderByDescending(r => r.IdVenta).ToArray();
         }
 

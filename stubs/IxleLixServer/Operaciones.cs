@@ -1,5 +1,6 @@
 // Stands in for the backend service's operations: one method per operation the app calls, with the
 // same signature as the proxy's blocking method. Servidor calls it with the request's values.
+using System;
 using System.Linq;
 using CyneTec.IxleLixService;
 
@@ -24,9 +25,11 @@ namespace IxleLixServer
             return almacen.Usuarios.Where(u => u.Login.IdUsuario == IdUsuario).SelectMany(u => u.Menus).ToArray();
         }
 
+        // The error is kept and shown on the console, one line per report.
         public void InsertarErrorAplicacion(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, string Error)
         {
             almacen.Errores.Add(Error);
+            Console.WriteLine("InsertarErrorAplicacion (usuario " + IdUsuario + "): " + (Error ?? "").Replace("\r", "").Replace("\n", " | "));
         }
     }
 }

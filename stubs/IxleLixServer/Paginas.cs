@@ -64,7 +64,7 @@ namespace IxleLixServer
                     return Documento("COTIZACIÓN", ObtenerDatosCotizacionesTickets(null, id, true));
                 case "HistorialPagos":
                     Pagos[] pagos = ObtenerPagosPorCliente(null, id, true);
-                    return almacen.Clientes.Where(c => c.IdCliente == id).Select(c => Encabezado().Concat(new[] { "HISTORIAL DE PAGOS", "Cliente: " + c.NombreCompleto, "" })
+                    return almacen.Clientes.Where(c => c.IdCliente == id).Select(c => Encabezado().Concat(new[] { "HISTORIAL DE PAGOS DE " + c.NombreCompleto, "" })
                         .Concat(pagos.Select(p => p.Fecha.ToString("dd/MM/yyyy") + "  Recibo " + p.Recibo + "  Venta " + p.Folio + "  " + p.FormaPago + "  " + p.Monto.ToString("N2")))
                         .Concat(new[] { "", "Total pagado: " + pagos.Sum(p => p.Monto).ToString("N2") }).ToList()).FirstOrDefault();
                 case "Factura":
@@ -93,7 +93,7 @@ namespace IxleLixServer
                 "Fecha: " + v.FechaCompra.ToString("dd/MM/yyyy"), "Cliente: " + v.Cliente, "Vendedor: " + v.Vendedor, "" })
                 .Concat(v.ListaProductos.Select(p => p.Cantidad + "  " + p.Modelo + "  " + p.Precio + "  " + p.Total))
                 .Concat(new[] { "", "Subtotal: " + v.Subtotal.ToString("N2"), "Descuento: " + v.Descuento.ToString("N2"), "IVA: " + v.Iva.ToString("N2"),
-                    "Total: " + v.Total.ToString("N2"), "Anticipo: " + v.Anticipo.ToString("N2") }).ToList()).FirstOrDefault();
+                    "Total: " + v.Total.ToString("N2"), "Anticipo: " + v.Anticipo.ToString("N2"), "Saldo: " + (v.Total - v.Anticipo).ToString("N2") }).ToList()).FirstOrDefault();
         }
 
         // A PDF document: the lines in Helvetica (WinAnsi, which has the Spanish letters), 60 to an
