@@ -161,10 +161,8 @@ namespace CyneTec.Tests
             Assert.Equal(0m, Almacen.Ventas.Single(v => v.Datos.IdVenta == 1).Datos.Total);
             Host.Button("Imprimir con Pdf");
             Host.Tap("btRegresar");
-            // Back from the payment reopens the sale, which may report a load error.
             Host.Back();
-            if (Host.Dialog != null)
-                Host.Button("OK");
+            Assert.Null(Host.Dialog);
             Host.Tap("BotonMenu");
             Host.Tap("btEntregas");
             Host.Pick("listaBusquedaVentas", 2);
