@@ -261,6 +261,11 @@ namespace CyneTec.Tests
             Assert.Contains("(Cliente: JOSE PEREZ DIAZ) Tj", pdf);
             Assert.Contains("(03/12/2026  Recibo 203  Venta 12  Transferencia  20,000.00) Tj", pdf);
             Assert.Contains("(Total pagado: 20,000.00) Tj", pdf);
+
+            // The paid sale opens from the customer's payments with its sale types.
+            sesion.Host.Tap("btRegresar");
+            sesion.Host.Pick("ListaPagosPorCliente", 0);
+            Assert.Contains("[0] \"Contado\" selected", sesion.Host.Show());
         }
     }
 }

@@ -183,6 +183,12 @@ namespace CyneTec.Tests
             Host.Tap("button6");
             Assert.IsType<ScreenVenta>(Host.Activity);
             Assert.Equal(626, Almacen.Direcciones.Single(d => d.Direccion.IdDireccion == 2).Direccion.IdRegimenFiscal);
+
+            // The sale's customer opens to be modified without an error.
+            Host.Tap("BotonNuevoCliente");
+            Host.Button("Modificar");
+            Assert.Equal("JOSE", Texto("etNombre"));
+            Assert.Null(Host.Dialog);
         }
 
         [Fact]
@@ -201,6 +207,12 @@ namespace CyneTec.Tests
             DireccionCliente nueva = Almacen.Direcciones.Last();
             Assert.Equal(new[] { 0, 1 }, new[] { nueva.IdCliente, nueva.IdLead });
             Assert.Equal("ROMA NORTE", nueva.Direccion.Colonia);
+
+            // The sale's lead opens to be modified with its origin, without an error.
+            Host.Tap("BotonNuevoCliente");
+            Host.Button("Modificar");
+            Assert.Contains("[1] \"Recomendación\" selected", Host.Show());
+            Assert.Null(Host.Dialog);
         }
 
         [Fact]

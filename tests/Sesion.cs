@@ -34,6 +34,11 @@ namespace CyneTec.Tests
             Host.Tap(boton);
         }
 
-        public void Dispose() => Servidor.Dispose();
+        // No service call was refused for overlapping another on the same proxy and userState.
+        public void Dispose()
+        {
+            Servidor.Dispose();
+            Assert.DoesNotContain(Servidor.Almacen.Errores, e => e.Contains("Unique state object") || e.Contains("Item has already been added"));
+        }
     }
 }

@@ -383,5 +383,36 @@ namespace CyneTec.Tests
             Host.Tap("btGuardarVenta");
             Assert.IsType<ScreenPagos>(Host.Activity);
         }
+
+        // Sale 12 lists the invoice of part of its advance in its invoice history, and the rest of
+        // the advance is invoiced to its billing address (opened to be modified, with its tax regime).
+        [Fact]
+        public void UnaVentaMuestraSuFacturaYSeFacturaElRestoDeSuAnticipo()
+        {
+            Almacen.Facturas.Add(new Factura { IdVenta = 12, IdDireccion = 2, Tipo = "Anticipo", Datos = new Pagos { Folio = "A-7", Estatus = "INGRESO", Monto = 5000m, MontoSpecified = true } });
+            Almacen.Ventas.Single(v => v.Datos.IdVenta == 12).Datos.MontoFacturadoParcial = 5000m;
+            BuscarVentas();
+            Host.Type("tfFolioVentaBusqueda", "12");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("BotonUltimoAñadirProducto");
+            Assert.Contains("[0] \"A-7  01/01/0001  INGRESO  $5,000.00\"", Host.Show());
+
+            Host.Tap("btVentanaFacturarPorAnticipo");
+            Host.Pick("ComboMetodoPagoFoliosFac", 1);
+            Host.Pick("ComboUsoFacturaFoliosFac", 2);
+            Host.Tap("btGuardarFoliosFac");
+            Host.Pick("spCbDirreccionFacturacionAgrupadas", 1);
+            Host.Tap("btNuevaModDireccionFacturacion");
+            Host.Button("Modificar");
+            Assert.Contains("[1] \"601 General de Ley Personas Morales\" selected", Host.Show());
+            Host.Tap("btCancelarEditarDireccion");
+            Host.Pick("spCbTipoProductoSATFacturaAgrupada", 1);
+            Host.Pick("spCbUnidaDeMedidaFacturaAgrupada", 1);
+            Host.Tap("btGuardarFacturaAgrupada");
+            Assert.IsType<ScreenVisorReportes>(Host.Activity);
+            Factura factura = Almacen.Facturas.Last();
+            Assert.Equal(new object[] { 12, "Anticipo", 15000m }, new object[] { factura.IdVenta, factura.Tipo, factura.Datos.Monto });
+        }
     }
 }

@@ -683,10 +683,10 @@ namespace CyneTec
                 proxi.ObtenerResonsablesLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);             
                 proxi.Timeout = 90000;
                 proxi.ObtenerFasesLeadsCompleted += Proxi_ObtenerFasesLeadsCompleted;
-                proxi.ObtenerFasesLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);
+                proxi.ObtenerFasesLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true, new object());
                 proxi.Timeout = 90000;
                 proxi.ObtenerOrigenLeadsCompleted += Proxi_ObtenerOrigenLeadsCompleted;
-                proxi.ObtenerOrigenLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);
+                proxi.ObtenerOrigenLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true, new object());
             }
             catch (Exception es)
             {
@@ -1333,7 +1333,7 @@ namespace CyneTec
                 proxi.Timeout = 90000;
                 proxi.ObtenerOrigenLeadsCompleted -= Proxi_ObtenerOrigenLeadsCompleted;
                 proxi.ObtenerOrigenLeadsCompleted += Proxi_ObtenerOrigenLeadsCompleted;
-                proxi.ObtenerOrigenLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true);
+                proxi.ObtenerOrigenLeadsAsync("SERVICE_KEY"+IdUsuario.ToString(),IdUsuario, true, new object());
             }
             catch (Exception es)
             {

@@ -487,7 +487,7 @@ namespace CyneTec
             proxi.ValidarUsaDetallistaCompleted -= new ValidarUsaDetallistaCompletedEventHandler(Proxi_ValidarUsaDetallistaCompleted);
             proxi.ValidarUsaDetallistaCompleted += new ValidarUsaDetallistaCompletedEventHandler(Proxi_ValidarUsaDetallistaCompleted);
             // Unlike the other per-user calls, this key is sent without an id appended.
-            proxi.ValidarUsaDetallistaAsync("<clave-servicio>", IdVenta, true, true);
+            proxi.ValidarUsaDetallistaAsync("<clave-servicio>", IdVenta, true, new object());
 
 
             #region Aqui manejamos los servicios para Facturar por Pagos
@@ -521,7 +521,7 @@ namespace CyneTec
             proxi.ObtenerFacturasPorVentaCompleted -= new ObtenerFacturasPorVentaCompletedEventHandler(Proxi_ObtenerFacturasPorVentaCompleted);
             proxi.ObtenerFacturasPorVentaCompleted += new ObtenerFacturasPorVentaCompletedEventHandler(Proxi_ObtenerFacturasPorVentaCompleted);
             // The invoices-by-sale request is made last; its handler opens the options window.
-            proxi.ObtenerFacturasPorVentaAsync("<clave-servicio>" + IdVenta.ToString(), IdVenta, true, true);
+            proxi.ObtenerFacturasPorVentaAsync("<clave-servicio>" + IdVenta.ToString(), IdVenta, true, new object());
 
         }
 

@@ -483,7 +483,7 @@ namespace CyneTec
 				proxi.Timeout = 90000;		
 				proxi.InsertarErrorAplicacionCompleted -= new IxleLixService.InsertarErrorAplicacionCompletedEventHandler(proxi_InsertarErrorAplicacionCompleted2);
 				proxi.InsertarErrorAplicacionCompleted += new IxleLixService.InsertarErrorAplicacionCompletedEventHandler(proxi_InsertarErrorAplicacionCompleted2); 
-				proxi.InsertarErrorAplicacionAsync("SERVICE_KEY_PLACEHOLDER"+IdUsuario.ToString(),IdUsuario,true,"Error android: "+ex.ToString());	
+				proxi.InsertarErrorAplicacionAsync("SERVICE_KEY_PLACEHOLDER"+IdUsuario.ToString(),IdUsuario,true,"Error android: "+ex.ToString(), new object());	
 			}
 		}
 

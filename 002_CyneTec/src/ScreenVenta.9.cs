@@ -67,7 +67,7 @@ namespace CyneTec
                         {
                             proxi.ObtenerCategoriasVentasCompleted -= proxi_ObtenerCategoriasVentasCompleted;
                             proxi.ObtenerCategoriasVentasCompleted += proxi_ObtenerCategoriasVentasCompleted;
-                            proxi.ObtenerCategoriasVentasAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true);
+                            proxi.ObtenerCategoriasVentasAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true, new object());
                         }
                         else//Si ya esta cargada la lista entonces continua.
                         {

@@ -100,7 +100,7 @@ namespace CyneTec
                 // This request runs on the current proxi instance. If proxi is replaced below, the
                 // handler stays on the instance that sent the request, so the regime list still
                 // arrives.
-                proxi.ObtenerRegimenFiscalSATAsync("<SERVICE_KEY>");
+                proxi.ObtenerRegimenFiscalSATAsync("<SERVICE_KEY>", new object());
 
                 // Otra marks an address with no settlement id. While it is true,
                 // proxi_ObtenerColoniasCompleted ignores the neighbourhood list and the free-text
