@@ -212,6 +212,11 @@ namespace CyneTec.Tests
             sesion.Host.Tap("btPagosCliente");
             sesion.Host.Tap("btHistorialPagos");
             Assert.Contains("(HISTORIAL DE PAGOS DE JOSE PEREZ DIAZ) Tj", Pdf());
+
+            // The paid sale opens from the customer's payments with its sale types.
+            sesion.Host.Tap("btRegresar");
+            sesion.Host.Pick("ListaPagosPorCliente", 0);
+            Assert.Contains("[0] \"Contado\" selected", sesion.Host.Show());
         }
     }
 }
