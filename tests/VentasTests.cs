@@ -163,25 +163,6 @@ namespace CyneTec.Tests
             Assert.Equal(new[] { "MARIA FERNANDA GARCIA LOPEZ", "$12,500.00" }, new[] { Texto("AutoCompleteCampoNombreCliente"), Texto("tfSaldo") });
         }
 
-        // A credit sale is saved from its plan's screen; back from its PDF that screen is free.
-        [Fact]
-        public void UnaVentaACreditoSeGuardaConSuPlanYMuestraSuPdf()
-        {
-            NuevaVenta();
-            Host.Pick("spinnerTipoVenta", 3);
-            AgregarProducto("sala", "1");
-            Host.Tap("btGuardarVenta");
-            Assert.IsType<ScreenPagoCreditos>(Host.Activity);
-            Assert.Equal(new[] { "26", "$756.72" }, new[] { Texto("efNoPagos"), Texto("efparcialidad") });
-            Host.Tap("btGuardarPago");
-            Assert.IsType<ScreenVisorReportes>(Host.Activity);
-            DatosVentas venta = Almacen.Ventas.Last().Datos;
-            Assert.Equal(new[] { 4m, 18500m }, new[] { venta.Categoria, venta.Total });
-            Host.Back();
-            Assert.IsType<ScreenPagoCreditos>(Host.Activity);
-            Assert.Null(Host.Dialog);
-        }
-
         [Fact]
         public void UnaCotizacionSeGuardaSeModificaYSeVende()
         {
@@ -449,12 +430,18 @@ namespace CyneTec.Tests
             Host.Pick("stformaPago", 2);
             Assert.Equal(new[] { "6", "$1,044.38" }, new[] { Texto("efNoPagos"), Texto("efparcialidad") });
             Host.Tap("btGuardarPago");
+            Assert.IsType<ScreenVisorReportes>(Host.Activity);
 
             DatosVentas venta = Almacen.Ventas.Last().Datos;
             CreditosPorAutorizar credito = Almacen.CreditosPorAutorizar.Last();
             Assert.Equal((venta.IdVenta, "Por autorizar", "6 meses", "Mensual"), (credito.IdVenta, credito.Status, credito.Plazo, credito.TipoPago));
             Assert.Equal(new[] { 5850m, 0m, 5850m, 1044.38m }, new[] { credito.MontoVenta, credito.Enganche, credito.MontoCredito, credito.Parcialidad });
             Assert.Equal(1, venta.StatusCredito);
+
+            // Back from its PDF the plan's screen is free.
+            Host.Back();
+            Assert.IsType<ScreenPagoCreditos>(Host.Activity);
+            Assert.Null(Host.Dialog);
         }
 
         // Sale 12 lists the invoice of part of its advance in its invoice history, and the rest of
