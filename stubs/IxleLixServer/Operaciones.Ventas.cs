@@ -142,13 +142,17 @@ namespace IxleLixServer
         // The product whose code (or barcode) was scanned, as the product by its id.
         public ProductoOrdenes[] ObtenerProductosOrdenesDetallePorClave(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, string Clave, int Cantidad, bool CantidadSpecified, int IdCliente, bool IdClienteSpecified)
         {
-            Producto producto = almacen.Productos.FirstOrDefault(p => string.Equals(p.Clave, Clave, StringComparison.OrdinalIgnoreCase) || (p.SKU != null && p.SKU == Clave));
+            Producto producto = ProductoPorClave(Clave);
             return producto == null ? new ProductoOrdenes[0] : ObtenerProductosOrdenesDetalle(ClaveServicio, IdUsuario, true, producto.IdProducto, true, Cantidad, true, IdCliente, true);
         }
 
+        // The product of that code (Clave, any case) or SKU.
+        Producto ProductoPorClave(string clave) =>
+            almacen.Productos.FirstOrDefault(p => string.Equals(p.Clave, clave, StringComparison.OrdinalIgnoreCase) || (p.SKU != null && p.SKU == clave));
+
         public ProductoOrdenes[] ObtenerProductosOrdenesDetalleListasPorClave(string ClaveServicio, int IdUsuario, bool IdUsuarioSpecified, string Clave, int Cantidad, bool CantidadSpecified, int IdCliente, bool IdClienteSpecified, int IdLead, bool IdLeadSpecified)
         {
-            Producto producto = almacen.Productos.FirstOrDefault(p => string.Equals(p.Clave, Clave, StringComparison.OrdinalIgnoreCase) || (p.SKU != null && p.SKU == Clave));
+            Producto producto = ProductoPorClave(Clave);
             return producto == null ? new ProductoOrdenes[0] : ObtenerProductosOrdenesDetalleListas(ClaveServicio, IdUsuario, true, producto.IdProducto, true, Cantidad, true, IdCliente, true, IdLead, true);
         }
 
