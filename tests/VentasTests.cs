@@ -369,6 +369,20 @@ namespace CyneTec.Tests
             Assert.Equal(1, venta.IdPromocion);
         }
 
+        // Added from "Agregar productos", the zero percentage does not wipe the promotion's discount.
+        [Fact]
+        public void LaPromocionSeGuardaTambienConProductosAgregados()
+        {
+            NuevaVenta();
+            AgregarProducto("sala", "2");
+            Assert.Contains("Buen Fin $1,500.00 de descuento", Host.Toasts);
+            Host.Tap("btGuardarVenta");
+            Host.Button("Apartado");
+            Host.Tap("btGuardarVenta");
+            DatosVentas venta = Almacen.Ventas.Last().Datos;
+            Assert.Equal(new[] { 1500m, 35500m }, new[] { venta.Descuento, venta.Total });
+        }
+
         [Fact]
         public void UnClienteNuevoSeCreaDesdeLaVentaYQuedaElegido()
         {

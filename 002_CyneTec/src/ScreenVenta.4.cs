@@ -614,9 +614,8 @@ namespace CyneTec
                 // throws before the screen changes.
                 datosLoginUsuario.AnticipoDecimal = Convert.ToDecimal(tfAnticipo.Text.Replace("$", "").Replace("Q", "").Replace("€", ""));
 
-                // A format specifier has no effect when applied to a string, so the percent text
-                // is stored unchanged.
-                if (tfPorcentajeDescuento.Text.Trim() != "") { datosLoginUsuario.CampoDescuentoP = string.Format("{0:p2}", (tfPorcentajeDescuento.Text).ToString()); }
+                // The percent text is stored unchanged, and only when it is not zero.
+                if (tfPorcentajeDescuento.Text.Trim() != "" && Convert.ToDecimal(tfPorcentajeDescuento.Text.Replace("%", "").Replace(" ", "")) != 0) { datosLoginUsuario.CampoDescuentoP = string.Format("{0:p2}", (tfPorcentajeDescuento.Text).ToString()); }
                 
                 if (tfDescuento.Text.Trim() != "") { decimal Descuento = Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("€", "")); }
                 
