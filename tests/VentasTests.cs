@@ -144,12 +144,14 @@ namespace CyneTec.Tests
             Assert.False(Host.Find("optionAgregarProductos").Enabled);
         }
 
-        // A payment on an opened sale goes to its receipt; Cancelar returns to the sale, paid down.
-        [Fact]
-        public void UnPagoDeUnaVentaAbiertaLlevaAlReciboYVuelveALaVenta()
+        // A payment on an opened cash or credit (13) sale goes to its receipt; Cancelar returns to the sale, paid down.
+        [Theory]
+        [InlineData("garcia", "MARIA FERNANDA GARCIA LOPEZ", "$12,500.00")]
+        [InlineData("hernandez", "LUIS HERNANDEZ RUIZ", "$4,600.00")]
+        public void UnPagoDeUnaVentaAbiertaLlevaAlReciboYVuelveALaVenta(string busqueda, string cliente, string saldo)
         {
             BuscarVentas();
-            Host.Type("tfClienteBusquedaVenta", "garcia");
+            Host.Type("tfClienteBusquedaVenta", busqueda);
             Host.Tap("btBuscarVenta");
             Host.Pick("ListaBusquedaVentas", 0);
             Host.Tap("btnPagoVenta");
@@ -160,7 +162,7 @@ namespace CyneTec.Tests
             Host.Back();
             Host.Tap("btCancelarPago");
             Assert.IsType<ScreenVenta>(Host.Activity);
-            Assert.Equal(new[] { "MARIA FERNANDA GARCIA LOPEZ", "$12,500.00" }, new[] { Texto("AutoCompleteCampoNombreCliente"), Texto("tfSaldo") });
+            Assert.Equal(new[] { cliente, saldo }, new[] { Texto("AutoCompleteCampoNombreCliente"), Texto("tfSaldo") });
         }
 
         [Fact]

@@ -535,7 +535,6 @@ namespace CyneTec
 					datosLoginUsuario.Pago = true;
 					datosLoginUsuario.Reporte = false;
 					datosLoginUsuario.Cotizacion = false;
-					datosLoginUsuario.IdVenta = e.InsertarPagosClientesPorVentaResult;
 					datosLoginUsuario.IdRecibo = e.InsertarPagosClientesPorVentaResult;
 					var serialise = new DataContractJsonSerializer (typeof(DatosLoginUsuario));
 					string json;
