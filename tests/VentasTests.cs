@@ -474,5 +474,27 @@ namespace CyneTec.Tests
             Factura factura = Almacen.Facturas.Last();
             Assert.Equal(new object[] { 12, "Anticipo", 15000m }, new object[] { factura.IdVenta, factura.Tipo, factura.Datos.Monto });
         }
+
+        // Sale 12 invoices one COL-004 by products, then adds COM-002 and invoices both in one request.
+        [Fact]
+        public void UnaVentaFacturaVariosProductosALaVez()
+        {
+            BuscarVentas();
+            Host.Type("tfFolioVentaBusqueda", "12");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("BotonUltimoAñadirProducto");
+            Host.Tap("btVentanaFacturarPorProductos");
+            Host.Pick("ComboMetodoPagoFoliosFac", 1);
+            Host.Pick("ComboUsoFacturaFoliosFac", 1);
+            Host.Tap("btGuardarFoliosFac");
+            Host.Tap("lvFacturacionParcialProductos", 1, "cbxCheckSeleccionado");
+            Host.Tap("btGuardarFacturacionParcialProductos");
+            Host.Back();
+            Host.Tap("lvFacturacionParcialProductos", 0, "cbxCheckSeleccionado");
+            Host.Tap("btGuardarFacturacionParcialProductos");
+            Assert.IsType<ScreenVisorReportes>(Host.Activity);
+            Assert.Equal(new[] { 1, 2 }, Almacen.Facturas.Last().Productos.Select(p => p.IdVentaProducto));
+        }
     }
 }

@@ -199,7 +199,7 @@ namespace IxleLixServer
             DatosVentas venta = VentaPagos(IdVenta);
             ProductosVentasFacturas[] lineas = ObtenerDatosVentasFacturadas(ClaveServicio, IdVenta, true);
             var productos = VentasProductos.Select((id, i) => new ProductoFacturado { IdVentaProducto = id, Cantidad = Facturar[i] }).ToList();
-            if (productos.Any(p => p.Cantidad <= 0 || !lineas.Any(l => l.IdVentaProducto == p.IdVentaProducto && p.Cantidad <= l.PendientesFacturar)))
+            if (productos.Count == 0 || productos.Any(p => p.Cantidad <= 0 || !lineas.Any(l => l.IdVentaProducto == p.IdVentaProducto && p.Cantidad <= l.PendientesFacturar)))
                 return "Error: las cantidades a facturar deben ser mayores que cero y no mayores que las pendientes de facturar.";
             return this.Facturar(venta, venta.DireccionFactura, "Productos", Precio, IdFolio, productos);
         }
@@ -221,7 +221,8 @@ namespace IxleLixServer
 
         // The invoice needs a billing address of the sale's customer, a fiscal folio series and an
         // amount above zero and not above what was paid and not invoiced yet (the sale's total for
-        // a whole or by-products invoice).
+        // a whole invoice); a by-products invoice is checked by its products' pending quantities
+        // instead (InsertarFacturaPorProductos), as the app adds up their amount its own way.
         string Facturar(DatosVentas venta, int idDireccion, string tipo, decimal monto, int idFolio, List<ProductoFacturado> productos)
         {
             if (!DireccionesFacturacion(venta.IdCliente).Any(d => d.IdDireccion == idDireccion))
@@ -230,7 +231,7 @@ namespace IxleLixServer
             if (serie == null)
                 return "Error: seleccione el folio fiscal.";
             decimal pendiente = (tipo == "Pagos" || tipo == "Anticipo" ? venta.Anticipo : TotalVentaPagos(venta)) - venta.MontoFacturadoParcial;
-            if (monto <= 0 || monto > pendiente)
+            if (tipo != "Productos" && (monto <= 0 || monto > pendiente))
                 return "Error: el monto a facturar debe ser mayor que cero y no mayor que " + pendiente.ToString("N2") + ".";
             int numero = almacen.Facturas.Select(f => f.Datos.IdRecibo).DefaultIfEmpty().Max() + 1;
             almacen.Facturas.Add(new Factura
