@@ -147,6 +147,21 @@ namespace CyneTec.Tests
             sesion.Host.Tap("btPagosXVenta");
             sesion.Host.Pick("lvHistorialVentas", 0);
             sesion.Host.Button("Impresora Bluetooth");
+
+            // With Bluetooth off each pick of the printer only says so, and leaving throws nothing.
+            sesion.Host.Bluetooth(false);
+            int antes = PairedDevices.Printer.Received.Length;
+            for (int i = 0; i < 2; i++)
+            {
+                sesion.Host.Pick("listDevices", 0);
+                Assert.Contains("message \"No se pudo conectar con la impresora, selecciona otra.\"", sesion.Host.Show());
+                sesion.Host.Button("OK");
+            }
+            Assert.Equal(antes, PairedDevices.Printer.Received.Length);
+            sesion.Host.Back();
+            sesion.Host.Bluetooth(true);
+            sesion.Host.Pick("lvHistorialVentas", 0);
+            sesion.Host.Button("Impresora Bluetooth");
             string impreso = Imprimir();
             Assert.StartsWith("CyneTec Muebles\n\r\0Av. Juárez 120, Centro, Guadalajara, Jal.\n\r\0", impreso);
             Assert.Contains("\0Recibo: 201\n\r\0", impreso);

@@ -162,7 +162,13 @@ namespace CyneTec
 
         private void ListDevices_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            if (Ticket != null)
+            // With Bluetooth off no link can be made and the service's AcceptThread would have no
+            // server socket, so it is not started (its callers check the same before opening this).
+            if (Ticket != null && BluetoothAdapter.DefaultAdapter.State.ToString().Contains("Off"))
+            {
+                AvisarSinConexion();
+            }
+            else if (Ticket != null)
             {
                 lbEstado.Text = "Conectando con la impresora...";
                 servicioImpresion.connect(Unido[e.Position]);
@@ -190,12 +196,17 @@ namespace CyneTec
                 servicioImpresion.stop();
                 DatosLoginUsuario.Address = null;
                 MostrarImpresoras();
-                AlertDialog alr = new AlertDialog.Builder(this).Create();
-                alr.SetTitle("Impresora Bluetooth");
-                alr.SetMessage("No se pudo conectar con la impresora, selecciona otra.");
-                alr.SetButton("OK", (d, v) => { });
-                alr.Show();
+                AvisarSinConexion();
             }
+        }
+
+        private void AvisarSinConexion()
+        {
+            AlertDialog alr = new AlertDialog.Builder(this).Create();
+            alr.SetTitle("Impresora Bluetooth");
+            alr.SetMessage("No se pudo conectar con la impresora, selecciona otra.");
+            alr.SetButton("OK", (d, v) => { });
+            alr.Show();
         }
 
         private void ReportarError(Exception ex)
