@@ -44,9 +44,9 @@ namespace CyneTec
             // latest user and company.
             IdUsuario = Idusuario;
             IdEmpresa = Idempresa;
-            // The shared connection is opened only on the first call. Later calls with other ids
-            // redirect the other methods but keep this connection on the first file.
-            if (basededatos == null)
+            // The shared connection is opened on the first call and again whenever the ids point
+            // to another file.
+            if (basededatos == null || basededatos.DatabasePath != Path.Combine(path, "BaseDeDatos" + IdUsuario.ToString() + "_" + IdEmpresa.ToString() + "CatalgoProductosOffline.db"))
             {
                 
                 // With Idusuario 7 and Idempresa 3 the file is
@@ -129,6 +129,7 @@ namespace CyneTec
                }
                catch (SQLiteException ex)
                {
+                   activity.RunOnUiThread(() => {
                    Android.App.AlertDialog alert = new AlertDialog.Builder(activity).Create();
                    alert.SetTitle("Error");
                    alert.SetMessage(ex.Message);
@@ -137,6 +138,7 @@ namespace CyneTec
 
                    });
                    alert.Show();
+                   });
                    return false;
 
                }
@@ -237,6 +239,7 @@ namespace CyneTec
                     }
                     catch (SQLiteException ex)
                     {
+                        activity.RunOnUiThread(() => {
                         Android.App.AlertDialog alert = new AlertDialog.Builder(activity).Create();
                         alert.SetTitle("Error");
                         alert.SetMessage(ex.Message);
@@ -245,6 +248,7 @@ namespace CyneTec
 
                         });
                         alert.Show();
+                        });
                         return false;
 
                     }
@@ -391,6 +395,7 @@ namespace CyneTec
                 }
                 catch (SQLiteException ex)
                 {
+                    activity.RunOnUiThread(() => {
                     Android.App.AlertDialog alert = new AlertDialog.Builder(activity).Create();
                     alert.SetTitle("Error");
                     alert.SetMessage(ex.Message);
@@ -399,6 +404,7 @@ namespace CyneTec
 
                     });
                     alert.Show();
+                    });
                     return false;
 
                 }
@@ -487,6 +493,7 @@ namespace CyneTec
                 }
                 catch (SQLiteException ex)
                 {
+                    activity.RunOnUiThread(() => {
                     Android.App.AlertDialog alert = new AlertDialog.Builder(activity).Create();
                     alert.SetTitle("Error");
                     alert.SetMessage(ex.Message);
@@ -495,6 +502,7 @@ namespace CyneTec
 
                     });
                     alert.Show();
+                    });
                     return false;
 
                 }
@@ -535,6 +543,7 @@ namespace CyneTec
                 }
                 catch (SQLiteException ex)
                 {
+                    activity.RunOnUiThread(() => {
                     Android.App.AlertDialog alert = new AlertDialog.Builder(activity).Create();
                     alert.SetTitle("Error");
                     alert.SetMessage(ex.Message);
@@ -543,6 +552,7 @@ namespace CyneTec
 
                     });
                     alert.Show();
+                    });
                     return null;
                 }
 
