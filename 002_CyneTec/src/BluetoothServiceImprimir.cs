@@ -474,6 +474,7 @@ namespace CyneTec
                         {
                             this.service.mAdapter.Enable();
                             this.service.connectionFailed();
+                            break;
                         }
 
                     }
@@ -536,7 +537,7 @@ namespace CyneTec
                 //End listening .
                 try
                 {
-                    this.mmServerSocket.Close();
+                    this.mmServerSocket?.Close();
                     return;
                 }
                 catch (Java.IO.IOException localIOException)
@@ -592,6 +593,8 @@ namespace CyneTec
                 try
                 {
                     //Real connecting function
+                    if (this.mmSocket == null)
+                        throw new Java.IO.IOException("socket not created");
                     this.mmSocket.Connect();
 
                 }
@@ -604,7 +607,7 @@ namespace CyneTec
                     serviceBluetooh.connectionFailed();
                     try
                     {
-                        this.mmSocket.Close();
+                        this.mmSocket?.Close();
 
                     }
                     catch (Java.IO.IOException localIOException2)
@@ -631,7 +634,7 @@ namespace CyneTec
 
                 try
                 {
-                    this.mmSocket.Close();
+                    this.mmSocket?.Close();
 
                 }
                 catch (Java.IO.IOException localIOException)
