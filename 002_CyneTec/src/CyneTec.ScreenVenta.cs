@@ -181,7 +181,9 @@ namespace CyneTec
 						tfAnticipo.Text = "0";
 						datosLoginUsuario.IdTipoVenta = IdCategoria;
 						CategoriasVentasListAdapter categoriasVentasListAdapter = (CategoriasVentasListAdapter)spinnerTipoVenta.Adapter;
-						spinnerTipoVenta.SetSelection (categoriasVentasListAdapter.PosiscionDeId (IdCategoria));
+						if (categoriasVentasListAdapter != null) {
+							spinnerTipoVenta.SetSelection (categoriasVentasListAdapter.PosiscionDeId (IdCategoria));
+						}
 						autoCompletetfCliente.Enabled = false;
 						autoCompletetfCliente.Focusable = false;
 						autoCompletetfCliente2.Enabled = false;
@@ -256,8 +258,9 @@ namespace CyneTec
 					datosLoginUsuario.CampoIva = (e.Result [0].Iva).ToString (FotmatoMoneda.Substring(3,FotmatoMoneda.Length-4));
 					datosLoginUsuario.CampoDescuento = (e.Result[0].Descuento).ToString (FotmatoMoneda.Substring(3,FotmatoMoneda.Length-4));
 					// Discount share of subtotal plus IVA. With Descuento 50, Subtotal 400 and Iva
-					// 100, this is 0.1, shown as about "10.00 %" through "p2".
-					res = e.Result [0].Descuento / (e.Result [0].Subtotal + e.Result [0].Iva);
+					// 100, this is 0.1, shown as about "10.00 %" through "p2". When both are zero the
+					// share is taken as zero.
+					res = (e.Result [0].Subtotal + e.Result [0].Iva) != 0 ? e.Result [0].Descuento / (e.Result [0].Subtotal + e.Result [0].Iva) : 0m;
 					datosLoginUsuario.CampoDescuentoP = (Math.Round (res, 4).ToString ("p2"));
 
 					// When TAX is positive it replaces Iva in the total. For example, 400 - 50 +
