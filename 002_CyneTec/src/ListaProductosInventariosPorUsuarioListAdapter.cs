@@ -91,13 +91,12 @@ namespace CyneTec
 
                     //Producto
                     TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListProducto) as TextView;
-                    textProducto.SetText(item.Descripcion.ToString(), TextView.BufferType.Normal);
+                    textProducto.SetText(item.Descripcion?.ToString(), TextView.BufferType.Normal);
 
                     //USER
                     TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListResponsable) as TextView;
-                    // A null Descripcion or Responsable throws here, and the catch then returns
-                    // null for the whole row.
-                    textResponsable.SetText("CONTADO POR: " + item.Responsable.ToString(), TextView.BufferType.Normal);
+                    // A null Descripcion or Responsable is shown as empty text.
+                    textResponsable.SetText("CONTADO POR: " + item.Responsable?.ToString(), TextView.BufferType.Normal);
 
 
                     //Contado
@@ -114,11 +113,11 @@ namespace CyneTec
 
                     //Producto
                     TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListProducto) as TextView;
-                    textProducto.SetText(item.Descripcion.ToString(), TextView.BufferType.Normal);
+                    textProducto.SetText(item.Descripcion?.ToString(), TextView.BufferType.Normal);
 
                     //USER
                     TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListResponsable) as TextView;
-                    textResponsable.SetText("CONTADO POR: " + item.Responsable.ToString(), TextView.BufferType.Normal);
+                    textResponsable.SetText("CONTADO POR: " + item.Responsable?.ToString(), TextView.BufferType.Normal);
 
 
                     //Contado
@@ -129,7 +128,7 @@ namespace CyneTec
             }
             catch
             {
-                return null;
+                return convertView ?? context.LayoutInflater.Inflate(Resource.Layout.ListaDetalleInventariosList, parent, false);
             }
         }
         public override long GetItemId(int position)
