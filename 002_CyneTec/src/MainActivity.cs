@@ -25,7 +25,7 @@ namespace CyneTec
         protected override void OnStop()
         {
             base.OnStop();
-            OnDestroy();
+            Finish();
             System.GC.GetTotalMemory(true);
         }
     }
