@@ -67,6 +67,10 @@ namespace CyneTec
 
                     break;
                 }
+                catch (System.IO.IOException)
+                {
+                    break;
+                }
             }
         }
     }
