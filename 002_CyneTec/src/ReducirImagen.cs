@@ -136,7 +136,7 @@ namespace CyneTec
 
             try
             {
-                scaledBitmap = Android.Graphics.Bitmap.CreateBitmap(scaledBitmap, 0, 0, scaledBitmap.Width, scaledBitmap.Height, scaleMatrix, true);
+                scaledBitmap = Android.Graphics.Bitmap.CreateBitmap(scaledBitmap, 0, 0, scaledBitmap.Width, scaledBitmap.Height);
             
 
             }

@@ -32,6 +32,8 @@ namespace Android.Graphics
 
         public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(new System.Drawing.Bitmap(width, height));
 
+        public static Bitmap CreateBitmap(Bitmap source, int x, int y, int width, int height) => CreateBitmap(source, x, y, width, height, new Matrix(), false);
+
         // The part (x, y, width, height) of source mapped through m; the result is as large as the
         // bounds of the mapped part.
         public static Bitmap CreateBitmap(Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
