@@ -72,7 +72,7 @@ namespace CyneTec
                             format = "{1:N" + nfi.CurrencyDecimalDigits + "} {0}";
                             break;
                     }
-                    result = string.Format(culture, format, nfi.NumberDecimalDigits, number);
+                    result = string.Format(culture, format, nfi.CurrencySymbol, number);
                 }
 
                 // Group separators are removed so the edited text parses back cleanly, e.g.
@@ -106,7 +106,7 @@ namespace CyneTec
                             set.NumberFormat.NumberDecimalSeparator = ".";
                             set.NumberFormat.NumberGroupSeparator = ",";
 
-                            tfMetrostela.Text = Convert.ToDecimal(tfMetrostela.Text, set).ToString("n2");
+                            tfMetrostela.Text = decimal.Parse(tfMetrostela.Text, NumberStyles.Number & ~NumberStyles.AllowThousands, set).ToString("n2");
                         }
                         catch (Exception)
                         {
@@ -291,7 +291,7 @@ namespace CyneTec
                 ListaProductosVentas[RowSelectProducto].Total = prodVentas.Cantidad * (1 * precioAux * mtsAux);
                 ListaProductosVentas[RowSelectProducto].MetrosTela = mtsAux;
                 ListaProductosVentas[RowSelectProducto].Descripcion = proDetalle.Descripcion;
-                ListaProductosVentas[RowSelectProducto].Total = 1 * precioAux * mtsAux;
+                ListaProductosVentas[RowSelectProducto].Total = prodVentas.Cantidad * (1 * precioAux * mtsAux);
 
                 tfDecripcion.Text = ListaProductosVentas[RowSelectProducto].Descripcion;
                 tfPrecio.Text = ListaProductosVentas[RowSelectProducto].PrecioF;
@@ -319,7 +319,7 @@ namespace CyneTec
                 auxProductos[0].Total = prodVentas.Cantidad * (1 * precioAux * mtsAux);
                 auxProductos[0].MetrosTela = mtsAux;
                 auxProductos[0].Descripcion = proDetalle.Descripcion;
-                auxProductos[0].Total = 1 * precioAux * mtsAux;
+                auxProductos[0].Total = auxProductos[0].Cantidad * (1 * precioAux * mtsAux);
 
                 tfDecripcion.Text = auxProductos[0].Descripcion;
                 tfPrecio.Text = auxProductos[0].PrecioF;
@@ -573,7 +573,7 @@ namespace CyneTec
                 Intent myintent = new Intent(this, typeof(ScreenVenta));
                 myintent.PutExtra("PruebaDatosMenu", PruebaDatosMenu);
                 StartActivity(myintent);
-                OnDestroy();
+                Finish();
             }
             catch(System.Exception ex)
             {
@@ -593,12 +593,12 @@ namespace CyneTec
 
             if (btBorrar.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
 
             if (btCancelarImagenProducto.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
 
             if (btDetalleProducto.Enabled == false)
