@@ -72,6 +72,7 @@ namespace CyneTec
             }
             catch (Exception ee)
             {
+                btExistencia.Enabled = true;
                 proxi = new IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
                 // The handler is removed before it is added, so the error callback is never
@@ -235,7 +236,7 @@ namespace CyneTec
                     NuevoPrecio();
                 }
                 // The progress dialog is hidden and the button turned back on after the price
-                // dialog opens. If an exception is caught, the button stays disabled.
+                // dialog opens. If an exception is caught, the catch does the same.
                 if (ProgressDialogNuevoPrecio != null)
                 {
                     GC.Collect();
@@ -246,6 +247,9 @@ namespace CyneTec
             }
             catch (Exception ee)
             {
+                if (ProgressDialogNuevoPrecio != null)
+                    ProgressDialogNuevoPrecio.Hide();
+                btNuevoPrecio.Enabled = true;
                 proxi = new IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
                 proxi.InsertarErrorAplicacionCompleted -= new InsertarErrorAplicacionCompletedEventHandler(proxi_InsertarErrorAplicacionCompleted2);
@@ -259,6 +263,7 @@ namespace CyneTec
             // The dialog is built only once and reused until cancel sets it to null. Each event
             // handler is removed before it is added so that repeated openings never attach it
             // twice.
+            bool ventanaNueva = VentanaNevoPrecio == null;
             if (VentanaNevoPrecio == null)
             {
                 VentanaNevoPrecio = new Dialog(this, Android.Resource.Style.ThemeBlackNoTitleBarFullScreen);
@@ -404,8 +409,9 @@ namespace CyneTec
                     tfPorcentaje.Enabled = false;
                 }
             }
-            // This handler is added with += every time the dialog opens, without being removed
-            // first, unlike the cancel handler below.
+            // This handler is added only when the dialog is built, because the reused dialog
+            // keeps the handler it already has, unlike the cancel handler below.
+            if (ventanaNueva)
             btGuardar2.Click += delegate
             {
                 tfDescuento.ClearFocus();
@@ -590,7 +596,9 @@ namespace CyneTec
                             // dropped so the user sees the clamped value.
                             tDescuento = (Convert.ToDecimal(tfPrecioOriginal.Text.Replace("$", "").Replace("Q", "").Replace("€", "")) + this.Iva) * (Convert.ToDecimal(tfPorcentaje.Text.Replace("%", "")) / 100);
                             tPorcentaje = Math.Round(tDescuento, 2);
+                            tfDescuento.TextChanged -= new EventHandler<Android.Text.TextChangedEventArgs>(CampoDescuento_TextChanged);
                             tfDescuento.Text = tPorcentaje.ToString("n2");
+                            tfDescuento.TextChanged += new EventHandler<Android.Text.TextChangedEventArgs>(CampoDescuento_TextChanged);
                             tfDescuento.ClearFocus();
                             inputManager = (InputMethodManager)this.GetSystemService(Context.InputMethodService);
                             inputManager.HideSoftInputFromWindow(tfDescuento.WindowToken, 0);
