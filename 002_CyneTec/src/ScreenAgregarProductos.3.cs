@@ -44,8 +44,8 @@ namespace CyneTec
                     NumberFormatInfo numberFormatInfo = CIus.NumberFormat;
                     string textoDecimalParaCampo = null;
 
-                    // For a negative amount no pattern is built, textoDecimalParaCampo stays null,
-                    // and the Replace call after the if throws.
+                    // For a negative amount no pattern is built and textoDecimalParaCampo stays null,
+                    // so the plain number is used after the if.
                     if (convertido >= 0)
                     {
                         String pattern = null;
@@ -71,7 +71,7 @@ namespace CyneTec
                     }
                     // The group separator is removed along with the currency signs, so 1234.5 in
                     // es-MX becomes "$1,234.50" and then "1234.50".
-                    tfDescuento.Text = textoDecimalParaCampo.Replace("$", "").Replace(",", "").Replace("Q", "").Replace("€", "");
+                    tfDescuento.Text = (textoDecimalParaCampo ?? convertido.ToString(CIus)).Replace("$", "").Replace(",", "").Replace("Q", "").Replace("€", "");
                     tfDescuento.SelectAll();
                 }
             }
@@ -231,13 +231,15 @@ namespace CyneTec
 
                         decimal rr = 0;
                         // The percentage is worked out again only when the final price is
-                        // positive. It comes out as a fraction (discount / original) with no
-                        // factor of 100, formatted as "n2".
+                        // positive. It is the discount as a share of the original, times 100,
+                        // formatted as "n2".
                         if (Convert.ToDecimal(tfPrecio2.Text.Replace("$", "").Replace("Q", "").Replace("€", "")) > 0)
                         {
                             rr = System.Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("€", "")) / Convert.ToDecimal(tfPrecioOriginal.Text.Replace("$", "").Replace("Q", "").Replace("€", ""));
 
-                            tfPorcentaje.Text = rr.ToString("n2");
+                            tfPorcentaje.TextChanged -= CampoDescuentoP_TextChanged;
+                            tfPorcentaje.Text = (rr * 100).ToString("n2");
+                            tfPorcentaje.TextChanged += CampoDescuentoP_TextChanged;
                         }
 
                         if (TAX != Convert.ToDecimal(0))
@@ -395,7 +397,7 @@ namespace CyneTec
                         }
                         textoDecimalParaCampo = String.Format(CIus, pattern, numberFormatInfo.PercentSymbol, convertido);
                     }
-                    tfPorcentaje.Text = textoDecimalParaCampo.Replace("%", "").Replace(" ", "");
+                    tfPorcentaje.Text = (textoDecimalParaCampo ?? convertido.ToString(CIus)).Replace("%", "").Replace(" ", "");
                     tfPorcentaje.SelectAll();
                 }
             }
@@ -419,7 +421,7 @@ namespace CyneTec
                         }
                         else
                         {
-                            tfPorcentaje.Text = (Convert.ToDecimal(tfPorcentaje.Text.Replace("%", "").Replace(" ", ""), System.Globalization.CultureInfo.InvariantCulture) / 100).ToString("p2");
+                            tfPorcentaje.Text = (Convert.ToDecimal(tfPorcentaje.Text.Replace("%", "").Replace(" ", "").Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture) / 100).ToString("p2");
                         }
                     }
                 }
