@@ -465,6 +465,13 @@ namespace CyneTec
                 return;
             }
 
+            if (tfDescuento.Text == "")
+            {
+                btGuardar2.Enabled = true;
+                MostrarError("Error al guardar el precio", "Ingrese una cantidad para el descuento.");
+                return;
+            }
+
             decimal precioOriginal = Convert.ToDecimal(tfPrecioOriginal.Text.Replace("$", "").Replace("Q", "").Replace("Р", ""));
             decimal descuentoCapturado = Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("Р", ""));
             // Same floor rule as the edit handler, but without Iva. Example: original 1000,
