@@ -39,6 +39,7 @@ namespace CyneTec
         private void BtNuevoPrecio_Click(object sender, EventArgs e)
         {
             btNuevoPrecio.Enabled = false;
+            bool accionIniciada = false;
             if (ListaProductosVentas != null && ListaProductosVentas.Count != 0 && RowSelectProducto != -1)
             { 
                     if (ListaProductosVentas.Count != 0 && ListaProductosVentas[RowSelectProducto].Estatus == "" || ListaProductosVentas[RowSelectProducto].Estatus == null)
@@ -49,6 +50,7 @@ namespace CyneTec
                         // lines and rows with IdProducto 0 are ignored.
                         if (prodVentas.IdProducto != 0 && prodVentas.IdPromocion == 0)
                         {
+                            accionIniciada = true;
                             // When the user's setting asks for administrator approval, the price
                             // dialog waits until the user's role has been fetched. Otherwise it
                             // opens directly.
@@ -71,6 +73,7 @@ namespace CyneTec
                 // empty list means nothing has been picked yet.
                 if (auxProductos.Count == 0)
                 {
+                    btNuevoPrecio.Enabled = true;
                     return;
                 }
 
@@ -80,6 +83,7 @@ namespace CyneTec
 
                     if (prodVentas.IdProducto != 0 && prodVentas.IdPromocion == 0)
                     {
+                        accionIniciada = true;
                         if (datosLoginUsuario.ModificarPreciosAdministrador)
                         {
                             proxi.ObtenerRolUsuarioCompleted -= Proxi_ObtenerRolUsuarioCompleted;
@@ -89,6 +93,10 @@ namespace CyneTec
                         else { BotonNuevoPrecio_Click(); }
                     }
                 }
+            }
+            if (!accionIniciada)
+            {
+                btNuevoPrecio.Enabled = true;
             }
         }
 
@@ -189,6 +197,17 @@ namespace CyneTec
                     }
                     else
                     {
+                        if (auxProductos.Count == 0)
+                        {
+                            btGuardar.Enabled = true;
+                            AlertDialog alert = new AlertDialog.Builder(this).Create();
+                            alert.SetTitle("Error al guardar el producto");
+                            alert.SetMessage("Ingrese el nombre del producto");
+                            alert.SetButton("OK", (o, args) => {});
+                            alert.Show();
+                            return;
+                        }
+
                         // A product that needs a linked fabric is not added until a fabric is
                         // chosen. The save button is re-enabled so the user can try again.
                         if(auxProductos[0].PedirTelaLigada)
@@ -788,11 +807,11 @@ namespace CyneTec
         private void autocomTelasLigadas_FocusChange(object sender, Android.Views.View.FocusChangeEventArgs e)
         {
             // Detached for the same reason as in autocom_FocusChange. The reset below also clears
-            // the product box.
+            // the product box, unless the picked product needs a linked fabric.
             tfComboTela.TextChanged -= autocomTelasLigadas_TextChanged;
             tfComboTela.FocusChange -= autocomTelasLigadas_FocusChange;
 
-            if (tfComboTela.HasFocus)
+            if (tfComboTela.HasFocus && !(auxProductos.Count != 0 && auxProductos[0].PedirTelaLigada))
             {
                 if (tfCantidad.Text.Trim() != "")
                 {
