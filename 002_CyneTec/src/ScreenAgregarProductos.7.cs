@@ -38,7 +38,7 @@ namespace CyneTec
             ProductosVentas prodVentas2 = new IxleLixService.ProductosVentas();
 
             // Every branch below reads only e.Result[0]. Any further results are ignored.
-            if (e.Result.Length != 0)
+            if (e.Error == null && !e.Cancelled && e.Result != null && e.Result.Length != 0)
             {
                 int IndiceActualProducto;
 
