@@ -18,7 +18,8 @@ namespace CyneTec
 			// below changes the user's order lines directly.
 			List<CyneTec.IxleLixService.ProductosVentas> ListaProductosVentasTemp = datosLoginUsuario.ListaProductosVentas;
 			CyneTec.IxleLixService.ProductosVentas ProdVentasAux = new CyneTec.IxleLixService.ProductosVentas();
-			if ((e.Result.Length > 0))
+			decimal metrosTelaValidos;
+			if (e.Error == null && !e.Cancelled && (e.Result.Length > 0) && decimal.TryParse(tfTamanoTela.Text.Replace("$", "").Replace("Q", "").Replace("L", ""), out metrosTelaValidos))
 			{
 				// Both operands are always evaluated because this is the non-short-circuit &. This
 				// branch runs only when no product is held yet; otherwise the held product is
@@ -130,9 +131,8 @@ namespace CyneTec
 						decimal s6_Index11;
 						CyneTec.IxleLixService.ProductoDetalle s6_Index6 = PD;
 						// The "$", "Q" and "L" characters are stripped before parsing.
-						// Convert.ToDecimal uses the current culture and throws on empty or
-						// non-numeric text, so an unfilled metres field stops the handler at this
-						// point.
+						// Convert.ToDecimal uses the current culture; the text was already checked
+						// as numeric before any line was changed.
 						s6_Index11 = System.Convert.ToDecimal(tfTamanoTela.Text.Replace("$", "").Replace("Q", "").Replace("L", ""));
 						// The text is shown with two decimals, so 2.5 becomes "2.50 mts.".
 						s6_Index6.Descripcion = (s6_Index11.ToString("n2") + " mts.");
