@@ -693,7 +693,7 @@ namespace CyneTec
                             }
                             // negPattern is only set for positive patterns 0 to 3, and
                             // productosOrdenes is only set for values of zero or more.
-                            productosOrdenes = String.Format(thisCulture, negPattern, thisNIF.NumberDecimalDigits, montoSinFormato);
+                            productosOrdenes = String.Format(thisCulture, negPattern, thisNIF.CurrencySymbol, montoSinFormato);
                         }
                         tfTamanoTela.Text = productosOrdenes.Replace("$", "").Replace(",", "").Replace("Q", "").Replace("€", "");
                         tfTamanoTela.SelectAll();
@@ -722,7 +722,7 @@ namespace CyneTec
                                 culture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
                                 culture.NumberFormat.NumberDecimalSeparator = ".";
                                 culture.NumberFormat.NumberGroupSeparator = ",";
-                                tfTamanoTela.Text = Convert.ToDecimal(tfTamanoTela.Text, culture).ToString("n2");
+                                tfTamanoTela.Text = decimal.Parse(tfTamanoTela.Text, NumberStyles.Number & ~NumberStyles.AllowThousands, culture).ToString("n2");
                             }
                             catch (Exception)
                             {
