@@ -529,11 +529,11 @@ namespace CyneTec
         public void rowSelectProductoItem(int NumItem)
         {
             // A line that asks for a linked fabric is written back into the list row when the
-            // selected row also asks for one; otherwise it goes into auxProductos[0], which must
-            // already hold an item or this throws.
+            // selected row also asks for one; otherwise it goes into auxProductos[0] when there is
+            // a pending line.
             if (prodVentas.PedirTelaLigada == true)
             {
-                if (ListaProductosVentas.Count != 0 && ListaProductosVentas[RowSelectProducto].PedirTelaLigada == true)
+                if (RowSelectProducto != -1 && ListaProductosVentas.Count != 0 && ListaProductosVentas[RowSelectProducto].PedirTelaLigada == true)
                 {
                     tfCantidad.Text = prodVentas.Cantidad.ToString();
                     tfDecripcion.Text = prodVentas.Descripcion;
@@ -561,11 +561,14 @@ namespace CyneTec
                     autoCompletetfProducto.Text = prodVentas.Modelo;
                     autoCompletetfProducto.ClearFocus();
 
-                    auxProductos[0].Cantidad = prodVentas.Cantidad;
-                    auxProductos[0].PrecioF = prodVentas.PrecioF;
-                    auxProductos[0].Bodega = prodVentas.Bodega;
-                    auxProductos[0].Piso = prodVentas.Piso;
-                    auxProductos[0].Total = prodVentas.Total;
+                    if (auxProductos.Count != 0)
+                    {
+                        auxProductos[0].Cantidad = prodVentas.Cantidad;
+                        auxProductos[0].PrecioF = prodVentas.PrecioF;
+                        auxProductos[0].Bodega = prodVentas.Bodega;
+                        auxProductos[0].Piso = prodVentas.Piso;
+                        auxProductos[0].Total = prodVentas.Total;
+                    }
                 }
             }
             else if (prodVentas.IdPaquete != -1)
