@@ -702,9 +702,10 @@ namespace CyneTec
 					pro.Hide();
 				}
 
-				// Only the sales button is re-enabled here, even when the failure came from the
-				// quote search.
+				// Both search buttons are re-enabled here, since the failure may come from either
+				// search.
 				btBuscarVenta.Enabled = true;
+				btBusquedaCotizaciones.Enabled = true;
 			}
 			catch
 			{
