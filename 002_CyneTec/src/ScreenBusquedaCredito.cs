@@ -509,6 +509,10 @@ namespace CyneTec
                         }
                     }
                 }
+                else if (pro != null)
+                {
+                    pro.Hide();
+                }
             }
             catch (Exception es)
             {
@@ -552,6 +556,11 @@ namespace CyneTec
             }
             catch (Exception es)
             {
+                btBuscarPorVencer.Enabled = true;
+                if (pro != null)
+                {
+                    pro.Hide();
+                }
                 proxi = new IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
                 proxi.InsertarErrorAplicacionCompleted += (sender1, args) =>
@@ -588,6 +597,11 @@ namespace CyneTec
             }
             catch (Exception es)
             {
+                btBusquedaVencidas.Enabled = true;
+                if (pro != null)
+                {
+                    pro.Hide();
+                }
                 proxi = new IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
                 proxi.InsertarErrorAplicacionCompleted += (sender1, args) =>
@@ -802,14 +816,14 @@ namespace CyneTec
                     // here.
                     if (Convert.ToDecimal(tfMontoAPagar.Text.Replace("$", "").Replace("Q", "").Replace("€", "")) > 0)
                     {
-                          // The payment is saved when the voucher field is enabled, or when it is
-                          // disabled but holds text. A disabled, empty voucher field blocks the
-                          // save.
-                          if (tfVoucher.Enabled)
+                          // The payment is saved when the voucher row is hidden, or when it is
+                          // shown and the voucher holds text. A shown, empty voucher field blocks
+                          // the save.
+                          if (LayoutVoucher.Visibility != ViewStates.Visible)
                           {
                               GuardarPago_Click(letra.Folio, res);
                           }
-                          else if (!tfVoucher.Enabled && tfVoucher.Text.Trim() != "")
+                          else if (tfVoucher.Text.Trim() != "")
                           {
                               GuardarPago_Click(letra.Folio, res);
                           }
@@ -924,11 +938,11 @@ namespace CyneTec
                 {                 
                     if (Convert.ToDecimal(tfMontoAPagar.Text.Replace("$", "").Replace("Q", "").Replace("€", "")) > 0)
                     {
-                        if (tfVoucher.Enabled)
+                        if (LayoutVoucher.Visibility != ViewStates.Visible)
                         {
                             GuardarPago_Click(letra.Folio, res);
                         }
-                        else if (!tfVoucher.Enabled && tfVoucher.Text.Trim() != "")
+                        else if (tfVoucher.Text.Trim() != "")
                         {
                             GuardarPago_Click(letra.Folio, res);
                         }
@@ -958,13 +972,10 @@ namespace CyneTec
         {
             tfMontoAPagar.ClearFocus();
 
-            // This adds a new handler to the shared proxy on each save. Earlier saves on the same
-            // proxy already added theirs, so one completion can run
-            // Proxi_InsertarPagosLetraCompleted more than once.
-            proxi.InsertarPagosLetraCompleted += (object sender, InsertarPagosLetraCompletedEventArgs e) =>
-                                                        {
-                                                            Proxi_InsertarPagosLetraCompleted(sender, e);
-                                                        };
+            // The handler is removed before it is added, so one completion runs
+            // Proxi_InsertarPagosLetraCompleted only once.
+            proxi.InsertarPagosLetraCompleted -= Proxi_InsertarPagosLetraCompleted;
+            proxi.InsertarPagosLetraCompleted += Proxi_InsertarPagosLetraCompleted;
             string Concepto = "";
             // The concept is decided against the total rounded to two places, because the text
             // field only holds two decimals. Any amount other than the rounded total, for example
@@ -1065,6 +1076,15 @@ namespace CyneTec
                         goDatosProductos.PutExtra("PruebaDatosMenu", json);
                         this.StartActivity(goDatosProductos);
                     }
+                }
+                else
+                {
+                    btGuardarPago.Enabled = true;
+                    Android.App.AlertDialog alert = new Android.App.AlertDialog.Builder(this).Create();
+                    alert.SetTitle("Error al guardar el pago");
+                    alert.SetMessage("No se pudo guardar el pago. Intente de nuevo.");
+                    alert.SetButton("OK", (s, a) => { });
+                    alert.Show();
                 }
             }
             catch (Exception) {
@@ -1318,20 +1338,16 @@ namespace CyneTec
         private void CreditoAprovado_Click(int IdVenta) {
             datosLoginUsuario.IdVenta = IdVenta;
 
-            proxi.AutorizarCreditoCompleted += (object sender, AsyncCompletedEventArgs args) =>
-            {
-                Proxi_AutorizarCreditoCompleted(sender, args);
-            };
+            proxi.AutorizarCreditoCompleted -= Proxi_AutorizarCreditoCompleted;
+            proxi.AutorizarCreditoCompleted += Proxi_AutorizarCreditoCompleted;
             // The approve and deny calls build their key from the sale id rather than the user id,
             // and they pass the observations typed in the dialog.
             proxi.AutorizarCreditoAsync(("CLAVE_SERVICIO"+IdVenta.ToString()), IdVenta, true, (int)IdUsuario, true, tfObservaciones.Text, 0, true);
         }
         private void CreditoDenegado_Click(int IdVenta) {
             datosLoginUsuario.IdVenta = IdVenta;
-            proxi.NegarCreditoCompleted += (object sender, AsyncCompletedEventArgs args) =>
-            {
-                Proxi_NegarCreditoCompleted(sender, args);
-            };
+            proxi.NegarCreditoCompleted -= Proxi_NegarCreditoCompleted;
+            proxi.NegarCreditoCompleted += Proxi_NegarCreditoCompleted;
             proxi.NegarCreditoAsync(("CLAVE_SERVICIO"+IdVenta.ToString()), IdVenta, true, (int)IdUsuario, true, tfObservaciones.Text, 0, true);
         }
         /// <summary>
@@ -1341,14 +1357,21 @@ namespace CyneTec
         private void Proxi_NegarCreditoCompleted(object sender, AsyncCompletedEventArgs args)
         {
             proxi.Timeout = 90000;
-            proxi.ObtenerCreditosPorAprobarCompleted += (object sender1, ObtenerCreditosPorAprobarCompletedEventArgs e) =>
-            {
-                Proxi_ObtenerCreditosPorAprobarCompleted(sender1, e);
-            };
+            proxi.ObtenerCreditosPorAprobarCompleted -= Proxi_ObtenerCreditosPorAprobarCompleted;
+            proxi.ObtenerCreditosPorAprobarCompleted += Proxi_ObtenerCreditosPorAprobarCompleted;
             proxi.ObtenerCreditosPorAprobarAsync(("CLAVE_SERVICIO" + IdUsuario.ToString()), IdUsuario, true);
         }
         private void Proxi_AutorizarCreditoCompleted(object sender, AsyncCompletedEventArgs e)
         {                
+            if (e.Error != null || e.Cancelled)
+            {
+                Android.App.AlertDialog alert = new Android.App.AlertDialog.Builder(this).Create();
+                alert.SetTitle("Error al autorizar el credito");
+                alert.SetMessage("No se pudo autorizar el credito. Intente de nuevo.");
+                alert.SetButton("OK", (s, a) => { });
+                alert.Show();
+                return;
+            }
             datosLoginUsuario.HistorialPagos = false;
             datosLoginUsuario.Pago = false;
             datosLoginUsuario.Reporte = false;
