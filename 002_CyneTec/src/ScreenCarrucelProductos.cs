@@ -48,35 +48,7 @@ namespace CyneTec
             ListaImagenesPorCategoria = datosLoginUsuario.ListaImagenesPorCategoria;
 
             ListaDatosImagenesPorcategoria = new List<DatosImagenesPorCategoria>(); //creamos la lista de los datos que vamos a enviar 
-            foreach (var item in ListaImagenesPorCategoria)
-            {
-                datosImagenesPorCategoria = new DatosImagenesPorCategoria(this);
-                datosImagenesPorCategoria.IdProducto = item.IdProducto; //pasamos el Id del producto a la nueva 
-                datosImagenesPorCategoria.Nombre = item.Nombre;
-                datosImagenesPorCategoria.Precio = item.Precio;
-
-                WebClient webClient = new WebClient();//descargamos la imagen
-                // Each image is downloaded synchronously on the UI thread, one after another,
-                // before the gallery exists. A slow or failed download blocks or aborts the whole
-                // screen.
-                byte[] databytes = webClient.DownloadData(new Uri(item.Ruta.ToString()));
-                BitmapFactory.Options bmfOptions = new BitmapFactory.Options();
-                bmfOptions.InDither = true;
-                bmfOptions.InPreferQualityOverSpeed = false;
-                bmfOptions.InPurgeable = true;
-                bmfOptions.InPreferredConfig = Android.Graphics.Bitmap.Config.Argb8888;//Set the Config of the Bitmap  
-
-                // DecodeByteArray returns null when the bytes are not a decodable image. In that
-                // case SetImageBitmap gets null and bm.Dispose throws.
-                Bitmap bm = BitmapFactory.DecodeByteArray(databytes, 0, databytes.Length, bmfOptions);
-                ImageView image = new ImageView(this);
-                image.SetImageBitmap(bm);
-                datosImagenesPorCategoria.Imagen = image;
-                // The bitmap is disposed right after it is handed to the ImageView, so the view
-                // keeps only what SetImageBitmap already holds.
-                bm.Dispose(); //liberamos la memoria de bitmat definitivamente 
-                ListaDatosImagenesPorcategoria.Add(datosImagenesPorCategoria);
-            }
+            DescargarImagenes();
 
             btCancelar = FindViewById<Button>(Resource.Id.btCancelar);
             btCancelar.Click += delegate
@@ -101,6 +73,47 @@ namespace CyneTec
             };
 
             var orientation = WindowManager.DefaultDisplay.Rotation;
+        }
+
+        // Each image is downloaded in turn without blocking the UI thread: the await comes back to
+        // it, where the view is built. An image whose download fails is skipped. The gallery gets
+        // the list after the last one.
+        private async void DescargarImagenes()
+        {
+            foreach (var item in ListaImagenesPorCategoria)
+            {
+                WebClient webClient = new WebClient();//descargamos la imagen
+                byte[] databytes;
+                try
+                {
+                    databytes = await webClient.DownloadDataTaskAsync(new Uri(item.Ruta.ToString()));
+                }
+                catch (WebException)
+                {
+                    continue;
+                }
+                datosImagenesPorCategoria = new DatosImagenesPorCategoria(this);
+                datosImagenesPorCategoria.IdProducto = item.IdProducto; //pasamos el Id del producto a la nueva 
+                datosImagenesPorCategoria.Nombre = item.Nombre;
+                datosImagenesPorCategoria.Precio = item.Precio;
+
+                BitmapFactory.Options bmfOptions = new BitmapFactory.Options();
+                bmfOptions.InDither = true;
+                bmfOptions.InPreferQualityOverSpeed = false;
+                bmfOptions.InPurgeable = true;
+                bmfOptions.InPreferredConfig = Android.Graphics.Bitmap.Config.Argb8888;//Set the Config of the Bitmap  
+
+                // DecodeByteArray returns null when the bytes are not a decodable image. In that
+                // case SetImageBitmap gets null and bm.Dispose throws.
+                Bitmap bm = BitmapFactory.DecodeByteArray(databytes, 0, databytes.Length, bmfOptions);
+                ImageView image = new ImageView(this);
+                image.SetImageBitmap(bm);
+                datosImagenesPorCategoria.Imagen = image;
+                // The bitmap is disposed right after it is handed to the ImageView, so the view
+                // keeps only what SetImageBitmap already holds.
+                bm.Dispose(); //liberamos la memoria de bitmat definitivamente 
+                ListaDatosImagenesPorcategoria.Add(datosImagenesPorCategoria);
+            }
 
             ImagenListAdapter imagenListAdapter = new ImagenListAdapter(this, ListaDatosImagenesPorcategoria, false);
 
