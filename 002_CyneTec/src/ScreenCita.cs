@@ -217,7 +217,7 @@ namespace CyneTec
             var nuevo = new Intent(this, typeof(ScreenNuevaCita));
             nuevo.PutExtra("PruebaDatosMenu", Datos);
             StartActivity(nuevo);
-            OnDestroy();
+            Finish();
         }
 
         public override void OnBackPressed()
@@ -281,12 +281,12 @@ namespace CyneTec
 
             if (btCancelar.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
 
              if (btAgregarLlamada.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
         }
     }
