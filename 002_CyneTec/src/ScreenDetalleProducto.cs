@@ -404,6 +404,10 @@ namespace CyneTec
 
                     ListauxProducto = e.Result.ToList();
                 }
+                else
+                {
+                    proxi_InsertarErrorAplicacionCompleted2(sender, e);
+                }
             }
             catch (Exception ex)
             {
@@ -579,7 +583,10 @@ namespace CyneTec
                 else
                 {
                     tfMatDecorativo.SetSelection(adapter5.PosiscionDeId(0));
-
+                    Material elementos = adapter5.listProducts[adapter5.PosiscionDeId(0)];
+                    List<Material> listaCombo = new List<Material>();
+                    listaCombo.Add(elementos);
+                    CostoMaterialDecorativo = listaCombo.ToArray();
                 }
                 tfMatDecorativo.ItemSelected += ComboMaterialDecorativo_ItemSelected;
 
@@ -1124,6 +1131,7 @@ namespace CyneTec
             }
             catch (Exception ex)
             {
+                btGuardar.Enabled = true;
                 var alert = new AlertDialog.Builder(this).Create();
                 alert.SetTitle("Error");
                 alert.SetMessage(ex.Message);
@@ -1218,11 +1226,11 @@ namespace CyneTec
             base.OnStop();
             if (!btCancelar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btGuardar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
         }
     }
