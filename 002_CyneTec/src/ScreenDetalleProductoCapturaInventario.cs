@@ -26,11 +26,11 @@ using CyneTec.IxleLixService;
 namespace CyneTec
 {
     /// <summary>
-    /// Listing keyboard and orientation changes here stops Android from recreating the activity on
-    /// rotation or keyboard toggle. OnCreate does not run again, so the service requests and the
-    /// restored field values are not repeated.
+    /// Listing keyboard, orientation and screen-size changes here stops Android from recreating
+    /// the activity on rotation or keyboard toggle. OnCreate does not run again, so the service
+    /// requests and the restored field values are not repeated.
     /// </summary>
-    [Activity(Label = "Ixlelix.com", MainLauncher = false, Icon = "@drawable/icon", NoHistory = false, ConfigurationChanges = global::Android.Content.PM.ConfigChanges.Keyboard | global::Android.Content.PM.ConfigChanges.KeyboardHidden | global::Android.Content.PM.ConfigChanges.Orientation, Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen")]
+    [Activity(Label = "Ixlelix.com", MainLauncher = false, Icon = "@drawable/icon", NoHistory = false, ConfigurationChanges = global::Android.Content.PM.ConfigChanges.Keyboard | global::Android.Content.PM.ConfigChanges.KeyboardHidden | global::Android.Content.PM.ConfigChanges.Orientation | global::Android.Content.PM.ConfigChanges.ScreenSize, Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen")]
     public class ScreenDetalleProductoCapturaInventario : Activity
     {
         List<Producto> ListauxProducto;
@@ -167,10 +167,18 @@ namespace CyneTec
             {
                 proxi = new IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
-                // Materials are requested only when this product data arrives, in
-                // proxi_ObtenerDatosProductosCompleted.
-                proxi.ObtenerDatosProductosCompleted += (sender, args) => { proxi_ObtenerDatosProductosCompleted(sender, args); };
-                proxi.ObtenerDatosProductosAsync("<service-key>" + prodVentas.IdProducto.ToString(), prodVentas.IdProducto, true);
+                // With a product, materials are requested only when its data arrives, in
+                // proxi_ObtenerDatosProductosCompleted. Without one, they are requested directly.
+                if (prodVentas != null)
+                {
+                    proxi.ObtenerDatosProductosCompleted += (sender, args) => { proxi_ObtenerDatosProductosCompleted(sender, args); };
+                    proxi.ObtenerDatosProductosAsync("<service-key>" + prodVentas.IdProducto.ToString(), prodVentas.IdProducto, true);
+                }
+                else
+                {
+                    proxi.ObtenerMaterialesProductosTodosComprasCompleted += new ObtenerMaterialesProductosTodosComprasCompletedEventHandler(Proxi_ObtenerMaterialesProductosTodosComprasCompleted);
+                    proxi.ObtenerMaterialesProductosTodosComprasAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true, IdCategoriaProducto, true, 0, true, 0, true, 0, true, 0, true, 0, true);
+                }
             }
 
             btCancelar.Click += delegate (object sender, EventArgs e)
@@ -270,7 +278,7 @@ namespace CyneTec
                 // For an edited product this re-applies the local values, so the spinner
                 // selections below use the stored Ids. For a fetched product Modificado is false,
                 // and the service values set earlier stay.
-                if (prodVentas.Modificado)
+                if (prodVentas != null && prodVentas.Modificado)
                 {
                     tfAlto.Text = prodVentas.Alto.ToString();
                     tfAncho.Text = prodVentas.Ancho.ToString();
@@ -487,6 +495,13 @@ namespace CyneTec
                     Derecho = SwDerecho.Checked;
                     // This keeps the full product response.
                     ListauxProducto = e.Result.ToList();
+                }
+                else
+                {
+                    proxi = new IxleLixService.IxleLixService();
+                    proxi.Timeout = 90000;
+                    proxi.InsertarErrorAplicacionCompleted += new InsertarErrorAplicacionCompletedEventHandler(proxi_InsertarErrorAplicacionCompleted2);
+                    proxi.InsertarErrorAplicacionAsync("<service-key>" + IdUsuario.ToString(), IdUsuario, true, "Error android: " + e.Error.ToString());
                 }
             }
             catch (Exception ex)
@@ -793,20 +808,21 @@ namespace CyneTec
             }
             prodVentas.Descripcion = tfDescripcion.Text;
 
-            // An empty dimension field keeps the product's previous value instead of writing 0.
-            if (tfAlto.Text != "")
+            // An empty or non-integer dimension field keeps the product's previous value instead of writing 0.
+            int valor;
+            if (tfAlto.Text != "" && int.TryParse(tfAlto.Text, out valor))
             {
-                prodVentas.Alto = Convert.ToInt32(tfAlto.Text);
+                prodVentas.Alto = valor;
             }
 
-            if (tfAncho.Text != "")
+            if (tfAncho.Text != "" && int.TryParse(tfAncho.Text, out valor))
             {
-                prodVentas.Ancho = Convert.ToInt32(tfAncho.Text);
+                prodVentas.Ancho = valor;
             }
 
-            if (tfLargo.Text != "")
+            if (tfLargo.Text != "" && int.TryParse(tfLargo.Text, out valor))
             {
-                prodVentas.Largo = Convert.ToInt32(tfLargo.Text);
+                prodVentas.Largo = valor;
             }
 
             // The five material Ids are copied only when base or cover is chosen. With both at 0,
@@ -970,11 +986,11 @@ namespace CyneTec
             base.OnStop();
             if (btCancelar.Enabled == false)
             {
-                this.OnDestroy(); 
+                Finish(); 
             }
             if (btGuardar.Enabled == false)
             {
-                this.OnDestroy(); 
+                Finish(); 
             }
         }
     }
