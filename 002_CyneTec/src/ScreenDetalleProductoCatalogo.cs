@@ -249,8 +249,8 @@ namespace CyneTec
 
 
 			// Three lookups run in parallel and each sets its own flag. The button is re-enabled
-			// and the progress dialog hidden only once all three have succeeded. A call that
-			// completes with an error leaves its flag unset.
+			// and the progress dialog hidden once all three have succeeded, or as soon as one
+			// completes with an error, which is shown.
 			listaDPreciosProducto = DetallePreciosProductoCatalogo.FindViewById<ListView>(Resource.Id.listViewPreciosPorLista);
 			listaExistencia = DetallePreciosProductoCatalogo.FindViewById<ListView>(Resource.Id.listViewExistencias);
 
@@ -345,10 +345,14 @@ namespace CyneTec
 						decimal valorAutomatico = e.Result[0].DescuentoAutomatico;
 						decimal resultado = decimal.One - valorAutomatico;
 						EtiquetaPorcentajeAUto.Text = "Con descuento auto. (-" + Math.Round(resultado, 2).ToString("p2") + ")";
-						decimal PrecioDescuento = resultado;
+						decimal PrecioDescuento = e.Result[0].Precio;
 						EtiquetaDesAUto.Text = PrecioDescuento.ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 						EtiquetaPrecioP.Text = e.Result[0].Precio.ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 					}
+				}
+				else
+				{
+					throw e.Error;
 				}
 			}
 			catch (Exception error)
@@ -400,10 +404,14 @@ namespace CyneTec
 						decimal valorAutomatico = e.Result[0].DescuentoAutomatico;
 						decimal resultado = decimal.One - valorAutomatico;
 						EtiquetaPorcentajeAUto.Text = "Con descuento auto. (-" + Math.Round(resultado, 2).ToString("p2") + ")";
-						decimal PrecioDescuento = resultado;
+						decimal PrecioDescuento = e.Result[0].Precio;
 						EtiquetaDesAUto.Text = PrecioDescuento.ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 						EtiquetaPrecioP.Text = e.Result[0].Precio.ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 					}
+				}
+				else
+				{
+					throw e.Error;
 				}
 			}
 			catch (Exception error)
@@ -452,6 +460,10 @@ namespace CyneTec
 					}
 					PreciosProductoListAdapter precioProducto = new PreciosProductoListAdapter(this, ListaPreciosProducto, FormatoMoneda);
 					listaDPreciosProducto.Adapter = precioProducto;
+				}
+				else
+				{
+					throw e.Error;
 				}
 			}
 			catch (Exception error)
@@ -506,6 +518,10 @@ namespace CyneTec
 
 					lbExistencias.Text = Exist;
 					lbPiso.Text = Piso;
+				}
+				else
+				{
+					throw e.Error;
 				}
 			}
 			catch (Exception error)
@@ -1190,7 +1206,7 @@ namespace CyneTec
 				this.StartActivity(intent);
 				// The catalogue screen is started again with the serialized login data, the same
 				// way Cancel does it.
-				OnDestroy();
+				Finish();
 			}
 			catch (Exception error)
 			{
@@ -1215,17 +1231,31 @@ namespace CyneTec
 			prodVentas = new ProductosVentas();
 			prodVentas.Detalle = new ProductoDetalle();
 			prodVentas.Detalle.Descripcion = tfDescripcion.Text;
-			if (tfAlto.Text != "")
+			try
 			{
-				prodVentas.Detalle.Alto = Convert.ToInt32(tfAlto.Text);
+				if (tfAlto.Text != "")
+				{
+					prodVentas.Detalle.Alto = Convert.ToInt32(tfAlto.Text);
+				}
+				if (tfAncho.Text != "")
+				{
+					prodVentas.Detalle.Ancho = Convert.ToInt32(tfAncho.Text);
+				}
+				if (tfLargo.Text != "")
+				{
+					prodVentas.Detalle.Largo = Convert.ToInt32(tfLargo.Text);
+				}
 			}
-			if (tfAncho.Text != "")
+			catch (FormatException error)
 			{
-				prodVentas.Detalle.Ancho = Convert.ToInt32(tfAncho.Text);
-			}
-			if (tfLargo.Text != "")
-			{
-				prodVentas.Detalle.Largo = Convert.ToInt32(tfLargo.Text);
+				var alertDialog = new AlertDialog.Builder(this).Create();
+				alertDialog.SetTitle("Error");
+				alertDialog.SetMessage(error.Message);
+				alertDialog.SetButton("OK", (o, args) =>
+				{
+				});
+				alertDialog.Show();
+				return;
 			}
 			// The material ids are copied only when either base or cover is non-zero. Otherwise
 			// they stay at the detail object's defaults.
