@@ -96,7 +96,7 @@ namespace CyneTec
               btNuevaDireccion.Click += delegate
               {
                   // The button is disabled to block double taps. OnStop also reads this flag to
-                  // decide whether to call OnDestroy.
+                  // decide whether to call Finish.
                   btNuevaDireccion.Enabled = false;
                   // An IdDireccion of 0 with ModificarDireccion false tells the next screen to
                   // create an address instead of editing one.
@@ -233,7 +233,7 @@ namespace CyneTec
             intent1.PutExtra("PruebaDatosMenu", cad);
             StartActivity(intent1);
 
-            this.OnDestroy();
+            this.Finish();
         }
 
         protected override void OnStop()
@@ -254,10 +254,10 @@ namespace CyneTec
                 aler = null;
             }
 
-            // OnDestroy is called here only when a button was pressed, meaning the user moved on
+            // Finish is called here only when a button was pressed, meaning the user moved on
             // to another screen.
-            if (!btCancelar.Enabled) { this.OnDestroy(); }
-            if (!btNuevaDireccion.Enabled) { this.OnDestroy(); }
+            if (!btCancelar.Enabled) { this.Finish(); }
+            if (!btNuevaDireccion.Enabled) { this.Finish(); }
         }
     }
 }
