@@ -156,7 +156,8 @@ namespace CyneTec
             // This call runs on the same proxy while the orders load, so it has its own userState.
             proxi.ObtenerConfiguracionUsuariosBodegaCompleted += delegate (Object sender, ObtenerConfiguracionUsuariosBodegaCompletedEventArgs args)
             {
-                datosLoginUsuario.NoPoderEntregarConSaldo = args.Result[0].NoPoderEntregarConSaldo;
+                if (args.Error == null && !args.Cancelled && args.Result != null && args.Result.Length != 0)
+                    datosLoginUsuario.NoPoderEntregarConSaldo = args.Result[0].NoPoderEntregarConSaldo;
             };
             proxi.ObtenerConfiguracionUsuariosBodegaAsync("<CLAVE_SERVICIO>" + IdUsuario.ToString(), IdUsuario,true, "Bodega");
 
