@@ -281,7 +281,7 @@ namespace CyneTec
             var nextScreen = new Intent(this, typeof(ScreenModificarGasto));
             nextScreen.PutExtra("PruebaDatosMenu", JsonDatosLoginUsuario);
             StartActivity(nextScreen);
-            OnDestroy();
+            Finish();
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace CyneTec
                 var nextScreen = new Intent(this, typeof(ScreenGastos));
                 nextScreen.PutExtra("PruebaDatosMenu", JsonDatosLoginUsuario);
                 StartActivity(nextScreen);
-                OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
@@ -327,12 +327,12 @@ namespace CyneTec
             // is torn down on stop. A plain trip to the background leaves both buttons enabled.
             if (btAtras.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
 
             if (btNuevoGasto.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
 
         }
