@@ -244,9 +244,16 @@ namespace CyneTec
                         spinnerSucursalInventario.ItemSelected += SpinnerSucursalInventario_ItemSelected;
                     }
                 }
+                else
+                {
+                    btGuardarNuevoInventario.Enabled = false;
+                    Android.Widget.Toast.MakeText(this, "Sucursales " + args.Error.Message, ToastLength.Short).Show();
+                }
             }
             catch (Exception ex)
             {
+                btGuardarNuevoInventario.Enabled = false;
+                Android.Widget.Toast.MakeText(this, "Sucursales " + ex.Message, ToastLength.Short).Show();
             }
         }
 
@@ -264,8 +271,8 @@ namespace CyneTec
 
         private void BtGuardarNuevoInventario_Click(object sender, EventArgs e)
         {
-            // Disabling the button prevents a second insert from a double tap. It is never
-            // re-enabled, so a failed insert needs the dialog to be reopened.
+            // Disabling the button prevents a second insert from a double tap. It is
+            // re-enabled when the insert fails.
             btGuardarNuevoInventario.Enabled = false;
             proxi.InsertarNuevaCapturaInventarioCompleted -= new InsertarNuevaCapturaInventarioCompletedEventHandler(Proxi_InsertarNuevaCapturaInventarioCompleted);
             proxi.InsertarNuevaCapturaInventarioCompleted += new InsertarNuevaCapturaInventarioCompletedEventHandler(Proxi_InsertarNuevaCapturaInventarioCompleted);
@@ -297,9 +304,16 @@ namespace CyneTec
 
                     proxi.ObtenerReportesInventariosActivosAsync("CLAVE_SERVICIO" + IdUsuario.ToString(), IdUsuario, true);
                 }
+                else
+                {
+                    btGuardarNuevoInventario.Enabled = true;
+                    Android.Widget.Toast.MakeText(this, "Inventario " + args.Error.Message, ToastLength.Short).Show();
+                }
             }
             catch (Exception ex)
             {
+                btGuardarNuevoInventario.Enabled = true;
+                Android.Widget.Toast.MakeText(this, "Inventario " + ex.Message, ToastLength.Short).Show();
             }
         }
 
@@ -419,9 +433,8 @@ namespace CyneTec
                 nuevaActividad.PutExtra("PruebaDatosMenu", Datos);
                 this.StartActivity(nuevaActividad);
 
-                // Calling OnDestroy directly only runs the override's logic. It does not finish
-                // the activity, which stays in the back stack.
-                OnDestroy();
+                // Finishing removes this activity from the back stack.
+                Finish();
             }
             catch (Exception ex)
             {
