@@ -246,7 +246,7 @@ namespace CyneTec
                     intent.PutExtra("PruebaDatosMenu", datos);
                     StartActivity(intent);
                 }
-                this.OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
@@ -270,11 +270,11 @@ namespace CyneTec
             // opening a call from the list, keeps the screen alive.
             if (btCancelar.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
             if (btAgregarLlamada.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
         }
     }
