@@ -780,9 +780,10 @@ namespace CyneTec
                     else
                     {
                         // Leads parse the birth date from the field text using the device culture.
-                        // An empty or unparsable field makes Convert.ToDateTime throw before any
-                        // call is sent, and nothing here catches that.
-                        FechaEntrega = Convert.ToDateTime(tfFechadNacimiento.Text.ToString());
+                        // An empty or unparsable field sends DateTime.MinValue, as customers do.
+                        DateTime fechaNacimiento;
+                        DateTime.TryParse(tfFechadNacimiento.Text.ToString(), out fechaNacimiento);
+                        FechaEntrega = fechaNacimiento;
                         proxi = new IxleLixService.IxleLixService();
                         proxi.Timeout = 90000;
                         proxi.InsertarLeadCompleted -= proxi_InsertarLeadCompleted;
@@ -792,9 +793,9 @@ namespace CyneTec
                 }
                 else
                 {
-                    // With no category the rule is the opposite of the branch above: the number is
-                    // validated only when it has text and the field is locked.
-                    if (tfNoCliente.Text.Trim() == "" || tfNoCliente.Enabled)
+                    // With no category the rule is the same as in the branch above: a typed number
+                    // in an editable field is checked for duplicates first.
+                    if (tfNoCliente.Text.Trim() == "" || !tfNoCliente.Enabled)
                     {
                         if (tfCorreo.Text != "")
                         {
@@ -903,6 +904,15 @@ namespace CyneTec
         {
             try
             {
+                if (e.Error != null)
+                {
+                    proxi = new IxleLixService.IxleLixService();
+                    proxi.Timeout = 90000;
+                    proxi.InsertarErrorAplicacionCompleted -= proxi_InsertarErrorAplicacionCompleted2;
+                    proxi.InsertarErrorAplicacionCompleted += proxi_InsertarErrorAplicacionCompleted2;
+                    proxi.InsertarErrorAplicacionAsync("YOUR_SERVICE_KEY" + IdUsuario.ToString(), IdUsuario, true, "Error android: " + e.Error.ToString());
+                    return;
+                }
                 datosLoginUsuario.Modificar = false;
                 if(datosLoginUsuario.ModuloCredito == false)
                 {
@@ -1178,11 +1188,10 @@ namespace CyneTec
             {
                 RunOnUiThread(() =>
                 {
-                    // Keeps the routes whose id contains the selected id as text, with ids that
-                    // start with it first. For a selection of 1, routes 1, 10 and 21 all match,
-                    // and IdRuta becomes the first of them.
+                    // Keeps the routes whose id equals the selected id, and IdRuta becomes the
+                    // first of them.
                     Venta = (from ve in ListaRutasClientes
-                             where ve.IdRuta.ToString().Contains(IdRuta.ToString())
+                             where ve.IdRuta == IdRuta
                              orderby ve.IdRuta.ToString().StartsWith(IdRuta.ToString()) descending
                              select ve).Select(x => x).ToArray();
                 });
@@ -1383,8 +1392,8 @@ namespace CyneTec
         }
 
         /// <summary>
-        /// Back works like Cancel, except that OnDestroy is then called directly and any exception
-        /// is shown as a toast.
+        /// Back works like Cancel, except that this screen then finishes and any exception is shown
+        /// as a toast.
         /// </summary>
         public override void OnBackPressed()
         {
@@ -1420,38 +1429,38 @@ namespace CyneTec
                     intent.PutExtra("PruebaDatosMenu", Datosj);
                     StartActivity(intent);
                 }
-                OnDestroy();
+                Finish();
             }
             catch(System.Exception ex)
             { Toast.MakeText(this, "BackPressed " + ex.Message, ToastLength.Short).Show(); }
         }
 
         /// <summary>
-        /// Calls OnDestroy once for each button found disabled, so it can run several times in one
-        /// stop.
+        /// Finishes this screen when any of these buttons is disabled, as a tap that leaves it does
+        /// (payments, appointments and addresses are also disabled while creating a customer).
         /// </summary>
         protected override void OnStop()
         {
             base.OnStop();
             if (!btCancelar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btGuardar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btHistorialCitas.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btDireccionesCliente.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btPagosCliente.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
         }
     }
