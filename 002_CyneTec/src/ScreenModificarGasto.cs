@@ -22,7 +22,7 @@ namespace CyneTec
     /// Orientation and keyboard changes are listed here so they do not recreate the activity, which
     /// would reload the expense and discard edits.
     /// </summary>
-    [Activity(Label = "Ixlelix.com", MainLauncher = false, Icon = "@drawable/icon", Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen", NoHistory=false, ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.Keyboard)]
+    [Activity(Label = "Ixlelix.com", MainLauncher = false, Icon = "@drawable/icon", Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen", NoHistory=false, ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize | Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.Keyboard)]
     public class ScreenModificarGasto : Activity
     {
         IxleLixService.IxleLixService proxi;
@@ -328,9 +328,10 @@ namespace CyneTec
             	aler3 = ProgressDialog.Show(this, "Gastos...", "Guardando...");
 	    }
 		
-            // Requires a positive amount. Text that Convert.ToDecimal cannot parse throws here
-            // instead of reaching the error alert.
-            if (tfMontoAPagar.Text.Trim()!="" && Convert.ToDecimal (tfMontoAPagar.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""))>0) {
+            // Requires a positive amount. Text that cannot be parsed as a number reaches the
+            // error alert.
+            decimal montoValido;
+            if (tfMontoAPagar.Text.Trim()!="" && decimal.TryParse (tfMontoAPagar.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""), out montoValido) && montoValido>0) {
                     proxi = new IxleLixService.IxleLixService ();
                     proxi.Timeout = 90000;
                     proxi.PagarGastosParcialesCompleted -= Proxi_PagarGastosParcialesCompleted;
@@ -373,6 +374,10 @@ namespace CyneTec
             try
             {
 		if (aler3!=null) aler3.Hide();
+		if (args.Error != null) {
+			btGuardarPagoGasto.Enabled = true;
+			throw args.Error;
+		}
 		VentanaPagoGasto.Dismiss();
 		decimal MontoPago = Convert.ToDecimal (tfMontoAPagar.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""));
 		decimal AbonadoGasto = Convert.ToDecimal (tfPagado.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""));
@@ -477,14 +482,18 @@ namespace CyneTec
 			MontoGasto = Convert.ToDecimal (tfMontoGasto.Text.Replace("$","").Replace("Q","").Replace("€",""));
         	} catch (Exception s) {}
 
-		if (MontoAPagar > MontoGasto) {
+		decimal pagado = 0;
+		try {
+			pagado = Convert.ToDecimal (tfPagado.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""));
+		} catch (Exception s) {}
+
+		if (MontoAPagar > MontoGasto - pagado) {
 			MontoAPagar = MontoGasto;
 			tfMontoAPagar.ClearFocus();
-			decimal pagado = Convert.ToDecimal (tfPagado.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""));
 			// Clamps the payment to what is still owed, not to the full amount. For example, with
 			// an amount of 1000, 600 already paid and 700 typed, the field becomes "$400.00".
-			// Because the new value is never above the total, the text change it raises does not
-			// clamp again.
+			// Because the new value is never above the remaining balance, the text change it
+			// raises does not clamp again.
 			tfMontoAPagar.Text = Math.Round(MontoGasto - pagado, 2).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 
             		Android.Views.InputMethods.InputMethodManager imm = (Android.Views.InputMethods.InputMethodManager)GetSystemService(Android.Content.Context.InputMethodService);
@@ -551,6 +560,7 @@ namespace CyneTec
                 }
                 else if (!tfMontoAPagar.Text.Contains("$"))
                 {
+		  try {
 		    if (CultureInfo.CurrentCulture.Name == "es-MX" || CultureInfo.CurrentCulture.Name == "en-US")
 		    {
 		            tfMontoAPagar.Text = Convert.ToDecimal(tfMontoAPagar.Text.Replace("$","").Replace(",","").Replace("Q","").Replace("€","")).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
@@ -570,6 +580,7 @@ namespace CyneTec
                     				tfMontoAPagar.Text = Convert.ToDecimal(tfMontoAPagar.Text,nuevaCultura).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 				}
 		    }
+		  } catch (Exception g) {}
                 }
             }
             tfMontoAPagar.TextChanged += CampoMontoAPagar_TextChanged;
@@ -874,6 +885,7 @@ namespace CyneTec
 		        {
 				tfMonto.Text = "$0.00";
 		        } else if (!tfMonto.Text.Contains("$")) {
+			  try {
 				if (CultureInfo.CurrentCulture.Name == "es-MX" || CultureInfo.CurrentCulture.Name == "en-US")
 				{
 					// es-MX and en-US parse with their own culture. Other cultures try "." as the
@@ -893,6 +905,7 @@ namespace CyneTec
 					nuevaCultura.NumberFormat.NumberGroupSeparator = ".";
 				        tfMonto.Text = Convert.ToDecimal(tfMonto.Text,nuevaCultura).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 				}
+			  } catch (Exception g) {}
 			}
 		}
 	}
@@ -1079,6 +1092,7 @@ namespace CyneTec
         }
         private void BotonGuardar()
         {
+            decimal montoGasto;
             // Checks run in order and stop at the first failure. Each failure hides the progress
             // dialog and re-enables save so the user can retry.
             if (tfDescripcion.Text.Trim() == "")
@@ -1114,7 +1128,7 @@ namespace CyneTec
                 alert.Show();
                 return;
             }
-            else if (Convert.ToDecimal(tfMonto.Text.Replace("$","").Replace("Q","").Replace("€","")) == 0)
+            else if (!decimal.TryParse(tfMonto.Text.Replace("$","").Replace("Q","").Replace("€",""), out montoGasto) || montoGasto == 0)
             {
                 btGuardarGasto.Enabled = true;
                 if (aler!=null) aler.Hide();
@@ -1150,6 +1164,7 @@ namespace CyneTec
         {
             try
             {
+                if (args.Error != null) throw args.Error;
                 if (aler!=null) aler.Hide();
                 datosLoginUsuario.IdGasto = 0;
 		string s2;
@@ -1177,6 +1192,7 @@ namespace CyneTec
         {
             try
             {
+                if (e.Error != null) throw e.Error;
                 // Where the user lands depends on the paid state: paid expenses go to
                 // ScreenGastos, pending ones to ScreenGastosPorPagar.
                 if (SwPagada.Checked)
@@ -1306,7 +1322,7 @@ namespace CyneTec
                 }
 
                 // Sends the same user data on to the list screen as the cancel button does.
-                OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
@@ -1337,11 +1353,11 @@ namespace CyneTec
 
             if (btCancelar.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
             if (btGuardarGasto.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
         }
     }
