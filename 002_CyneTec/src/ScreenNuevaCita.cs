@@ -23,7 +23,7 @@ namespace CyneTec
     /// Listing these configuration changes stops rotation and keyboard changes from recreating the
     /// activity. This keeps the entered values and the pending service callbacks.
     /// </summary>
-    [Activity(Label = "Ixlelix.com", Icon = "@drawable/icon", Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen", NoHistory = false, ConfigurationChanges = (ConfigChanges.Orientation | ConfigChanges.KeyboardHidden | ConfigChanges.Keyboard))]
+    [Activity(Label = "Ixlelix.com", Icon = "@drawable/icon", Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen", NoHistory = false, ConfigurationChanges = (ConfigChanges.Orientation | ConfigChanges.ScreenSize | ConfigChanges.KeyboardHidden | ConfigChanges.Keyboard))]
     public class ScreenNuevaCita : Activity
     {
         IxleLixService.IxleLixService proxi;
@@ -390,6 +390,10 @@ namespace CyneTec
            
             try
             {
+                if (e.Error != null)
+                {
+                    throw e.Error;
+                }
                 if (ModuloProspectos && CRM)
                 {
 
@@ -555,7 +559,15 @@ namespace CyneTec
             // Rebuilds the full appointment timestamp by parsing the displayed date and time text
             // with the current culture. The text must stay in the short date and time formats
             // written into these fields.
-            FechaLlamada = Convert.ToDateTime(((Object)(tfFecha.Text)).ToString() + " " + ((Object)(tfHora.Text)).ToString());
+            try
+            {
+                FechaLlamada = Convert.ToDateTime(((Object)(tfFecha.Text)).ToString() + " " + ((Object)(tfHora.Text)).ToString());
+            }
+            catch (FormatException)
+            {
+                btNuevaLlamada.Enabled = true;
+                return;
+            }
 
             // Status and IdResponsable are sent exactly as they stand when the button is pressed.
             // IdResponsable is zero if the staff list never loaded.
@@ -734,7 +746,7 @@ namespace CyneTec
                 }
 
                 // The next screen has already been started at this point.
-                OnDestroy();
+                Finish();
             }
             catch (Exception x)
             {
@@ -750,12 +762,12 @@ namespace CyneTec
             // one.
             if (btCancelar.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
 
             if (btNuevaLlamada.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
         }
 
