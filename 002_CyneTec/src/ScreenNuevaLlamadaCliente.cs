@@ -18,7 +18,7 @@ using Android.Graphics;
 
 namespace CyneTec
 {
-    [Activity(Label = "Ixlelix.com", Icon = "@drawable/icon", NoHistory = false, ConfigurationChanges = ConfigChanges.Keyboard | ConfigChanges.KeyboardHidden | ConfigChanges.Orientation, Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen")]
+    [Activity(Label = "Ixlelix.com", Icon = "@drawable/icon", NoHistory = false, ConfigurationChanges = ConfigChanges.Keyboard | ConfigChanges.KeyboardHidden | ConfigChanges.Orientation | ConfigChanges.ScreenSize, Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen")]
     public class ScreenNuevaLlamadaCliente : Activity
     {
         IxleLixService.IxleLixService proxi;
@@ -366,6 +366,11 @@ namespace CyneTec
         {
             try
             {
+                if (e.Error != null)
+                {
+                    proxi_InsertarErrorAplicacionCompleted2(sender, e);
+                    return;
+                }
                 // Given the || this reduces to ModuloProspectos alone. The CRM check inside then
                 // picks which list to return to.
                 if (ModuloProspectos || (ModuloProspectos && CRM))
@@ -686,7 +691,7 @@ namespace CyneTec
                     screen.PutExtra("PruebaDatosMenu", InformacionEnviada);
                     StartActivity(screen);
                 }
-                OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
@@ -701,11 +706,11 @@ namespace CyneTec
             // the case in which leaving this screen also ends it.
             if (btCancelar.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
             if (btNuevaLlamada.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
         }
 
