@@ -351,6 +351,14 @@ namespace CyneTec
         /// </summary>
         void proxi_ObtenerIdClientePorLeadCompleted(object sender, ObtenerIdClientePorLeadCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                proxi = new CyneTec.IxleLixService.IxleLixService();
+                proxi.Timeout = 90000;
+                proxi.InsertarErrorAplicacionCompleted += (sender1, args) => proxi_InsertarErrorAplicacionCompleted(sender1, args);
+                proxi.InsertarErrorAplicacionAsync("SERVICE_KEY" + IdUsuario, IdUsuario, true, e.Error.Message + " " + e.Error.StackTrace);
+                return;
+            }
             IdLead = 0;
             IdCliente = e.ObtenerIdClientePorLeadResult;
             datosLoginUsuario.IdCliente = IdCliente;
@@ -619,6 +627,7 @@ namespace CyneTec
                 proxi.ObtenerRegimenFiscalSATAsync("SERVICE_KEY", "RegimenFiscal");
 
                 var tf = FindViewById<TextView>(Resource.Id.editText19);
+                tf.TextChanged -= UpdateCP;
                 tf.TextChanged += UpdateCP;
                 Android.Widget.LinearLayout linBusquedaCP = (Android.Widget.LinearLayout)FindViewById(Resource.Id.linNuevaColonia);
                 Android.Widget.LinearLayout linProgressCP = (Android.Widget.LinearLayout)FindViewById(Resource.Id.linProgressCP);
@@ -800,6 +809,7 @@ namespace CyneTec
                         ColoniaListAdapter adapterReserva = new ColoniaListAdapter(this, e.Result.ToList());
                         Spinner comboEntrega = FindViewById<Spinner>(Resource.Id.comboColoniaDireccion);
                         comboEntrega.Adapter = adapterReserva;
+                        comboEntrega.ItemSelected -= ComboColoniaDireccion_ItemSelected;
                         comboEntrega.ItemSelected += ComboColoniaDireccion_ItemSelected;
                         // When editing, the stored settlement is selected. After a new postal code
                         // it is 0, so the first item is left.
@@ -922,18 +932,19 @@ namespace CyneTec
         }
 
         /// <summary>
-        /// A disabled save or cancel button marks that this screen has started leaving.
+        /// A disabled save or cancel button marks that this screen has started leaving, so it
+        /// finishes.
         /// </summary>
         protected override void OnStop()
         {
             base.OnStop();
             if (!this.btGuardar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!this.btCancelar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
         }
 
