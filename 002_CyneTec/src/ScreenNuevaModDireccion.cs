@@ -354,6 +354,15 @@ namespace CyneTec
 
         void proxi_ObtenerIdClientePorLeadCompleted(object sender, ObtenerIdClientePorLeadCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                proxi = new IxleLixService.IxleLixService();
+                proxi.Timeout = 90000;
+                proxi.InsertarErrorAplicacionCompleted -= proxi_InsertarErrorAplicacionCompleted;
+                proxi.InsertarErrorAplicacionCompleted += proxi_InsertarErrorAplicacionCompleted;
+                proxi.InsertarErrorAplicacionAsync(PassWord + IdUsuario.ToString(), IdUsuario, true, "Error Android: " + e.Error.Message + " " + e.Error.StackTrace);
+                return;
+            }
             // The lead has become a client. IdLead is zeroed and the new IdCliente goes into the
             // shared data, so later screens treat it as a client.
             IdLead = 0;
@@ -562,11 +571,11 @@ namespace CyneTec
                         this.StartActivity(intent);
                     }
                 }
-                // This runs after the branch above. Whenever IdLead is not zero, the client id
-                // lookup starts here, including after the address list has already been opened.
+                // This runs after the branch above. Outside the clients and credit flows, whenever
+                // IdLead is not zero, the client id lookup starts here.
                 // When IdLead is zero the sale screen opens directly. Otherwise
                 // proxi_ObtenerIdClientePorLeadCompleted opens it once the client id is known.
-                if (IdLead != 0)
+                if (IdLead != 0 && !(ModuloClientes || datosLoginUsuario.ModuloCredito))
                 {
                     proxi = new IxleLixService.IxleLixService();
                     proxi.Timeout = 90000;
@@ -989,9 +998,9 @@ namespace CyneTec
                     this.StartActivity(intent);
                 }
 
-                // OnDestroy is called directly after starting the next screen. base.OnBackPressed
+                // Finish is called directly after starting the next screen. base.OnBackPressed
                 // is never called.
-                OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
@@ -1004,14 +1013,14 @@ namespace CyneTec
             base.OnStop();
 
             // A disabled button means a save or cancel has already started navigation, so the
-            // screen is torn down when it stops.
+            // screen finishes when it stops.
             if (!btGuardar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btCancelar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
         }
     }
