@@ -589,7 +589,7 @@ namespace CyneTec
                     }
                     proxi.InsertarLeadCompleted += proxi_InsertarLeadCompleted;
                     proxi.InsertarLeadAsync("SERVICE_KEY"+IdUsuario.ToString(), IdUsuario, true, IdLead, true, tfNombre.Text, tfApellidoPat.Text, tfApellidoMat.Text, tfCorreo.Text.Trim(), FechaNacimiento, true, tfTelCasa.Text, tfMovil.Text, tfTelOficina.Text,
-                                            IdUsuario, true, IdFase, true, IdOrigen, true, tfTelCasa2.Text, tfNextel.Text, tfExtencion.Text, IdTipoCliente, true);
+                                            IdResponsable, true, IdFase, true, IdOrigen, true, tfTelCasa2.Text, tfNextel.Text, tfExtencion.Text, IdTipoCliente, true);
 
 
                 }
@@ -622,7 +622,7 @@ namespace CyneTec
             }
             else
             {
-                if (tfNoCliente.Text.Trim() == "" || tfNoCliente.Enabled)
+                if (tfNoCliente.Text.Trim() == "" || tfNoCliente.Enabled == false)
                 {
                     if (tfCorreo.Text != "")
                     {
@@ -1161,7 +1161,7 @@ namespace CyneTec
                 this.RunOnUiThread(() =>
                 {
 
-                    rutas = ListaRutasClientes.Where(x => x.IdRuta.ToString().Contains(Ruta.ToString())).
+                    rutas = ListaRutasClientes.Where(x => x.IdRuta == Ruta).
                    OrderByDescending(x => x.IdRuta.ToString().StartsWith(Ruta.ToString())).Select(x => x).ToArray();
 
 
@@ -1375,7 +1375,7 @@ namespace CyneTec
                 intent.PutExtra("PruebaDatosMenu", objetSerializado);
                 GC.Collect(0, GCCollectionMode.Forced);
                 StartActivity(intent);
-                this.OnDestroy();
+                this.Finish();
             }
             catch (Exception ex)
             {
@@ -1388,11 +1388,11 @@ namespace CyneTec
             base.OnStop();
             if (btGuardar.Enabled == false)
             {
-                this.OnDestroy();
+                this.Finish();
             }
             if (btCancelar.Enabled == false)
             {
-                this.OnDestroy();
+                this.Finish();
             }
         }
 
