@@ -293,7 +293,7 @@ namespace CyneTec
                 // so grouping commas must stay parseable in the device culture.
                 tfParcialidad.Text = CalcularPagoParcial2(formaPagos, tipoPago2).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
             }
-            catch (Exception) { }
+            catch (Exception) { tfParcialidad.Text = "0"; }
         }
 
         void proxi_ObtenerTipoPagoCreditoCompleted(object sender, CyneTec.IxleLixService.ObtenerTipoPagoCreditoCompletedEventArgs e)
@@ -343,7 +343,7 @@ namespace CyneTec
                 tipoPago2 = list.listProducts[e.Position];
                 tfParcialidad.Text = CalcularPagoParcial2(formaPagos, tipoPago2).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
             }
-            catch (Exception) { }
+            catch (Exception) { tfParcialidad.Text = "0"; }
         }
 
         /// <summary>
@@ -798,7 +798,7 @@ namespace CyneTec
                     this.StartActivity(activity23);
                 }
 
-                OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
