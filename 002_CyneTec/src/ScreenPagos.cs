@@ -228,7 +228,7 @@ namespace CyneTec
 				tfMontoPago.ClearFocus ();
 				System.Console.WriteLine ("Entro a guardar pago general....");
 
-				if (linearLayoutFormaPagoMonederos.Visibility == ViewStates.Visible && linearLayoutPagoClaveCorreMonedero.Visibility == ViewStates.Visible) {
+				if (linearLayoutFormaPagoMonederos.Visibility == ViewStates.Visible) {
 					if (tfMontoPago.Text.Trim () == "") {
 						AlertDialog alerta = new AlertDialog.Builder (this).Create ();
 						alerta.SetTitle ("Monedero");
@@ -262,8 +262,8 @@ namespace CyneTec
 							btGuardar.Enabled = true;
 							return;
 						}
-						if (tfPagoClaveMonedero.Text.Trim () != "") {
-							if (tfPagoClaveMonedero.Text.Trim () != ClaveMonedero) {
+						if (linearLayoutPagoClaveCorreMonedero.Visibility != ViewStates.Visible || tfPagoClaveMonedero.Text.Trim () != "") {
+							if (linearLayoutPagoClaveCorreMonedero.Visibility == ViewStates.Visible && tfPagoClaveMonedero.Text.Trim () != ClaveMonedero) {
 								AlertDialog alerta = new AlertDialog.Builder (this).Create ();
 								alerta.SetTitle ("Monedero");
 								alerta.SetMessage ("La clave del monedero no es válida.");
@@ -572,6 +572,18 @@ namespace CyneTec
 						tempActivity.PutExtra ("PruebaDatosMenu", json);
 						this.StartActivity (tempActivity);
 					}
+				} else {
+					if (pro != null) {
+						pro.Hide ();
+					}
+					btGuardar.Enabled = true;
+					datosLoginUsuario.datosVentasCredito = null;
+					AlertDialog alerta = new AlertDialog.Builder (this).Create ();
+					alerta.SetTitle ("Error");
+					alerta.SetMessage ("No se pudo conectar con Ixlelix, favor de verificar su conexión");
+					alerta.SetButton ("OK", delegate {
+					});
+					alerta.Show ();
 				}
 			} catch (Exception) {
 				if (pro != null) {
@@ -1221,7 +1233,7 @@ namespace CyneTec
 
 		void proxi_ObtenerDatosMonederosCompleted (object sender, CyneTec.IxleLixService.ObtenerDatosMonederosCompletedEventArgs e)
 		{
-			if (e.Result.Length != 0) {
+			if (e.Error == null && e.Result.Length != 0) {
 				tfPagoDuenoMonedero.Text = e.Result [0].Dueno;
 				tfPagoSaldoMonedero.Text = e.Result [0].Saldo.ToString (FormatoMoneda.Substring (3, FormatoMoneda.Length - 4));
 				tfPagoDuenoMonedero.Enabled = false;
