@@ -266,7 +266,8 @@ namespace CyneTec
             {
                 // Failures are sent to the service as error records. The completion handler then
                 // shows the connection alert.
-                aler.Hide();
+                if (aler != null)
+                    aler.Hide();
                 proxi = new CyneTec.IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
                 proxi.InsertarErrorAplicacionCompleted += proxi_InsertarErrorAplicacionCompleted2;
@@ -294,7 +295,7 @@ namespace CyneTec
             // Gen-0 collection is forced before the next screen starts.
             System.GC.Collect(0,GCCollectionMode.Forced);
             StartActivity(screen);
-            OnDestroy();
+            Finish();
         }
 
         void Proxi_ObtenerSaldoClienteCompleted(object sender, ObtenerSaldoClienteCompletedEventArgs e)
@@ -324,6 +325,8 @@ namespace CyneTec
             }
             catch (Exception ex)
             {
+                if (aler != null)
+                    aler.Hide();
                 proxi = new CyneTec.IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
                 proxi.InsertarErrorAplicacionCompleted += proxi_InsertarErrorAplicacionCompleted2;
@@ -401,7 +404,7 @@ namespace CyneTec
                 var screen = new Intent(this, typeof(ScreenModifcarCliente));
                 screen.PutExtra("PruebaDatosMenu", datos);
                 StartActivity(screen);
-                OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
