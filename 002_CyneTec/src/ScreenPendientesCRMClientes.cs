@@ -241,7 +241,7 @@ namespace CyneTec
                 Intent intent = new Intent(this, typeof(ScreenNuevaCita));
                 intent.PutExtra("PruebaDatosMenu", Datos);
                 StartActivity(intent);
-                OnDestroy();
+                Finish();
             }
             else
             {
@@ -257,7 +257,7 @@ namespace CyneTec
                 Intent intent = new Intent(this, typeof(ScreenNuevaLlamadaCliente));
                 intent.PutExtra("PruebaDatosMenu", Datos);
                 StartActivity(intent);
-                OnDestroy();
+                Finish();
             }
             
             
@@ -307,7 +307,7 @@ namespace CyneTec
                 Intent intent = new Intent(this, typeof(ScreenClientes));
                 intent.PutExtra("PruebaDatosMenu", Datos);
                 StartActivity(intent);
-                OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
@@ -324,7 +324,7 @@ namespace CyneTec
             if (aler != null) { aler.Dismiss(); aler = null; }
             // Cleanup runs only when leaving through the back button, not when the activity is
             // merely stopped, such as when another app comes to the front.
-            if (btAtras.Enabled == false) { OnDestroy(); }
+            if (btAtras.Enabled == false) { Finish(); }
             
         }
 
