@@ -213,8 +213,7 @@ namespace CyneTec
                 ListaProductosInventario[i].IdMaterialOtrosSpecified = true;
                 ListaProductosInventario[i].IdMaterialPatasSpecified = true;
             }
-            // The button stays disabled after a failed save, since the completion handler acts
-            // only when there is no error.
+            // The button stays disabled while the save runs; a failed save enables it again.
             btGuardarCaptura.Enabled = false;
             proxi.Timeout = 9000;
             proxi.InsertarNuevaCapturaInventarioProductoListaCompleted -= Proxi_InsertarNuevaCapturaInventarioProductoListaCompleted;
@@ -224,7 +223,8 @@ namespace CyneTec
         }
 
         /// <summary>
-        /// On success, the capture state is cleared and the count screen opens; errors are ignored.
+        /// On success, the capture state is cleared and the count screen opens; on error, a message
+        /// is shown and the save button is enabled again.
         /// </summary>
         private void Proxi_InsertarNuevaCapturaInventarioProductoListaCompleted(object sender, AsyncCompletedEventArgs args)
         {
@@ -248,6 +248,14 @@ namespace CyneTec
                     Intent actividad2 = new Intent(this, typeof(ScreenInventarioPorConteo));
                     actividad2.PutExtra("PruebaDatosMenu", originaldata);
                     StartActivity(actividad2);
+                }
+                else
+                {
+                    RunOnUiThread(() =>
+                    {
+                        btGuardarCaptura.Enabled = true;
+                        Toast.MakeText(this, "No se pudo conectar con Ixlelix, favor de verificar su conexión", ToastLength.Long).Show();
+                    });
                 }
 
             }
@@ -693,7 +701,7 @@ namespace CyneTec
         private void BtBuscarDsipositivos_Click(object sender, EventArgs e)
         {
         }
-        private void ListaDispositivos_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        private async void ListaDispositivos_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             try
             {
@@ -705,9 +713,9 @@ namespace CyneTec
                 // barcode readers advertise.
                 Java.Util.UUID uuid = Java.Util.UUID.FromString("00001101-0000-1000-8000-00805F9B34FB");                
                 Android.Bluetooth.BluetoothSocket socket = dispositivo.CreateRfcommSocketToServiceRecord(uuid);
-                // Connect blocks the UI thread until it succeeds or throws; a failure shows the
+                // Connect runs on a worker thread until it succeeds or throws; a failure shows the
                 // alert and leaves the picker open.
-                socket.Connect();
+                await Task.Run(() => socket.Connect());
                 Socket = socket;
                 VentanaConexionBluetooth.Dismiss();
                 VentanaConexionBluetooth = null;
@@ -838,13 +846,9 @@ namespace CyneTec
                 // equals the UTF-8 length only for ASCII data.
                 Socket.OutputStream.Write(System.Text.Encoding.UTF8.GetBytes(result), 0, result.Length);
 
-                if (tfCantidadEscannerBluetooth.Text.Trim() != "")
-                {
-                    // Convert.ToInt32 can throw here if the field holds text TestRegex accepts,
-                    // such as "3,4".
-                    cantidadEscanner = Convert.ToInt32(tfCantidadEscannerBluetooth.Text);
-                }
-                else
+                // Blank text, or text TestRegex accepts that is not a valid int such as "3,4",
+                // counts as 1.
+                if (!int.TryParse(tfCantidadEscannerBluetooth.Text, out cantidadEscanner))
                 {
                     cantidadEscanner = 1;
                 }

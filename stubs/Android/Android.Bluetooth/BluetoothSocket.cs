@@ -4,7 +4,9 @@
 // sends, waiting until it sends or the link closes (then Java.IO.IOException, as on Android).
 // A socket made on the UI thread is pending work for the host until Connect runs there (it blocks
 // the UI thread); when another thread connects it (the print service's ConnectThread), until the
-// app first writes on it or closes it, so that the host waits for the link and the printing.
+// app first writes on it or closes it, so that the host waits for the link and the printing. A
+// connect on a thread-pool thread (Task.Run, awaited by an async void handler, which the UI
+// thread's context counts until it returns) counts until Connect returns or throws.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -40,14 +42,22 @@ namespace Android.Bluetooth
         {
             if (SynchronizationContext.Current == linking)
                 Linked();
-            lock (RemoteDevice)
-                lock (this)
-                {
-                    if (connected || closed || RemoteDevice.Link != null || !BluetoothAdapter.DefaultAdapter.BondedDevices.Contains(RemoteDevice))
-                        throw new Java.IO.IOException("read failed, socket might closed or timeout, read ret: -1");
-                    RemoteDevice.Link = this;
-                    connected = true;
-                }
+            try
+            {
+                lock (RemoteDevice)
+                    lock (this)
+                    {
+                        if (connected || closed || RemoteDevice.Link != null || !BluetoothAdapter.DefaultAdapter.BondedDevices.Contains(RemoteDevice))
+                            throw new Java.IO.IOException("read failed, socket might closed or timeout, read ret: -1");
+                        RemoteDevice.Link = this;
+                        connected = true;
+                    }
+            }
+            finally
+            {
+                if (Thread.CurrentThread.IsThreadPoolThread)
+                    Linked();
+            }
         }
 
         public void Close()
