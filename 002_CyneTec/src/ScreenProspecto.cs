@@ -274,7 +274,7 @@ namespace CyneTec
             var ActivityXIntent = new Intent(this, typeof(ScreenModificarProspecto));
             ActivityXIntent.PutExtra("PruebaDatosMenu", PruebaDatos);
             this.StartActivity(ActivityXIntent);
-            OnDestroy();
+            Finish();
         }
         private void proxi_InsertarErrorAplicacionCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
@@ -315,7 +315,7 @@ namespace CyneTec
                 var ActivityXIntent = new Intent(this, typeof(ScreenMenuPrincipal));
                 ActivityXIntent.PutExtra("PruebaDatosMenu", PruebaDatos);
                 this.StartActivity(ActivityXIntent);
-                OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
@@ -338,15 +338,15 @@ namespace CyneTec
             // down instead of kept in the back stack.
             if (!btCancelar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btNuevoProspecto.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btPendientesCRM.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
        }
     }
