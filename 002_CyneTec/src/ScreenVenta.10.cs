@@ -67,31 +67,21 @@ namespace CyneTec
                 progresss = null;
 
             }
-            // If any of these action buttons is disabled when the screen stops, OnDestroy is
-            // called by hand; several disabled buttons call it more than once.
+            // If any of these action buttons is disabled when the screen stops, the screen was
+            // left for good: it is finished and the system then calls OnDestroy once. The address
+            // and invoice buttons are not checked: an opened sale or quote keeps them disabled,
+            // and its ticket, report and scanner screens come back to this screen.
             if (!btCancelar.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btMenu.Enabled)
             {
-                OnDestroy();
+                Finish();
             }
             if (!btNuevoModificarCliente.Enabled)
             {
-                OnDestroy();
-            }
-            if (!btNuevaDireccion.Enabled)
-            {
-                OnDestroy();
-            }
-            if (!btNuevaDirecionFactura.Enabled)
-            {
-                OnDestroy();
-            }
-            if (!btFacturar.Enabled)
-            {
-                OnDestroy();
+                Finish();
             }
         
         }
