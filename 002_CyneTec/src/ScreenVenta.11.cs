@@ -78,7 +78,7 @@ namespace CyneTec
         /// The clicked position indexes Unido, which InitializeBluetooth fills in the same order as
         /// the list rows.
         /// </summary>
-        private void ListaDispositivos_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        private async void ListaDispositivos_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             try
             {
@@ -90,9 +90,9 @@ namespace CyneTec
 
                 Java.Util.UUID uuid = Java.Util.UUID.FromString("00001101-0000-1000-8000-00805F9B34FB");
                 BluetoothSocket socket = device.CreateRfcommSocketToServiceRecord(uuid);
-                // Connect blocks until the link is made or fails. A failure falls through to the
-                // error dialog and leaves the device dialog open.
-                socket.Connect();
+                // Connect runs on a worker thread until the link is made or fails. A failure falls
+                // through to the error dialog and leaves the device dialog open.
+                await Task.Run(() => socket.Connect());
                 Socket = socket;
                 VentanaConexionBluetooth.Dismiss();
                 VentanaConexionBluetooth = null;
@@ -206,13 +206,9 @@ namespace CyneTec
 				// Each received code is echoed back to the scanner device.
 				Socket.OutputStream.Write(Encoding.UTF8.GetBytes(message), 0, message.Length);
 				string codigo = e.Data.Trim();
-                // An empty quantity field counts as 1. Text that is not an integer makes Convert
-                // throw here.
-                if (tfCantidadEscannerBluetooth.Text.Trim() != "")
-                {
-                    cantidadEscanner = Convert.ToInt32(tfCantidadEscannerBluetooth.Text);
-                }
-                else
+                // An empty quantity field, or text TestRegex accepts that is not a valid int such
+                // as "3,4", counts as 1.
+                if (!int.TryParse(tfCantidadEscannerBluetooth.Text, out cantidadEscanner))
                 {
                     cantidadEscanner = 1;
                 }
@@ -388,11 +384,9 @@ namespace CyneTec
                 
                 // The quantity is read after the scan, so a value typed while the camera is open
                 // applies to this code.
-                if (tfCantidadEscanner.Text.Trim() != "")
-                {
-                    cantidadEscanner = Convert.ToInt32(tfCantidadEscanner.Text);
-                }
-                else
+                // Blank text, or text TestRegex accepts that is not a valid int such as "3,4",
+                // counts as 1.
+                if (!int.TryParse(tfCantidadEscanner.Text, out cantidadEscanner))
                 {
                     cantidadEscanner = 1;
                 }
@@ -660,7 +654,8 @@ namespace CyneTec
         }
         /// <summary>
         /// This handler matches the list-pricing handler, except that it also writes the scanned
-        /// row's own total into tfTotal before the total is recalculated.
+        /// row's own total into tfTotal before the total is recalculated; a saved sale or quote,
+        /// whose total is not recalculated here, keeps its total.
         /// </summary>
         private void proxi_ObtenerProductosOrdenesDetallePorClaveCompleted(object sender, CyneTec.IxleLixService.ObtenerProductosOrdenesDetallePorClaveCompletedEventArgs e)
         {
@@ -734,7 +729,8 @@ namespace CyneTec
                     productosVentas.MetrosTela = e.Result[0].MetrosTela;
 
                     //sumamos total
-                    tfTotal.Text = productosVentas.Total.ToString(this.FormatoMoneda.Substring(3, (this.FormatoMoneda.Length - 4)));
+                    if (ModCotizacion == true || (IdVenta == 0 && IdCotizacion == 0))
+                        tfTotal.Text = productosVentas.Total.ToString(this.FormatoMoneda.Substring(3, (this.FormatoMoneda.Length - 4)));
 
 
                     if (e.Result.Length > 1)
