@@ -60,14 +60,16 @@ namespace CyneTec
                 catch { }
                 string[] valoresFiltros;
                 // Indexes into ListaProductosVenta of the lines that matched some condition. They
-                // are shared across every promotion tested in this call, so indexes collected for
-                // an earlier failing promotion stay in the list.
+                // are emptied at the start of each promotion tested in this call, so only lines
+                // matched by the promotion being tested stay in the list.
                 List<int> PosicionProductos = new List<int>();
                 // Lines that missed a filter while the promotion requires all conditions. Once an
                 // index is here it is never added back to PosicionProductos.
                 List<int> PosicionProductosNoCumple = new List<int>();
                 for (int i = 0; i < Promociones.Count; i++)
                 {
+                    PosicionProductos.Clear();
+                    PosicionProductosNoCumple.Clear();
                     // A promotion with no conditions never qualifies.
                     if (Promociones[i].Condiciones.Length != 0)
                         CumplePromocion = true;
@@ -263,6 +265,25 @@ namespace CyneTec
 
                     if (CumplePromocion)
                     {
+                        // A different promotion recorded as applied gives back its fixed-amount
+                        // discount before this one is granted.
+                        if (IdPromocionAplicada != 0 && IdPromocionAplicada != Promociones[i].IdPromocion)
+                        {
+                            for (int k = 0; k < Promociones.Count; k++)
+                            {
+                                if (Promociones[k].IdPromocion != IdPromocionAplicada)
+                                    continue;
+                                for (int m = 0; m < Promociones[k].Premios.Length; m++)
+                                {
+                                    if (Promociones[k].Premios[m].IdProducto <= 0 && Promociones[k].Premios[m].Monto > 0 && Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("₡", "")) >= Promociones[k].Premios[m].Monto)
+                                    {
+                                        DescuentoMonto = true;
+                                        tfDescuento.Text = (Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("₡", "")) - Promociones[k].Premios[m].Monto).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
+                                    }
+                                }
+                            }
+                            IdPromocionAplicada = 0;
+                        }
                         for (int j = 0; j < Promociones[i].Premios.Length; j++)
                         {
                             if (Promociones[i].Premios[j].IdProducto > 0)
@@ -376,7 +397,7 @@ namespace CyneTec
                         {
                             for (int j = 0; j < Promociones[i].Premios.Length; j++)
                             {
-                                if (Promociones[i].Premios[j].Monto > 0)
+                                if (Promociones[i].Premios[j].IdProducto <= 0 && Promociones[i].Premios[j].Monto > 0)
                                 {
                                     // The amount is subtracted only when the field still holds at
                                     // least that much, so the discount never goes negative.
