@@ -40,7 +40,7 @@ namespace CyneTec
                             System.Globalization.CultureInfo customCulture = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
                             customCulture.NumberFormat.NumberDecimalSeparator = ".";
                             customCulture.NumberFormat.NumberGroupSeparator = ",";
-                            Descuento = Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("€", ""), customCulture);
+                            Descuento = decimal.Parse(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("€", ""), System.Globalization.NumberStyles.Number & ~System.Globalization.NumberStyles.AllowThousands, customCulture);
                         }
                         else
                         {
@@ -153,6 +153,7 @@ namespace CyneTec
                     decimal TotalDescuento2 = Math.Round(((Convert.ToDecimal(tfSubTotal.Text.Replace("$", "").Replace("Q", "").Replace("€", "")) + Convert.ToDecimal(tfIva.Text.Replace("$", "").Replace("Q", "").Replace("€", ""))) * DescuentoMaximo), 2);
                     if (System.Globalization.CultureInfo.CurrentCulture.Name == "es-MX" || System.Globalization.CultureInfo.CurrentCulture.Name == "en-US")
                     {
+                        Descuento = TotalDescuento2;
                         tfDescuento.Text = Math.Round(TotalDescuento2, 2).ToString("n2");
                     }
                     else
@@ -206,6 +207,8 @@ namespace CyneTec
                     // either one.
                     tfDescuento.TextChanged -= CampoDescuento_TextChanged;
                     tfPorcentajeDescuento.TextChanged -= CampoDescuentoP_TextChanged;
+                    try
+                    {
                     // DescuentoMonto stays true only while the clamped values are being written,
                     // and is set back to false before the totals are rebuilt.
                     DescuentoMonto = true;
@@ -248,8 +251,13 @@ namespace CyneTec
 
                     tfSaldo.Text = Math.Round(Convert.ToDouble(tfTotal.Text.Replace("$", "").Replace("Q", "").Replace("€", "")) - Convert.ToDouble(tfAnticipo.Text.Replace("$", "").Replace("Q", "").Replace("€", "")), 2).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 
-                    tfDescuento.TextChanged += CampoDescuento_TextChanged;
-                    tfPorcentajeDescuento.TextChanged += CampoDescuentoP_TextChanged;
+                    }
+                    finally
+                    {
+                        DescuentoMonto = false;
+                        tfDescuento.TextChanged += CampoDescuento_TextChanged;
+                        tfPorcentajeDescuento.TextChanged += CampoDescuentoP_TextChanged;
+                    }
                 }
 
 			} catch (Exception ex) {
@@ -306,9 +314,9 @@ namespace CyneTec
                     decimal TotalDescuento = (Convert.ToDecimal(tfSubTotal.Text.Replace("$", "").Replace("Q", "").Replace("€", "")) + Convert.ToDecimal(tfIva.Text.Replace("$", "").Replace("Q", "").Replace("€", ""))) * (PorcentajeDescuento / 100);
                     if(!tfDescuento.HasFocus)
                     {
-                        // "c2" formats with the current culture's currency. The amount is later
+                        // The amount uses the same numeric format as the other fields, so it can be
                         // re-read after the '$', 'Q' and '€' signs are removed.
-                        tfDescuento.Text = Math.Round(TotalDescuento, 4).ToString("c2");
+                        tfDescuento.Text = Math.Round(TotalDescuento, 4).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
                     }
 
                     LinearLayout LayoutNota = FindViewById<LinearLayout>(Resource.Id.LayoutNota);
