@@ -111,7 +111,7 @@ namespace CyneTec
                                 CultureInfo culInfo = (System.Globalization.CultureInfo)CultureInfo.InvariantCulture.Clone();
                                 culInfo.NumberFormat.NumberDecimalSeparator = ".";
                                 culInfo.NumberFormat.NumberGroupSeparator = ",";
-                                this.tfDescuento.Text = Convert.ToDecimal(this.tfDescuento.Text, culInfo).ToString(this.FormatoMoneda.Substring(3, this.FormatoMoneda.Length - 4));
+                                this.tfDescuento.Text = decimal.Parse(this.tfDescuento.Text, NumberStyles.Number & ~NumberStyles.AllowThousands, culInfo).ToString(this.FormatoMoneda.Substring(3, this.FormatoMoneda.Length - 4));
                             }
                             catch (Exception)
                             {
@@ -211,7 +211,7 @@ namespace CyneTec
                         }
                         else
                         {
-                            this.tfPorcentajeDescuento.Text = (Convert.ToDecimal(this.tfPorcentajeDescuento.Text.Replace("%", "").Replace(" ", ""), System.Globalization.CultureInfo.InvariantCulture) / 100).ToString("p2");
+                            this.tfPorcentajeDescuento.Text = (Convert.ToDecimal(this.tfPorcentajeDescuento.Text.Replace("%", "").Replace(" ", "").Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture) / 100).ToString("p2");
                         }
                     }
                 }
@@ -249,7 +249,7 @@ namespace CyneTec
                                 CultureInfo culInfo = (System.Globalization.CultureInfo)CultureInfo.InvariantCulture.Clone();
                                 culInfo.NumberFormat.NumberDecimalSeparator = ".";
                                 culInfo.NumberFormat.NumberGroupSeparator = ",";
-                                dMontoAnticipo = Convert.ToDecimal(this.tfAnticipo.Text.Replace("$", "").Replace("Q", "").Replace("€", ""), culInfo);
+                                dMontoAnticipo = decimal.Parse(this.tfAnticipo.Text.Replace("$", "").Replace("Q", "").Replace("€", ""), NumberStyles.Number & ~NumberStyles.AllowThousands, culInfo);
                             }
                             else
                             {
@@ -376,7 +376,7 @@ namespace CyneTec
                     {
                         // Parsed and rewritten through the es-MX currency pattern, then commas and
                         // symbols are stripped, leaving an editable dot-decimal number.
-                        decimal dMontoTotal = Convert.ToDecimal(this.tfAnticipo.Text.Replace("$", ""));
+                        decimal dMontoTotal = Convert.ToDecimal(this.tfAnticipo.Text.Replace("$", "").Replace("Q", "").Replace("€", ""));
                         CultureInfo culInfo = CultureInfo.GetCultureInfo("es-Mx");
                         NumberFormatInfo numInf = culInfo.NumberFormat;
                         string sResultado = null;
@@ -431,7 +431,7 @@ namespace CyneTec
                                 CultureInfo culInfo = (System.Globalization.CultureInfo)CultureInfo.InvariantCulture.Clone();
                                 culInfo.NumberFormat.NumberDecimalSeparator = ".";
                                 culInfo.NumberFormat.NumberGroupSeparator = ",";
-                                this.tfAnticipo.Text = Convert.ToDecimal(this.tfAnticipo.Text, culInfo).ToString(this.FormatoMoneda.Substring(3, this.FormatoMoneda.Length - 4));
+                                this.tfAnticipo.Text = decimal.Parse(this.tfAnticipo.Text, NumberStyles.Number & ~NumberStyles.AllowThousands, culInfo).ToString(this.FormatoMoneda.Substring(3, this.FormatoMoneda.Length - 4));
                             }
                             catch (Exception)
                             {
@@ -463,7 +463,8 @@ namespace CyneTec
                 // The button is disabled before the asynchronous call so the payment cannot be
                 // sent twice while it waits.
                 this.btPagoVenta.Enabled = false;
-                proxi.ObtenerSiguienteReciboCompleted += (sender1, args) => proxi_ObtenerSiguienteReciboCompleted2(sender1, args);     
+                proxi.ObtenerSiguienteReciboCompleted -= new IxleLixService.ObtenerSiguienteReciboCompletedEventHandler(this.proxi_ObtenerSiguienteReciboCompleted2);
+                proxi.ObtenerSiguienteReciboCompleted += new IxleLixService.ObtenerSiguienteReciboCompletedEventHandler(this.proxi_ObtenerSiguienteReciboCompleted2);
                 proxi.ObtenerSiguienteReciboAsync("CLAVE_SERVICIO"+ this.IdUsuario, this.IdUsuario, true);
             }
             catch (Exception ex)
