@@ -346,13 +346,13 @@ namespace CyneTec
                             proxi.InsertarVentasLeadCompleted -= new CyneTec.IxleLixService.InsertarVentasLeadCompletedEventHandler(proxi_InsertarVentasLeadCompleted);
                             proxi.InsertarVentasLeadCompleted += new CyneTec.IxleLixService.InsertarVentasLeadCompletedEventHandler(proxi_InsertarVentasLeadCompleted);
 
-                            // Zero-id rows are removed from ListaProducto with the same step-back
+                            // Zero-id rows are removed from ListaProductosVenta with the same step-back
                             // pattern used above.
-                            for (int d = 0; d < ListaProducto.Count; d++)
+                            for (int d = 0; d < ListaProductosVenta.Count; d++)
                             {
-                                if (ListaProducto[d].IdProducto == 0)
+                                if (ListaProductosVenta[d].IdProducto == 0)
                                 {
-                                    ListaProducto.RemoveAt(d);
+                                    ListaProductosVenta.RemoveAt(d);
                                     d--;
                                 }
                             }
