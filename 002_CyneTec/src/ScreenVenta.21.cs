@@ -213,7 +213,9 @@ namespace CyneTec
 
         private void Proxi_ValidarUsaDetallistaCompleted(object sender, ValidarUsaDetallistaCompletedEventArgs e)
         {
-            UsaDetallista = e.ValidarUsaDetallistaResult;
+            // A failed call has no result to read; UsaDetallista is then left as it was.
+            if (e.Error == null)
+                UsaDetallista = e.ValidarUsaDetallistaResult;
         }
 
         private void BtGuardarFoliosFac_Click(object sender, EventArgs e)
