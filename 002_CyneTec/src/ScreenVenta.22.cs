@@ -131,9 +131,9 @@ namespace CyneTec
         /// </summary>
         private void Proxi_ValidarFacturasEnEntregasCompleted(object sender, ValidarFacturasEnEntregasCompletedEventArgs e)
         {
-            // This handler has no try block and does not look at e.Error before reading the
-            // result.
-            if (e.ValidarFacturasEnEntregasResult == true)
+            // This handler has no try block; it reads the result only when the call itself
+            // succeeded.
+            if (e.Error == null && e.ValidarFacturasEnEntregasResult == true)
             {
                 btVentanaFacturarPorPagos.Visibility = ViewStates.Gone;
                 // This shows the same button and layout 2 as a positive product-invoice check.
