@@ -135,9 +135,8 @@ namespace CyneTec
                     datosLoginUsuario.CampoIva = e[0].Iva.ToString(FotmatoMoneda.Substring(3, FotmatoMoneda.Length - 4));
                     datosLoginUsuario.CampoDescuento = e[0].Descuento.ToString(FotmatoMoneda.Substring(3, FotmatoMoneda.Length - 4));
                     // Discount is taken as a share of subtotal plus Iva. When both are zero the
-                    // decimal division throws a DivideByZeroException, so the quote loads only up
-                    // to this point and the error is logged.
-                    res = e[0].Descuento / (e[0].Subtotal + e[0].Iva);
+                    // share is taken as zero.
+                    res = (e[0].Subtotal + e[0].Iva) != 0 ? e[0].Descuento / (e[0].Subtotal + e[0].Iva) : 0m;
                     // The ratio is rounded to four places before "p2" formatting, so 0.12345
                     // becomes 0.1235 and shows as 12.35 %.
                     datosLoginUsuario.CampoDescuentoP = System.Math.Round(res, 4).ToString("p2");
