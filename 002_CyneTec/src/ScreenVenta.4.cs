@@ -610,9 +610,9 @@ namespace CyneTec
                 }
                 
                 datosLoginUsuario.CampoAnticipo = tfAnticipo.Text;
-                // The advance must be numeric after currency symbols are removed, or the tap
-                // throws before the screen changes.
-                datosLoginUsuario.AnticipoDecimal = Convert.ToDecimal(tfAnticipo.Text.Replace("$", "").Replace("Q", "").Replace("€", ""));
+                // A blank advance counts as zero. Otherwise it must be numeric after currency
+                // symbols are removed, or the tap throws before the screen changes.
+                datosLoginUsuario.AnticipoDecimal = tfAnticipo.Text.Trim() == "" ? 0 : Convert.ToDecimal(tfAnticipo.Text.Replace("$", "").Replace("Q", "").Replace("€", ""));
 
                 // The percent text is stored unchanged, and only when it is not zero.
                 if (tfPorcentajeDescuento.Text.Trim() != "" && Convert.ToDecimal(tfPorcentajeDescuento.Text.Replace("%", "").Replace(" ", "")) != 0) { datosLoginUsuario.CampoDescuentoP = string.Format("{0:p2}", (tfPorcentajeDescuento.Text).ToString()); }
