@@ -84,10 +84,10 @@ namespace CyneTec
             {
                 // An existing sale (IdVenta nonzero) needs the ModificarClientes permission from
                 // the first configuration entry. A new sale may always edit the customer. An empty
-                // but non-null configuration list throws when index 0 is read.
+                // configuration list counts as no permission.
                 if (IdVenta != 0)
                 {
-                    if (ListaConfiguracionVenta != null && ListaConfiguracionVenta[0].ModificarClientes == true)
+                    if (ListaConfiguracionVenta != null && ListaConfiguracionVenta.Any() && ListaConfiguracionVenta[0].ModificarClientes == true)
                         botonCliente_Click(sender, e);
                     else
                     {
@@ -115,7 +115,7 @@ namespace CyneTec
             {
                 if (IdVenta != 0)
                 {
-                    if (ListaConfiguracionVenta != null && ListaConfiguracionVenta[0].ModificarClientes == true)
+                    if (ListaConfiguracionVenta != null && ListaConfiguracionVenta.Any() && ListaConfiguracionVenta[0].ModificarClientes == true)
                         botonCliente_Click(sender, e);
                     else
                     {
