@@ -344,8 +344,8 @@ namespace CyneTec
 							DatosLoginUsuario.ListaNombresCliente = new List <NombresCliente> ();
 							
 							// Each navigation block below has its own condition: delivery with an
-							// address adapter, invoicing with an invoice adapter, or neither
-							// option checked.
+							// address adapter, else invoicing with an invoice adapter, or neither
+							// option checked. At most one of them runs.
 							if (btEnvioDomicilio.Checked && tfDireccion.Adapter != null) {
 								datosLoginUsuario.Comentario = tfComentario.Text;
 							
@@ -360,7 +360,7 @@ namespace CyneTec
 								intent.PutExtra ("PruebaDatosMenu", PruebaDatosMenu);									
 								StartActivity (intent);
 							} 
-							if (btFacturar.Checked && spinnerFactura.Adapter != null) {
+							else if (btFacturar.Checked && spinnerFactura.Adapter != null) {
 								datosLoginUsuario.Comentario = tfComentario.Text;							
 								DataContractJsonSerializer serializer = new DataContractJsonSerializer (typeof(DatosLoginUsuario));				
 							
