@@ -255,11 +255,11 @@ namespace CyneTec
 
                         if (IdCliente != 0)
                         {
-                            UpdateNombresClientes(ListaNombresClientes, IdCliente, true);
+                            UpdateNombresClientes(ListaNombresClientes, IdCliente, false);
                         }
                         if (IdLead != 0)
                         {
-                            UpdateNombresClientes(ListaNombresClientes, IdLead, true);
+                            UpdateNombresClientes(ListaNombresClientes, IdLead, false);
                         }
                         ListViewClientes.ItemClick -= new EventHandler<AdapterView.ItemClickEventArgs>(autocom_ItemClick);
                         ListViewClientes.ItemClick += new EventHandler<AdapterView.ItemClickEventArgs>(autocom_ItemClick);
@@ -434,7 +434,7 @@ namespace CyneTec
 
         /// <summary>
         /// Filters the customer and lead list. With idCliente 0 it filters by the typed text. With
-        /// activo false it finds the entry whose id contains idCliente and puts that entry into the
+        /// activo false it finds the entry whose id is idCliente and puts that entry into the
         /// field. With empty text it hides the list and clears both address spinners. Any exception
         /// is swallowed, so a failed filter leaves the list as it was.
         /// </summary>
@@ -481,10 +481,9 @@ namespace CyneTec
                 }
                 else if(!activo)
                 {
-                    // The match is on the decimal text of the id, so 12 also matches 112 and 120.
-                    // Ids that start with "12" sort first, and only clientes[0] is taken.
+                    // The match is on the exact id, and only clientes[0] is taken.
                     clientes = (from x in NomCliente
-                                where x.IdCliente.ToString().Contains(idCliente.ToString())
+                                where x.IdCliente == idCliente
                                 orderby x.IdCliente.ToString().StartsWith(idCliente.ToString()) descending
                                 select x).ToArray();
 
