@@ -62,10 +62,10 @@ namespace CyneTec
                 else if (activo == false)
                 {
                     // activo false with a number typed: match on digits contained in IdCliente,
-                    // ranking ids that start with the typed number first. Example: typing 12
-                    // matches 12, 112 and 1203, and 12 or 1203 wins over 112. The first hit fills
+                    // ranking the exact id first, then ids that start with the typed number. Example: typing 12
+                    // matches 12, 112 and 1203, and 12 wins, then 1203, over 112. The first hit fills
                     // the name field.
-                    clientes = NomCliente.Where(x => x.IdCliente.ToString().Contains(idCliente.ToString())).OrderByDescending(x => x.IdCliente.ToString().StartsWith(idCliente.ToString())).Select(x => x).ToArray();
+                    clientes = NomCliente.Where(x => x.IdCliente.ToString().Contains(idCliente.ToString())).OrderByDescending(x => x.IdCliente == idCliente).ThenByDescending(x => x.IdCliente.ToString().StartsWith(idCliente.ToString())).Select(x => x).ToArray();
                     if (clientes.Length > 0)
                     {
                         ListViewClientes.Visibility = ViewStates.Gone;
@@ -166,15 +166,15 @@ namespace CyneTec
         /// Fills both name fields from ListaNombresClientes and asks the service for addresses and
         /// the quote percentage. IdCliente being nonzero selects the customer path; otherwise
         /// IdLead is used. The lookup is a substring match on the id's digits, sorted so ids that
-        /// start with it come first. The exact id therefore ranks at the top, though other ids
-        /// starting with those digits can share that rank.
+        /// start with it come first. The exact id ranks at the top, ahead of other ids
+        /// starting with those digits.
         /// </summary>
         private void UpdateTextoCampoCliente()
         {
             if (IdCliente != 0)
             {
                 NombresCliente[] clientes = null;
-                clientes = ListaNombresClientes.Where(x => x.IdCliente.ToString().Contains(IdCliente.ToString())).OrderByDescending(x => x.IdCliente.ToString().StartsWith(IdCliente.ToString())).Select(x => x).ToArray();
+                clientes = ListaNombresClientes.Where(x => x.IdCliente.ToString().Contains(IdCliente.ToString())).OrderByDescending(x => x.IdCliente == IdCliente).ThenByDescending(x => x.IdCliente.ToString().StartsWith(IdCliente.ToString())).Select(x => x).ToArray();
                 if (clientes.Length > 0)
                 {
                     autoCompletetfCliente.Text = clientes[0].Nombre;
@@ -225,7 +225,7 @@ namespace CyneTec
             else
             {
                 NombresCliente[] clientes = null;
-                clientes = ListaNombresClientes.Where(x => x.IdCliente.ToString().Contains(IdLead.ToString())).OrderByDescending(x => x.IdCliente.ToString().StartsWith(IdLead.ToString())).Select(x => x).ToArray();
+                clientes = ListaNombresClientes.Where(x => x.IdCliente.ToString().Contains(IdLead.ToString())).OrderByDescending(x => x.IdCliente == IdLead).ThenByDescending(x => x.IdCliente.ToString().StartsWith(IdLead.ToString())).Select(x => x).ToArray();
                 if (clientes.Length > 0)
                 {
                     autoCompletetfCliente.Text = clientes[0].Nombre;
@@ -397,9 +397,9 @@ namespace CyneTec
                 case 1:
                     Dialogo = new DatePickerDialog(this, (o, args) =>
                     {
-                        // Picking a date replaces FechaEntrega with a date whose time is midnight.
-                        // The time chosen before is dropped until a time is picked again.
-                        FechaEntrega = args.Date;
+                        // Picking a date replaces the date part of FechaEntrega.
+                        // The time chosen before is kept.
+                        FechaEntrega = args.Date.Add(FechaEntrega.TimeOfDay);
                         EditText tfFechaEntrega = FindViewById<EditText>(Resource.Id.TextFieldFechaEntrega);
                         tfFechaEntrega.SetText(FechaEntrega.ToShortDateString(), TextView.BufferType.Normal);
                         tfFechaEntrega.ClearFocus();
