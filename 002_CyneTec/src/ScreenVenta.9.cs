@@ -234,7 +234,7 @@ namespace CyneTec
                         proxi.Timeout = 90000;
                         proxi.InsertarErrorAplicacionCompleted -= proxi_InsertarErrorAplicacionCompleted;
                         proxi.InsertarErrorAplicacionCompleted += proxi_InsertarErrorAplicacionCompleted;
-                        proxi.InsertarErrorAplicacionAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true, "Error Android: " + e.Error.Message + " " + e.Error.StackTrace);
+                        proxi.InsertarErrorAplicacionAsync("SERVICE_KEY_PLACEHOLDER" + IdUsuario.ToString(), IdUsuario, true, "Error Android: ObtenerDatosVentas no devolvio resultados");
                     }
                 }
                 // This runs whether or not the load succeeded. The product list is built only once
