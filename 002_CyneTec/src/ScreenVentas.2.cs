@@ -215,7 +215,7 @@ namespace CyneTec
                         // Other cultures reformat the value with the es-MX currency pattern and
                         // then strip the symbol and the group commas. Either way, the field ends
                         // up holding a plain number.
-                        var numMonto = Convert.ToDecimal(tfMontoAFacPago.Text.Replace("$", ""));
+                        var numMonto = Convert.ToDecimal(tfMontoAFacPago.Text.Replace("$", "").Replace("Q", "").Replace("€", "").Trim());
                         System.Globalization.CultureInfo MyCultureInfo = System.Globalization.CultureInfo.GetCultureInfo("es-Mx");
                         System.Globalization.NumberFormatInfo nfi = MyCultureInfo.NumberFormat;
                         string Mont = null;
@@ -301,7 +301,7 @@ namespace CyneTec
             }
 
             FormasPagoSatListAdapter formasPagoSatlistAdapter = (FormasPagoSatListAdapter)ComboMetodoPagoFoliosFac.Adapter;
-            FormasPagoSAT formasPagoSatlists = formasPagoSatlistAdapter.FormaPago(ComboMetodoPagoFoliosFac.SelectedItemPosition);
+            FormasPagoSAT formasPagoSatlists = formasPagoSatlistAdapter != null ? formasPagoSatlistAdapter.FormaPago(ComboMetodoPagoFoliosFac.SelectedItemPosition) : null;
             // A fiscal folio is demanded only when a folio adapter exists, no folio id has been
             // set, and the folio picker is visible. When a single folio was preselected, the
             // picker is hidden and this check passes.
@@ -327,7 +327,7 @@ namespace CyneTec
             }
             // A payment method must be selected, meaning its Nombre must be set, before any
             // invoicing path runs.
-            if(formasPagoSatlists.Nombre == null)
+            if(formasPagoSatlists == null || formasPagoSatlists.Nombre == null)
             {
                 if (ProgressFacturas != null)
                     ProgressFacturas.Hide();
