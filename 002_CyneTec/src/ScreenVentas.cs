@@ -398,6 +398,10 @@ namespace CyneTec
         {
             // IdLead is set to 0 so the rest of the screen treats the record as a customer. The
             // same values are copied to datosLoginUsuario so other screens see the change.
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
             IdLead = 0;
             IdCliente = e.ObtenerIdClientePorLeadResult;
             datosLoginUsuario.IdCliente = IdCliente;
