@@ -1052,8 +1052,8 @@ namespace CyneTec
 
                  CheckBox chbx;
                 View view = convertView;
-                // A freshly inflated row fills only name and both quantity fields. The description
-                // and total are set only when a row is reused.
+                // A freshly inflated row fills the same fields as a reused one: name, both quantity
+                // fields, description and total.
                 if(view == null)
                 {
                     view = context.LayoutInflater.Inflate(Resource.Layout.itemProductoConteoScanner, parent, false);
@@ -1065,6 +1065,12 @@ namespace CyneTec
 
                    TextView Precio = view.FindViewById(Resource.Id.txtPrecio) as TextView;
                    Precio.SetText(p.Cantidad.ToString(), TextView.BufferType.Normal);
+
+                   TextView Descripcion = view.FindViewById(Resource.Id.txtDescripcion) as TextView;
+                   Descripcion.SetText(p.Descripcion, TextView.BufferType.Normal);
+
+                   TextView Total = view.FindViewById(Resource.Id.txtTotal) as TextView;
+                   Total.SetText(p.Cantidad.ToString(Formato.Substring(3, Formato.Length - 4)), TextView.BufferType.Normal);
 
                    chbx = (CheckBox)view.FindViewById(Resource.Id.cbxCheckSeleccionado);
                     // The checkbox is made non-focusable so it does not take focus from the row.
