@@ -104,6 +104,23 @@ namespace CyneTec.Tests
             Assert.Contains("(VENTA " + venta.IdVenta + ") Tj", Pdf());
         }
 
+        [Fact]
+        public void LaHoraDeEntregaSeConservaAlCambiarDespuesLaFecha()
+        {
+            NuevaVenta();
+            AgregarProducto("sala", "1");
+            Host.Tap("TextFieldHoraEntrega");
+            Host.Time(new TimeSpan(17, 30, 0));
+            Host.Button("OK");
+            Host.Tap("TextFieldFechaEntrega");
+            Host.Date(new DateTime(2026, 12, 28));
+            Host.Button("OK");
+            Host.Tap("btGuardarVenta");
+            Host.Button("Apartado");
+            Host.Tap("btGuardarVenta");
+            Assert.Equal(new DateTime(2026, 12, 28, 17, 30, 0), Almacen.Ventas.Last().Datos.FechaEntrega);
+        }
+
         // From the saved sale or quote, through its PDF (the report viewer tells if it has none) or its
         // ticket, back to the search to open a quote; the ticket's text.
         string AbrirCotizacion(string folio, string impresion = "Imprimir con Pdf")
