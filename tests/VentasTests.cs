@@ -220,6 +220,24 @@ namespace CyneTec.Tests
         }
 
         [Fact]
+        public void UnaCotizacionSinImporteSeAbreYSeModifica()
+        {
+            DatosCotizaciones cotizacion = Almacen.Cotizaciones.Single();
+            cotizacion.Subtotal = cotizacion.Iva = cotizacion.Total = 0;
+            BuscarVentas();
+            Host.Pick("tabhost", 1);
+            Host.Type("tfNoCotizacion", "1");
+            Host.Tap("btBusquedaCotizaciones");
+            Host.Pick("lista", 0);
+            Assert.IsType<ScreenVenta>(Host.Activity);
+            Assert.Null(Host.Dialog);
+            Assert.Equal(1, ((ListView)Host.Find("listViewProductosVenta")).Adapter.Count);
+            AgregarProducto("colchon", "1");
+            Assert.Null(Host.Dialog);
+            Assert.Equal(2, ((ListView)Host.Find("listViewProductosVenta")).Adapter.Count);
+        }
+
+        [Fact]
         public void SeEscaneanProductosConElLectorBluetoothYConLaCamara()
         {
             NuevaVenta();
