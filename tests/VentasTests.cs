@@ -264,6 +264,19 @@ namespace CyneTec.Tests
             Assert.Equal("$36,950.00", Texto("tfTotal"));
         }
 
+        // A product typed but not picked from the list is not saved: the screen asks for it.
+        [Fact]
+        public void UnProductoEscritoSinElegirloNoSeGuarda()
+        {
+            NuevaVenta();
+            Host.Tap("optionAgregarProductos");
+            Host.Type("autocompletetfProducto", "sala");
+            Host.Type("tfCantidad", "1");
+            Host.Tap("btGuardarProducto");
+            Assert.Contains("message \"Ingrese el nombre del producto\"", Host.Show());
+            Assert.IsType<ScreenAgregarProductos>(Host.Activity);
+        }
+
         [Fact]
         public void UnaTelaSeVendePorMetrosYUnSofaLlevaSuTelaLigada()
         {
