@@ -172,5 +172,49 @@ namespace CyneTec.Tests
             Assert.IsType<ScreenVisorReportes>(Host.Activity);
             Assert.Contains("(CRÉDITO V-1216 \\(Autorizado\\)) Tj", Pdf());
         }
+
+        [Fact]
+        public void DosCreditosNegadosUnoTrasOtroSalenDeLaLista()
+        {
+            Almacen.CreditosPorAutorizar.Add(new CreditosPorAutorizar { IdVenta = 1220, IdVentaSpecified = true, Folio = "V-1220", IdCliente = 3, IdClienteSpecified = true, Cliente = "JOSE PEREZ DIAZ", Plazo = "6 meses", TipoPago = "Mensual", Status = "Por autorizar" });
+            sesion.AbrirSeccion("btCredito");
+            Host.Pick("tabHost1", 2);
+            Host.Pick("ListaResultadosBusquedaAutorizacion", 2);
+            Host.Type("tbObservaciones", "Sin historial crediticio");
+            Host.Tap("btCreditoDenegado");
+            Assert.Equal(2, Filas("ListaResultadosBusquedaAutorizacion"));
+            Host.Pick("ListaResultadosBusquedaAutorizacion", 1);
+            Host.Type("tbObservaciones", "Sin historial crediticio");
+            Host.Tap("btCreditoDenegado");
+            Assert.Equal(1, Filas("ListaResultadosBusquedaAutorizacion"));
+            Assert.Contains("[0] \"V-1216\"", Host.Show());
+        }
+
+        [Fact]
+        public void DosCreditosAutorizadosAbrenCadaUnoUnSoloReporte()
+        {
+            sesion.AbrirSeccion("btCredito");
+            Host.Pick("tabHost1", 2);
+            Host.Pick("ListaResultadosBusquedaAutorizacion", 0);
+            Host.Tap("btCreditoAprovado");
+            Host.Back();
+            Assert.IsType<ScreenBusquedaCredito>(Host.Activity);
+            Host.Pick("ListaResultadosBusquedaAutorizacion", 1);
+            Host.Tap("btCreditoAprovado");
+            Assert.Contains("(CRÉDITO V-1218 \\(Autorizado\\)) Tj", Pdf());
+            Host.Back();
+            Assert.IsType<ScreenBusquedaCredito>(Host.Activity);
+        }
+
+        [Fact]
+        public void SinCreditosPorAutorizarLaBusquedaNoDejaLaPantallaBloqueada()
+        {
+            Almacen.CreditosPorAutorizar.Clear();
+            sesion.AbrirSeccion("btCredito");
+            Host.Pick("tabHost1", 2);
+            Host.Type("tfBusquedaAutoriacion", "luis");
+            Host.Tap("btBusquedaAutorizacion");
+            Assert.Null(Host.Dialog);
+        }
     }
 }
