@@ -182,6 +182,24 @@ namespace CyneTec.Tests
             Assert.Equal(new[] { cliente, saldo }, new[] { Texto("AutoCompleteCampoNombreCliente"), Texto("tfSaldo") });
         }
 
+        // A wallet without a PIN pays no more than its balance.
+        [Fact]
+        public void UnMonederoSinClaveNoPagaMasQueSuSaldo()
+        {
+            Almacen.Monederos.Single().Datos.NIP = "";
+            BuscarVentas();
+            Host.Type("tfClienteBusquedaVenta", "garcia");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("btnPagoVenta");
+            Host.Pick("spinnerFormaPago", 3);
+            Host.Type("tfPagoMonederoMonedero", "MON-1001");
+            Host.Type("tfMontoPago", "2500");
+            Host.Tap("btGuardarPago");
+            Assert.Contains("message \"El saldo en el monedero no cubre la cantidad que desea pagar.\"", Host.Show());
+            Assert.IsType<ScreenPagos>(Host.Activity);
+        }
+
         [Fact]
         public void UnaCotizacionSeGuardaSeModificaYSeVende()
         {
