@@ -168,5 +168,15 @@ namespace CyneTec.Tests
             Host.Pick("listaBusquedaVentas", 2);
             Assert.IsType<ScreenConfirmarEntrega>(Host.Activity);
         }
+
+        // A user without warehouse settings still gets the orders to deliver.
+        [Fact]
+        public void SinConfiguracionDeBodegaLasEntregasSeMuestran()
+        {
+            Almacen.PermisosBodega.Clear();
+            sesion.AbrirSeccion("btEntregas");
+            Assert.IsType<ScreenEntregas>(Host.Activity);
+            Assert.Contains("V-301", Host.Show());
+        }
     }
 }
