@@ -103,6 +103,31 @@ namespace CyneTec.Tests
             Assert.Empty(DatosLoginUsuario.ListaProductosCarrito);
         }
 
+        // A photo that fails to download is left out of the gallery; the others still show.
+        [Fact]
+        public void UnaImagenQueNoSeDescargaSeOmiteEnLaGaleria()
+        {
+            Descargar();
+            sesion.Servidor.Almacen.ImagenesProductos.First(i => sesion.Servidor.Almacen.Productos.Single(p => p.Nombre == "Sofa Cama Cannes").IdProducto == i.IdProducto).Png = null;
+            sesion.Host.Tap("btImagenes");
+            Assert.IsType<ScreenCarrucelProductos>(sesion.Host.Activity);
+            Assert.Equal(2, ((Gallery)sesion.Host.Find("galery")).Adapter.Count);
+        }
+
+        // A size with decimals, which the field takes, does not fit the cart's whole number: the
+        // detail says so and the product is not added.
+        [Fact]
+        public void UnaMedidaConDecimalesNoSeAgregaAlCarrito()
+        {
+            Descargar();
+            sesion.Host.Pick("listaProductos", 2);
+            sesion.Host.Type("tfAlto", "90.5");
+            sesion.Host.Tap("btAgregarProducto");
+            Assert.IsType<ScreenDetalleProductoCatalogo>(sesion.Host.Activity);
+            Assert.Contains("title \"Error\"", sesion.Host.Show());
+            Assert.Null(DatosLoginUsuario.ListaProductosCarrito);
+        }
+
         [Fact]
         public void SinConexionElCatalogoGuardadoSigueDisponible()
         {
@@ -134,6 +159,20 @@ namespace CyneTec.Tests
             Assert.Contains("\"Crédito 12 meses  $22,200.00\"", pantalla);
             Assert.Equal("4", Texto("LbExistencias"));
             Assert.Equal("1", Texto("lbPiso"));
+        }
+
+        // When the backend does not answer, the price detail shows the error and does not stay
+        // waiting.
+        [Fact]
+        public void SinRespuestaElDetalleEnLineaMuestraElError()
+        {
+            Descargar(true);
+            sesion.Host.Pick("listaProductos", 0);
+            sesion.Servidor.Dispose();
+            sesion.Host.Tap("btDetallePrecioProducto");
+            string pantalla = sesion.Host.Show();
+            Assert.Contains("title \"Error\"", pantalla);
+            Assert.DoesNotContain("Espere por favor...", pantalla);
         }
 
         [Fact]
