@@ -136,6 +136,21 @@ namespace CyneTec.Tests
             Assert.Equal(5, Lineas(2).Single(l => l.Producto.Clave == "COM-010").Producto.Cantidad);
         }
 
+        // "3,4" passes the quantity field's check but is no number: the code counts once.
+        [Fact]
+        public void UnaCantidadConComaEnElLectorBluetoothCuentaUno()
+        {
+            s.AbrirSeccion("btInventarios");
+            AbrirInventario(1002);
+            s.Host.Tap("btAgregarCaptura");
+            s.Host.Tap("btEscannerCaptura");
+            s.Host.Pick("ListaDispositivos", BluetoothAdapter.DefaultAdapter.BondedDevices.ToList().IndexOf(PairedDevices.Scanner));
+            s.Host.Type("tfCantidadEscanner", "3,4");
+            s.Host.Scan("7501000000102");
+            s.Host.Tap("btnCancelarEscanner");
+            Assert.Contains("[0] \"Comedor Roble 6 sillas\" \"Comedor de roble para 6 personas\" \"1\"", s.Host.Show());
+        }
+
         // A warehouse counted by location: each capture goes to a location not counted yet in this count.
         [Fact]
         public void ConUbicacionesCadaCapturaVaAUnaUbicacionSinContar()
@@ -180,6 +195,26 @@ namespace CyneTec.Tests
 
             ProductosInventarioFisico sala = Lineas(2).Last().Producto;
             Assert.Equal(("SAL-001", 1, 95, 1, 12, "IZQUIERDO, DERECHO"), (sala.Clave, sala.Cantidad, sala.Alto, sala.IdMaterialBase, sala.IdMaterialCubierta, sala.Chaise));
+        }
+
+        // "95,5" passes the dimension field's check but is no number: the captured product keeps
+        // the height it had (none).
+        [Fact]
+        public void UnaMedidaConComaEnElDetalleDeLaCapturaNoSeGuarda()
+        {
+            s.AbrirSeccion("btInventarios");
+            AbrirInventario(1002);
+            s.Host.Tap("btAgregarCaptura");
+            s.Host.Tap("btAgregarProductoCaptura");
+            CapturarAMano("1", "Sala Milan");
+            s.Host.Tap("btDetalleProducto2CapturaManualInventario");
+            s.Host.Type("txtAltoProducto", "95,5");
+            s.Host.Tap("botonGuardarDetalleProducto");
+            Assert.IsType<ScreenAgregarProductosInventario>(s.Host.Activity);
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            s.Host.Tap("btGuardarCaptura");
+            ProductosInventarioFisico sala = Lineas(2).Last().Producto;
+            Assert.Equal(("SAL-001", 0), (sala.Clave, sala.Alto));
         }
     }
 }
