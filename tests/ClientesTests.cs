@@ -65,6 +65,21 @@ namespace CyneTec.Tests
             Assert.Equal("5598765432", nuevo.Celular);
         }
 
+        // The route picked is saved by its id, even when a route listed earlier contains it (10).
+        [Fact]
+        public void LaRutaElegidaSeGuardaAunqueOtraLaContenga()
+        {
+            Almacen.Rutas.Insert(0, new Ruta { IdRuta = 10, IdRutaSpecified = true, Nombre = "RUTA NORTE" });
+            sesion.AbrirSeccion("btClientes");
+            Host.Tap("btAgregarCliente");
+            Host.Type("tfNombre", "ana");
+            Assert.Contains("[2] \"RUTA CENTRO\"", Host.Show());
+            Host.Pick("spinnerRuta", 2);
+            Host.Tap("btCrearCuenta");
+            Assert.IsType<ScreenClientes>(Host.Activity);
+            Assert.Equal("RUTA CENTRO", Almacen.Clientes.Last().Ruta);
+        }
+
         [Fact]
         public void UnCorreoRepetidoSeConfirma()
         {
@@ -214,6 +229,23 @@ namespace CyneTec.Tests
             Host.Button("Modificar");
             Assert.Contains("[1] \"Recomendación\" selected", Host.Show());
             Assert.Null(Host.Dialog);
+        }
+
+        // The responsible person the seller picks for a lead is the one saved.
+        [Fact]
+        public void ElResponsableElegidoDeUnProspectoSeGuarda()
+        {
+            sesion.Entrar("vendedor@cynetec.test", "vendedor123");
+            Host.Tap("btVentas");
+            Host.Pick("ListViewClientes", 3);
+            Host.Tap("BotonNuevoCliente");
+            Host.Button("Modificar");
+            Assert.Contains("[1] \"Almacenista Norte\"", Host.Show());
+            Host.Pick("spinnerResponsable", 1);
+            Host.Tap("btnGuardarcliente");
+            Assert.IsType<ScreenVenta>(Host.Activity);
+            int almacenista = Almacen.Usuarios.Single(u => u.Login.Nombre == "Almacenista Norte").Login.IdUsuario;
+            Assert.Equal(almacenista, Almacen.Leads.Single(l => l.IdLead == 101).IdResonsable);
         }
 
         [Fact]
