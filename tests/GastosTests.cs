@@ -84,6 +84,29 @@ namespace CyneTec.Tests
         }
 
         [Fact]
+        public void UnMontoSinNumeroSeAvisaYUnAbonoMayorAlSaldoSeCorta()
+        {
+            sesion.AbrirSeccion("btGastos");
+            Host.Tap("btGastosPendientes");
+            Host.Pick("screenGastosPorPagarListaBusquedaGastos", 0);
+            Host.Type("tfMontoGasto", ".");
+            Host.Tap("btnguardarnuevogasto");
+            Mensaje("Ingrese un monto mayor a 0");
+            Host.Button("OK");
+
+            Host.Tap("btnPagar");
+            Host.Type("tfMontoAPagarPago", ".");
+            Host.Tap("btguardarsnuevogasto");
+            Mensaje("Ingresa un monto valido...");
+            Host.Button("OK");
+            // 4000 with 1500 paid: 3000 is below the amount but is cut to the 2500 still owed.
+            Host.Type("tfMontoAPagarPago", "3000");
+            Assert.Equal("$2,500.00", Texto("tfMontoAPagarPago"));
+            Host.Tap("btguardarsnuevogasto");
+            Assert.Equal((4000m, true), (Gasto(4).Abonado, Gasto(4).Pagado));
+        }
+
+        [Fact]
         public void LaBusquedaDeGastosMuestraSoloLosPagadosYSuTotal()
         {
             sesion.AbrirSeccion("btGastos");
