@@ -80,6 +80,9 @@ namespace CyneTec
                 
                 for (int ip = 0; ip < Promociones.Count; ip++)
                 {
+                    // Lines matched while testing an earlier promotion are not this one's.
+                    PromoCumple.Clear();
+                    PromoCumpleAux.Clear();
                     // A promotion with no conditions never qualifies on its own. It can still pass
                     // the sale-category filter below, because that filter sets Entro from scratch.
                     if (Promociones[ip].Condiciones.Length > 0)
@@ -687,7 +690,7 @@ namespace CyneTec
                     {
                         for (int j2 = 0; j2 < Promociones[ip].Premios.Length; j2++)
                         {
-                            if (Promociones[ip].Premios[j2].Monto > 0)
+                            if (Promociones[ip].Premios[j2].IdProducto <= 0 && Promociones[ip].Premios[j2].Monto > 0)
                             {
                                 // The amount is subtracted only if the field still covers it, so
                                 // the discount never goes below zero.
@@ -733,7 +736,7 @@ namespace CyneTec
         /// </summary>
         private void proxi_ObtenerProductosOrdenesDetalleListasCompletedPromocion(object sender, CyneTec.IxleLixService.ObtenerProductosOrdenesDetalleListasCompletedEventArgs e)
         {
-            if (e.Result.Length > 0)
+            if (e.Error == null && e.Result.Length > 0)
             {
                 int j = 0;
                 // The gift goes before the first line with IdProducto 0, or at the end of the
