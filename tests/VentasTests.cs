@@ -437,6 +437,31 @@ namespace CyneTec.Tests
             Assert.Equal(1, venta.IdPromocion);
         }
 
+        // A percentage promotion takes off only its own lines, not those an earlier promotion that
+        // failed had matched.
+        [Fact]
+        public void UnaPromocionPorcentualNoDescuentaLineasDeOtraQueNoSeCumplio()
+        {
+            Promociones Promocion(int id, string categoria, decimal monto, PremiosPromociones premio) => new Promociones
+            {
+                IdPromocion = id, IdPromocionSpecified = true, Nombre = "Promo " + id, CategoriaVenta = "", FormaPago = "",
+                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
+                Condiciones = new[] { new CondicionesPromociones { Cantidad = 1, CantidadSpecified = true, Monto = monto, MontoSpecified = true, IdCategoria = categoria, IdModelo = "", IdProveedor = "" } },
+                Premios = new[] { premio },
+            };
+            Almacen.Promociones.Insert(0, Promocion(2, "1", 1000000m, new PremiosPromociones { Monto = 1000m, MontoSpecified = true }));
+            Almacen.Promociones.Insert(1, Promocion(3, "3", 0m, new PremiosPromociones { Descuento = 0.10m, DescuentoSpecified = true }));
+            NuevaVenta();
+            AgregarProducto("sala", "1");
+            AgregarProducto("buro", "1");
+            Assert.Contains("Promo 3 10.00 % de descuento", Host.Toasts);
+            Assert.Equal("$20,660.00", Texto("tfTotal"));
+            Host.Tap("btGuardarVenta");
+            Host.Button("Apartado");
+            Host.Tap("btGuardarVenta");
+            Assert.Equal(20660m, Almacen.Ventas.Last().Datos.Total);
+        }
+
         // Added from "Agregar productos", the zero percentage does not wipe the promotion's discount.
         [Fact]
         public void LaPromocionSeGuardaTambienConProductosAgregados()
