@@ -288,13 +288,13 @@ namespace CyneTec
                         proxi.InsertarVentasLeadCompleted += new CyneTec.IxleLixService.InsertarVentasLeadCompletedEventHandler(proxi_InsertarVentasLeadCompleted);
 
                         // When editing an existing sale, zero-id lines are pruned from
-                        // ListaProducto, but the call still sends ListaProductosVenta, and its
-                        // *Specified flags are not set in this branch.
-                        for (int i = 0; i < ListaProducto.Count; i++)
+                        // ListaProductosVenta, the list the call sends; its *Specified flags are
+                        // not set in this branch.
+                        for (int i = 0; i < ListaProductosVenta.Count; i++)
                         {
-                            if (ListaProducto[i].IdProducto == 0)
+                            if (ListaProductosVenta[i].IdProducto == 0)
                             {
-                                ListaProducto.RemoveAt(i);
+                                ListaProductosVenta.RemoveAt(i);
                                 i--;
                             }
                         }
