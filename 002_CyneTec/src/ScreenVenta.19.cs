@@ -684,12 +684,13 @@ namespace CyneTec
                 ProgressFacturas.Hide();
         }
         /// <summary>
-        /// Only stores the invoice type. This handler has no error handling, so it depends on the
-        /// call succeeding.
+        /// Only stores the invoice type, and only when the call succeeded; a failed call leaves it
+        /// as it was.
         /// </summary>
         private void Proxi_ObtenerTipoFacturaCompleted(object sender, ObtenerTipoFacturaCompletedEventArgs e)
         {
-            datosLoginUsuario.TipoFactura = e.ObtenerTipoFacturaResult;
+            if (e.Error == null)
+                datosLoginUsuario.TipoFactura = e.ObtenerTipoFacturaResult;
         }
     }
 }
