@@ -623,6 +623,13 @@ namespace CyneTec
                 ProgressFacturas.Hide();
             }
 
+            // A failed call has no result to read; the button is enabled again for a retry.
+            if (e.Error != null)
+            {
+                btGuardarFacParcial.Enabled = true;
+                return;
+            }
+
             // An empty result reopens the address selection so that the user can pick a billing
             // address and retry.
             if (e.Result == "")
