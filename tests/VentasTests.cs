@@ -582,6 +582,21 @@ namespace CyneTec.Tests
             Assert.Equal(new object[] { 12, "Anticipo", 15000m }, new object[] { factura.IdVenta, factura.Tipo, factura.Datos.Monto });
         }
 
+        // With an invoice of its advance, sale 12 still shows its invoice options when the
+        // deliveries check fails on the server.
+        [Fact]
+        public void SiFallaLaConsultaDeEntregasLaVentaMuestraSusOpcionesDeFactura()
+        {
+            Almacen.Facturas.Add(new Factura { IdVenta = 12, IdDireccion = 2, Tipo = "Anticipo", Datos = new Pagos { Folio = "A-7", Estatus = "INGRESO", Monto = 5000m, MontoSpecified = true } });
+            Almacen.Entregas = null;
+            BuscarVentas();
+            Host.Type("tfFolioVentaBusqueda", "12");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("BotonUltimoAñadirProducto");
+            Assert.Contains("[0] \"A-7  01/01/0001  INGRESO  $5,000.00\"", Host.Show());
+        }
+
         // Sale 12 invoices one COL-004 by products, then adds COM-002 and invoices both in one request.
         [Fact]
         public void UnaVentaFacturaVariosProductosALaVez()
