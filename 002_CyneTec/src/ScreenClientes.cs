@@ -462,7 +462,7 @@ namespace CyneTec
                 var intent = new Android.Content.Intent(this, typeof(ScreenMenuPrincipal));
                 intent.PutExtra("PruebaDatosMenu", asd);
                 this.StartActivity(intent);
-                OnDestroy();
+                Finish();
             }
             catch (Exception ex)
             {
@@ -485,11 +485,11 @@ namespace CyneTec
             // A disabled navigation button means this screen launched another one, so it is torn
             // down here.
             if (this.btAtras.Enabled == false)
-                OnDestroy();
+                Finish();
             if (this.btCRMClientes.Enabled == false)
-                OnDestroy();
+                Finish();
             if (this.btNuevoCliente.Enabled == false)
-                OnDestroy();
+                Finish();
         }
 
     }
