@@ -236,7 +236,7 @@ namespace CyneTec
                 var nuevo = new Intent(this, typeof(ScreenNuevaCita));
                 nuevo.PutExtra("PruebaDatosMenu", Datos);
                 StartActivity(nuevo);
-                OnDestroy();
+                Finish();
             }
             else
             {
@@ -251,7 +251,7 @@ namespace CyneTec
                 var nuevo = new Intent(this, typeof(ScreenNuevaLlamadaCliente));
                 nuevo.PutExtra("PruebaDatosMenu", Datos);
                 StartActivity(nuevo);
-                OnDestroy();
+                Finish();
             }
         }
 
@@ -294,7 +294,7 @@ namespace CyneTec
                 var nuevo = new Intent(this, typeof(ScreenProspecto));
                 nuevo.PutExtra("PruebaDatosMenu", Datos);
                 StartActivity(nuevo);
-                OnDestroy();
+                Finish();
             }
             catch(Exception ex)
             {
@@ -309,7 +309,7 @@ namespace CyneTec
             // stop.
             if (btAtras.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
 
         }
