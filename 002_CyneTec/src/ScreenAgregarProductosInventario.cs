@@ -1045,8 +1045,7 @@ namespace CyneTec
 
                 this.StartActivity(vari);
 
-                // OnDestroy is called directly; this does not finish the activity.
-                OnDestroy();
+                Finish();
 
             }
             catch (Exception ex)
@@ -1088,11 +1087,11 @@ namespace CyneTec
             // A disabled button marks that the screen is being left.
             if (btCancelarCapturaManualInventario.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
             if (btDetalleProducto2CapturaManualInventario.Enabled == false)
             {
-                OnDestroy();
+                Finish();
             }
         }
     }
