@@ -282,6 +282,19 @@ namespace CyneTec.Tests
             Assert.Equal("$36,950.00", Texto("tfTotal"));
         }
 
+        // "3,4" passes the reader's quantity check but is no number: the code counts once.
+        [Fact]
+        public void UnaCantidadConComaEnElLectorBluetoothCuentaUno()
+        {
+            NuevaVenta();
+            Host.Tap("btQRcode");
+            Host.Pick("listDevices", 1);
+            Host.Type("tfConfirmarCantidad", "3,4");
+            Host.Scan("SAL-001");
+            Host.Tap("btAceptarEscanner");
+            Assert.Contains("[0] \"SAL-001 Sala Milan\" \"Sala de tela gris con chaise\" \"1\"", Host.Show());
+        }
+
         // A product typed but not picked from the list is not saved: the screen asks for it.
         [Fact]
         public void UnProductoEscritoSinElegirloNoSeGuarda()
