@@ -104,6 +104,23 @@ namespace CyneTec.Tests
             Assert.Contains("(VENTA " + venta.IdVenta + ") Tj", Pdf());
         }
 
+        [Fact]
+        public void LaHoraDeEntregaSeConservaAlCambiarDespuesLaFecha()
+        {
+            NuevaVenta();
+            AgregarProducto("sala", "1");
+            Host.Tap("TextFieldHoraEntrega");
+            Host.Time(new TimeSpan(17, 30, 0));
+            Host.Button("OK");
+            Host.Tap("TextFieldFechaEntrega");
+            Host.Date(new DateTime(2026, 12, 28));
+            Host.Button("OK");
+            Host.Tap("btGuardarVenta");
+            Host.Button("Apartado");
+            Host.Tap("btGuardarVenta");
+            Assert.Equal(new DateTime(2026, 12, 28, 17, 30, 0), Almacen.Ventas.Last().Datos.FechaEntrega);
+        }
+
         // From the saved sale or quote, through its PDF (the report viewer tells if it has none) or its
         // ticket, back to the search to open a quote; the ticket's text.
         string AbrirCotizacion(string folio, string impresion = "Imprimir con Pdf")
@@ -165,6 +182,24 @@ namespace CyneTec.Tests
             Assert.Equal(new[] { cliente, saldo }, new[] { Texto("AutoCompleteCampoNombreCliente"), Texto("tfSaldo") });
         }
 
+        // A wallet without a PIN pays no more than its balance.
+        [Fact]
+        public void UnMonederoSinClaveNoPagaMasQueSuSaldo()
+        {
+            Almacen.Monederos.Single().Datos.NIP = "";
+            BuscarVentas();
+            Host.Type("tfClienteBusquedaVenta", "garcia");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("btnPagoVenta");
+            Host.Pick("spinnerFormaPago", 3);
+            Host.Type("tfPagoMonederoMonedero", "MON-1001");
+            Host.Type("tfMontoPago", "2500");
+            Host.Tap("btGuardarPago");
+            Assert.Contains("message \"El saldo en el monedero no cubre la cantidad que desea pagar.\"", Host.Show());
+            Assert.IsType<ScreenPagos>(Host.Activity);
+        }
+
         [Fact]
         public void UnaCotizacionSeGuardaSeModificaYSeVende()
         {
@@ -203,6 +238,24 @@ namespace CyneTec.Tests
         }
 
         [Fact]
+        public void UnaCotizacionSinImporteSeAbreYSeModifica()
+        {
+            DatosCotizaciones cotizacion = Almacen.Cotizaciones.Single();
+            cotizacion.Subtotal = cotizacion.Iva = cotizacion.Total = 0;
+            BuscarVentas();
+            Host.Pick("tabhost", 1);
+            Host.Type("tfNoCotizacion", "1");
+            Host.Tap("btBusquedaCotizaciones");
+            Host.Pick("lista", 0);
+            Assert.IsType<ScreenVenta>(Host.Activity);
+            Assert.Null(Host.Dialog);
+            Assert.Equal(1, ((ListView)Host.Find("listViewProductosVenta")).Adapter.Count);
+            AgregarProducto("colchon", "1");
+            Assert.Null(Host.Dialog);
+            Assert.Equal(2, ((ListView)Host.Find("listViewProductosVenta")).Adapter.Count);
+        }
+
+        [Fact]
         public void SeEscaneanProductosConElLectorBluetoothYConLaCamara()
         {
             NuevaVenta();
@@ -227,6 +280,32 @@ namespace CyneTec.Tests
             Assert.Contains("[2] \"COL-203 Colchon Reposo Matrimonial\" \"Colchon matrimonial de resortes\" \"3\" \"P.U. $5,850.00\" \"$17,550.00\"", pantalla);
             Assert.Equal(3, ((ListView)Host.Find("listViewProductosVenta")).Adapter.Count);
             Assert.Equal("$36,950.00", Texto("tfTotal"));
+        }
+
+        // "3,4" passes the reader's quantity check but is no number: the code counts once.
+        [Fact]
+        public void UnaCantidadConComaEnElLectorBluetoothCuentaUno()
+        {
+            NuevaVenta();
+            Host.Tap("btQRcode");
+            Host.Pick("listDevices", 1);
+            Host.Type("tfConfirmarCantidad", "3,4");
+            Host.Scan("SAL-001");
+            Host.Tap("btAceptarEscanner");
+            Assert.Contains("[0] \"SAL-001 Sala Milan\" \"Sala de tela gris con chaise\" \"1\"", Host.Show());
+        }
+
+        // A product typed but not picked from the list is not saved: the screen asks for it.
+        [Fact]
+        public void UnProductoEscritoSinElegirloNoSeGuarda()
+        {
+            NuevaVenta();
+            Host.Tap("optionAgregarProductos");
+            Host.Type("autocompletetfProducto", "sala");
+            Host.Type("tfCantidad", "1");
+            Host.Tap("btGuardarProducto");
+            Assert.Contains("message \"Ingrese el nombre del producto\"", Host.Show());
+            Assert.IsType<ScreenAgregarProductos>(Host.Activity);
         }
 
         [Fact]
@@ -371,6 +450,31 @@ namespace CyneTec.Tests
             Assert.Equal(1, venta.IdPromocion);
         }
 
+        // A percentage promotion takes off only its own lines, not those an earlier promotion that
+        // failed had matched.
+        [Fact]
+        public void UnaPromocionPorcentualNoDescuentaLineasDeOtraQueNoSeCumplio()
+        {
+            Promociones Promocion(int id, string categoria, decimal monto, PremiosPromociones premio) => new Promociones
+            {
+                IdPromocion = id, IdPromocionSpecified = true, Nombre = "Promo " + id, CategoriaVenta = "", FormaPago = "",
+                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
+                Condiciones = new[] { new CondicionesPromociones { Cantidad = 1, CantidadSpecified = true, Monto = monto, MontoSpecified = true, IdCategoria = categoria, IdModelo = "", IdProveedor = "" } },
+                Premios = new[] { premio },
+            };
+            Almacen.Promociones.Insert(0, Promocion(2, "1", 1000000m, new PremiosPromociones { Monto = 1000m, MontoSpecified = true }));
+            Almacen.Promociones.Insert(1, Promocion(3, "3", 0m, new PremiosPromociones { Descuento = 0.10m, DescuentoSpecified = true }));
+            NuevaVenta();
+            AgregarProducto("sala", "1");
+            AgregarProducto("buro", "1");
+            Assert.Contains("Promo 3 10.00 % de descuento", Host.Toasts);
+            Assert.Equal("$20,660.00", Texto("tfTotal"));
+            Host.Tap("btGuardarVenta");
+            Host.Button("Apartado");
+            Host.Tap("btGuardarVenta");
+            Assert.Equal(20660m, Almacen.Ventas.Last().Datos.Total);
+        }
+
         // Added from "Agregar productos", the zero percentage does not wipe the promotion's discount.
         [Fact]
         public void LaPromocionSeGuardaTambienConProductosAgregados()
@@ -489,6 +593,21 @@ namespace CyneTec.Tests
             Assert.IsType<ScreenVisorReportes>(Host.Activity);
             Factura factura = Almacen.Facturas.Last();
             Assert.Equal(new object[] { 12, "Anticipo", 15000m }, new object[] { factura.IdVenta, factura.Tipo, factura.Datos.Monto });
+        }
+
+        // With an invoice of its advance, sale 12 still shows its invoice options when the
+        // deliveries check fails on the server.
+        [Fact]
+        public void SiFallaLaConsultaDeEntregasLaVentaMuestraSusOpcionesDeFactura()
+        {
+            Almacen.Facturas.Add(new Factura { IdVenta = 12, IdDireccion = 2, Tipo = "Anticipo", Datos = new Pagos { Folio = "A-7", Estatus = "INGRESO", Monto = 5000m, MontoSpecified = true } });
+            Almacen.Entregas = null;
+            BuscarVentas();
+            Host.Type("tfFolioVentaBusqueda", "12");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("BotonUltimoAñadirProducto");
+            Assert.Contains("[0] \"A-7  01/01/0001  INGRESO  $5,000.00\"", Host.Show());
         }
 
         // Sale 12 invoices one COL-004 by products, then adds COM-002 and invoices both in one request.
