@@ -84,7 +84,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbCategoria.SetTextColor(Android.Graphics.Color.Black);
 			vtbCategoria.SetText(item.Categoria, TextView.BufferType.Normal);
 			return view;

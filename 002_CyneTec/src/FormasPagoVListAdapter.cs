@@ -74,7 +74,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbNombreF = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbNombreF = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbNombreF.SetTextColor(Android.Graphics.Color.Black);
 			// Sets the size in scaled pixels. Because the view is reused, every row gets this size
 			// explicitly.

@@ -105,24 +105,24 @@ namespace CyneTec
                 if (convertView == null || !(convertView is LinearLayout))
                     view = context.LayoutInflater.Inflate(Resource.Layout.GastosRealizadosList, parent, false);
 
-                TextView textModelo = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListConcepto) as TextView;
+                TextView textModelo = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListConcepto);
                 textModelo.SetTextColor(ColorUno);
                 textModelo.SetTypeface(PrioridadUno, TypefaceStyle.Normal);
                 textModelo.SetText(item.Concepto, TextView.BufferType.Normal);
 
-                TextView textFecha = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListFecha) as TextView;
+                TextView textFecha = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListFecha);
                 textFecha.SetTextColor(ColorTres);
                 textFecha.SetTypeface(PrioridadTres, TypefaceStyle.Normal);
                 // The date uses DateTime's default ToString, so its layout follows the device
                 // culture.
                 textFecha.SetText(item.Fecha.ToString(), TextView.BufferType.Normal);
 
-                TextView textDescripcion = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListDescripcion) as TextView;
+                TextView textDescripcion = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListDescripcion);
                 textDescripcion.SetTextColor(ColorDos);
                 textDescripcion.SetTypeface(PrioridadDos, TypefaceStyle.Normal);
                 textDescripcion.SetText(item.Descripcion, TextView.BufferType.Normal);
 
-                TextView textMonto = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListMonto) as TextView;
+                TextView textMonto = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListMonto);
                 textMonto.SetTextColor(ColorTres);
                 textMonto.SetTypeface(PrioridadTres, TypefaceStyle.Normal);
                 // The amount format is cut from Formato by dropping its first three characters and
@@ -130,7 +130,7 @@ namespace CyneTec
                 // back null.
                 textMonto.SetText("Monto: " + item.Monto.ToString(Formato.Substring(3, Formato.Length - 4)), TextView.BufferType.Normal);
 
-                TextView textFormapago = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListFormapago) as TextView;
+                TextView textFormapago = view.FindViewById<TextView>(Resource.Id.txtGastosRealizadosListFormapago);
                 textFormapago.SetTextColor(ColorTres);
                 textFormapago.SetTypeface(PrioridadTres, TypefaceStyle.Normal);
                 textFormapago.SetText(item.FormaPago, TextView.BufferType.Normal);

@@ -91,22 +91,22 @@ namespace CyneTec
                 {
                     view = context.LayoutInflater.Inflate(Resource.Layout.ListaInventariosActivosList, parent, false);
                     //Folio
-                    TextView textFolio = view.FindViewById<TextView>(Resource.Id.txtLInvListFolio) as TextView;
+                    TextView textFolio = view.FindViewById<TextView>(Resource.Id.txtLInvListFolio);
                     textFolio.SetText(item.Folio.ToString(), TextView.BufferType.Normal);
 
                     //Sucursal
-                    TextView textSucursal = view.FindViewById<TextView>(Resource.Id.txtLInvListSucursal) as TextView;
+                    TextView textSucursal = view.FindViewById<TextView>(Resource.Id.txtLInvListSucursal);
                     textSucursal.SetText(item.Sucursal, TextView.BufferType.Normal);
 
                     //Responsable
-                    TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLInvListResponsable) as TextView;
+                    TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLInvListResponsable);
                     textResponsable.SetText(item.Responsable, TextView.BufferType.Normal);
 
                     //Fecha
-                    TextView textfechaInicio = view.FindViewById<TextView>(Resource.Id.txtLInvListFechaInicio) as TextView;
+                    TextView textfechaInicio = view.FindViewById<TextView>(Resource.Id.txtLInvListFechaInicio);
                     textfechaInicio.SetText(item.FechaInicio, TextView.BufferType.Normal);
 
-                    TextView textNumConteo = view.FindViewById<TextView>(Resource.Id.txtLInvListTotal) as TextView;
+                    TextView textNumConteo = view.FindViewById<TextView>(Resource.Id.txtLInvListTotal);
                     // Only counts 1 to 3 get a label ("1er", "2do", "3er"); any other value leaves
                     // the text unchanged, which on a reused view is the previous row's label.
                     if (item.NumConteos == 1)
@@ -125,22 +125,22 @@ namespace CyneTec
                 else
                 {
                     //Folio
-                    TextView textFolio = view.FindViewById<TextView>(Resource.Id.txtLInvListFolio) as TextView;
+                    TextView textFolio = view.FindViewById<TextView>(Resource.Id.txtLInvListFolio);
                     textFolio.SetText(item.Folio.ToString(), TextView.BufferType.Normal);
 
                     //Sucursal
-                    TextView textSucursal = view.FindViewById<TextView>(Resource.Id.txtLInvListSucursal) as TextView;
+                    TextView textSucursal = view.FindViewById<TextView>(Resource.Id.txtLInvListSucursal);
                     textSucursal.SetText(item.Sucursal, TextView.BufferType.Normal);
 
                     //Responsable
-                    TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLInvListResponsable) as TextView;
+                    TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLInvListResponsable);
                     textResponsable.SetText(item.Responsable, TextView.BufferType.Normal);
 
                     //Fecha
-                    TextView textfechaInicio = view.FindViewById<TextView>(Resource.Id.txtLInvListFechaInicio) as TextView;
+                    TextView textfechaInicio = view.FindViewById<TextView>(Resource.Id.txtLInvListFechaInicio);
                     textfechaInicio.SetText(item.FechaInicio, TextView.BufferType.Normal);
 
-                    TextView textNumConteo = view.FindViewById<TextView>(Resource.Id.txtLInvListTotal) as TextView;
+                    TextView textNumConteo = view.FindViewById<TextView>(Resource.Id.txtLInvListTotal);
                     if (item.NumConteos == 1)
                     {
                         textNumConteo.SetText(item.NumConteos.ToString() + "er Conteo", TextView.BufferType.Normal);

@@ -86,19 +86,19 @@ namespace CyneTec
                 {
                     view = context.LayoutInflater.Inflate(Resource.Layout.ListaProductosInventariosParaCapturaList, parent, false);
                     //Clave
-                    TextView textClave = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListClave) as TextView;
+                    TextView textClave = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListClave);
                     textClave.SetText(item.Clave, TextView.BufferType.Normal);
 
                     //Producto
-                    TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListProducto) as TextView;
+                    TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListProducto);
                     textProducto.SetText(item.Producto, TextView.BufferType.Normal);
 
                     //Sistema
-                    TextView textSistema = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListSistema) as TextView;
+                    TextView textSistema = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListSistema);
                     textSistema.SetText(item.Sistema.ToString(), TextView.BufferType.Normal);
 
                     //Conteo
-                    TextView textConteo = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListConteo) as TextView;
+                    TextView textConteo = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListConteo);
                     // Only numconteo values 1 to 3 select a column.
                     if (numconteo == 1)
                     {
@@ -114,25 +114,25 @@ namespace CyneTec
                     }
 
                     //Diferencias
-                    TextView textDiferencia = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListDiferencia) as TextView;
+                    TextView textDiferencia = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListDiferencia);
                     textDiferencia.SetText(item.Diferencia.ToString(), TextView.BufferType.Normal);
                 }
                 else
                 {
                     //Clave
-                    TextView textClave = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListClave) as TextView;
+                    TextView textClave = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListClave);
                     textClave.SetText(item.Clave, TextView.BufferType.Normal);
 
                     //Producto
-                    TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListProducto) as TextView;
+                    TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListProducto);
                     textProducto.SetText(item.Producto, TextView.BufferType.Normal);
 
                     //Sistema
-                    TextView textSistema = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListSistema) as TextView;
+                    TextView textSistema = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListSistema);
                     textSistema.SetText(item.Sistema.ToString(), TextView.BufferType.Normal);
 
                     //Conteo
-                    TextView textConteo = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListConteo) as TextView;
+                    TextView textConteo = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListConteo);
                     if (numconteo == 1)
                     {
                         textConteo.SetText(item.Conteo1.ToString(), TextView.BufferType.Normal);
@@ -148,7 +148,7 @@ namespace CyneTec
 
 
                     //Diferencias
-                    TextView textDiferencia = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListDiferencia) as TextView;
+                    TextView textDiferencia = view.FindViewById<TextView>(Resource.Id.txtLCapInvComListDiferencia);
                     textDiferencia.SetText(item.Diferencia.ToString(), TextView.BufferType.Normal);
                 }
                 return view;

@@ -84,44 +84,44 @@ namespace CyneTec
                     view = context.LayoutInflater.Inflate(Resource.Layout.ListaDetalleInventariosList, parent, false);
 
                     //Clave y nOMBRE
-                    TextView textClave = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListClave) as TextView;
+                    TextView textClave = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListClave);
                     // Clave and Producto are joined into one line with the product first, for
                     // example "Sofa 1234".
                     textClave.SetText(item.Producto + " " + item.Clave, TextView.BufferType.Normal);
 
                     //Producto
-                    TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListProducto) as TextView;
+                    TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListProducto);
                     textProducto.SetText(item.Descripcion?.ToString(), TextView.BufferType.Normal);
 
                     //USER
-                    TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListResponsable) as TextView;
+                    TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListResponsable);
                     // A null Descripcion or Responsable is shown as empty text.
                     textResponsable.SetText("CONTADO POR: " + item.Responsable?.ToString(), TextView.BufferType.Normal);
 
 
                     //Contado
 
-                    TextView textConteo = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListCantidad) as TextView;
+                    TextView textConteo = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListCantidad);
                     textConteo.SetText(item.Cantidad.ToString(), TextView.BufferType.Normal);
 
                 }
                 else
                 {
                     //Clave y nOMBRE
-                    TextView textClave = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListClave) as TextView;
+                    TextView textClave = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListClave);
                     textClave.SetText(item.Producto + " " + item.Clave, TextView.BufferType.Normal);
 
                     //Producto
-                    TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListProducto) as TextView;
+                    TextView textProducto = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListProducto);
                     textProducto.SetText(item.Descripcion?.ToString(), TextView.BufferType.Normal);
 
                     //USER
-                    TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListResponsable) as TextView;
+                    TextView textResponsable = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListResponsable);
                     textResponsable.SetText("CONTADO POR: " + item.Responsable?.ToString(), TextView.BufferType.Normal);
 
 
                     //Contado
-                    TextView textConteo = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListCantidad) as TextView;
+                    TextView textConteo = view.FindViewById<TextView>(Resource.Id.txtLCapInvDetListCantidad);
                     textConteo.SetText(item.Cantidad.ToString(), TextView.BufferType.Normal);
                 }
                 return view;

@@ -73,7 +73,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbCategoria.SetTextColor(Android.Graphics.Color.Black); 
 			vtbCategoria.SetText(item.Nombre , TextView.BufferType.Normal);
 			return view;
@@ -150,7 +150,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbCategoria.SetTextColor(Android.Graphics.Color.Black);
 			vtbCategoria.SetText(item.Nombre, TextView.BufferType.Normal);
 			return view;
@@ -227,7 +227,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbCategoria.SetTextColor(Android.Graphics.Color.Black);
 			vtbCategoria.SetText(item.Nombre, TextView.BufferType.Normal);
 			return view;
@@ -304,7 +304,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbCategoria.SetTextColor(Android.Graphics.Color.Black);
 			vtbCategoria.SetText(item.Nombre, TextView.BufferType.Normal);
 			return view;
@@ -381,7 +381,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbCategoria.SetTextColor(Android.Graphics.Color.Black);
 			vtbCategoria.SetText(item.Nombre, TextView.BufferType.Normal);
 			return view;
@@ -458,7 +458,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbCategoria.SetTextColor(Android.Graphics.Color.Black);
 			vtbCategoria.SetText(item.Nombre, TextView.BufferType.Normal);
 			return view;
@@ -535,7 +535,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbCategoria = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbCategoria.SetTextColor(Android.Graphics.Color.Black);
 			vtbCategoria.SetText(item.Nombre, TextView.BufferType.Normal);
 			return view;

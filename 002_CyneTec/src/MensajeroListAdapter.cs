@@ -80,7 +80,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbMensajero = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbMensajero = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbMensajero.SetTextColor(Android.Graphics.Color.Black);
 			vtbMensajero.SetText(item.Nombre, TextView.BufferType.Normal);
 			return view;

@@ -120,13 +120,13 @@ namespace CyneTec
                     {
                         view = context2.LayoutInflater.Inflate(Resource.Layout.ProductosEscanneados, parent, false);
                     }
-                    TextView textClave = view.FindViewById<TextView>(Resource.Id.tVClaveProdList) as TextView;
+                    TextView textClave = view.FindViewById<TextView>(Resource.Id.tVClaveProdList);
                     textClave.SetText(item.Modelo, TextView.BufferType.Normal);
 
-                    TextView textCant = view.FindViewById<TextView>(Resource.Id.tVCantProd) as TextView;
+                    TextView textCant = view.FindViewById<TextView>(Resource.Id.tVCantProd);
                     textCant.SetText(item.Cantidad.ToString(), TextView.BufferType.Normal);
 
-                    TextView textPrecio = view.FindViewById<TextView>(Resource.Id.tVPrecioProd) as TextView;
+                    TextView textPrecio = view.FindViewById<TextView>(Resource.Id.tVPrecioProd);
                     textPrecio.SetText(item.PrecioF, TextView.BufferType.Normal);
 
 
@@ -152,13 +152,13 @@ namespace CyneTec
                 }
                 else
                 {
-                    TextView textClave = view.FindViewById<TextView>(Resource.Id.tVClaveProdList) as TextView;
+                    TextView textClave = view.FindViewById<TextView>(Resource.Id.tVClaveProdList);
                     textClave.SetText(item.Modelo, TextView.BufferType.Normal);
 
-                    TextView textCant = view.FindViewById<TextView>(Resource.Id.tVCantProd) as TextView;
+                    TextView textCant = view.FindViewById<TextView>(Resource.Id.tVCantProd);
                     textCant.SetText(item.Cantidad.ToString(), TextView.BufferType.Normal);
 
-                    TextView textPrecio = view.FindViewById<TextView>(Resource.Id.tVPrecioProd) as TextView;
+                    TextView textPrecio = view.FindViewById<TextView>(Resource.Id.tVPrecioProd);
                     textPrecio.SetText(item.PrecioF, TextView.BufferType.Normal);
 
                     CheckBox chk = (CheckBox)view.FindViewById(Resource.Id.chkSelected);

@@ -51,7 +51,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.MostrarListaProductos, parent, false);
 			}
-			TextView vtbCantidad = view.FindViewById<TextView>(Resource.Id.tbCantidadProductoVenta) as TextView;
+			TextView vtbCantidad = view.FindViewById<TextView>(Resource.Id.tbCantidadProductoVenta);
 			vtbCantidad.SetTextColor(Android.Graphics.Color.Black);
 			// The size is set in raw pixels, so the text appears physically smaller on denser
 			// screens.
@@ -60,12 +60,12 @@ namespace CyneTec
 
 			// The model text goes into the view with id tbAlmacenPT, and the total goes into
 			// tbPrecioVentaPT below.
-			TextView vtbModelo = view.FindViewById<TextView>(Resource.Id.tbAlmacenPT) as TextView;
+			TextView vtbModelo = view.FindViewById<TextView>(Resource.Id.tbAlmacenPT);
 			vtbModelo.SetTextColor(Android.Graphics.Color.Black);
 			vtbModelo.SetTextSize(Android.Util.ComplexUnitType.Px, 15);
 			vtbModelo.SetText(item.Modelo, TextView.BufferType.Normal);
 
-			TextView vtbTotal = view.FindViewById<TextView>(Resource.Id.tbPrecioVentaPT) as TextView;
+			TextView vtbTotal = view.FindViewById<TextView>(Resource.Id.tbPrecioVentaPT);
 			vtbTotal.SetTextColor(Android.Graphics.Color.Black);
 			vtbTotal.SetTextSize(Android.Util.ComplexUnitType.Px, 15);
 			// SetText receives Total directly, so the view shows the text exactly as the item

@@ -687,7 +687,7 @@ namespace CyneTec
                 spinnerDiasVencidos.ItemSelected += DiasVencidos_ItemClick;
                 // Selecting position 0 raises ItemSelected. While IndexTab is null, that only sets
                 // ValorMin and ValorMax and does not start a search.
-                spinnerDiasVencidos.SetSelection((int)0);
+                spinnerDiasVencidos.SetSelection(0);
             }
             catch (Exception) {
             }
@@ -1663,7 +1663,7 @@ namespace CyneTec
                 // stays 0 until the first selection arrives, so the initial upcoming-instalments
                 // query in OnCreate sends 0.
                 spinnerHastaDiasPorVencer.ItemSelected += HastaDiasPorVencer_ItemClick;
-                spinnerHastaDiasPorVencer.SetSelection((int)0);
+                spinnerHastaDiasPorVencer.SetSelection(0);
             }catch{
                
             }

@@ -101,7 +101,7 @@ namespace CyneTec
                 }
 
                 // A file:// address is refused by newer Android unless the VM policy allows it,
-                // as ScreenVenta.4 does.
+                // as ScreenVenta.ListaProductos.cs does.
                 StrictMode.SetVmPolicy(new StrictMode.VmPolicy.Builder().Build());
                 Intent pdfIntent = new Intent(Intent.ActionView);
                 pdfIntent.SetDataAndType(Android.Net.Uri.FromFile(archivo), "application/pdf");

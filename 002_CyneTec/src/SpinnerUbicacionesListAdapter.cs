@@ -85,7 +85,7 @@ namespace CyneTec
             if (convertView == null || !(convertView is LinearLayout))
                 view = context.LayoutInflater.Inflate(Resource.Layout.SpinnerUbicacionesList, parent, false);
 
-            TextView textEmail = view.FindViewById<TextView>(Resource.Id.txtspnUbicacion) as TextView;
+            TextView textEmail = view.FindViewById<TextView>(Resource.Id.txtspnUbicacion);
             // The text colour is forced to black on every bind, so reused views never keep a
             // colour from elsewhere.
             textEmail.SetTextColor(Color.Black);

@@ -77,7 +77,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbNombreF = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbNombreF = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbNombreF.SetTextColor(Android.Graphics.Color.Black);
 			vtbNombreF.SetText(item.Nombre, TextView.BufferType.Normal);
 			return view;

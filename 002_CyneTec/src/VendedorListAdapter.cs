@@ -79,7 +79,7 @@ namespace CyneTec
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.tab_card, parent, false);
 			}
-			TextView vtbVendedor = view.FindViewById<TextView>(Resource.Id.tbCategoria) as TextView;
+			TextView vtbVendedor = view.FindViewById<TextView>(Resource.Id.tbCategoria);
 			vtbVendedor.SetTextColor(Android.Graphics.Color.Black);
 			vtbVendedor.SetText(item.Modelo, TextView.BufferType.Normal);
 			return view;
