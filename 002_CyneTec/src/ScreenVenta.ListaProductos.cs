@@ -51,7 +51,7 @@ namespace CyneTec
             // The screen is not ready until every item has come back.
             if (DatosLoginUsuario.ListaProductosCarrito != null && DatosLoginUsuario.ListaProductosCarrito.Count != 0)
             {
-                test();
+                MostrarCargandoProductos();
                 for (int i = 0; i <= DatosLoginUsuario.ListaProductosCarrito.Count - 1; i++)
                 {
                     // Price-list mode uses the list endpoint, which also takes the lead id.

@@ -402,7 +402,7 @@ namespace CyneTec
         }
 
 
-        private async void test()
+        private async void MostrarCargandoProductos()
         {
             using (ProgressDialog progress = new ProgressDialog(this))
             {
