@@ -1,5 +1,5 @@
 // Stand-in for the Java class com.example.tscwifidll.TscWifiActivity of the WiFi label-printer
-// library that 001_ComExampleTscwifidll binds; the library is not in the repository. [Register]
+// library that ComExampleTscwifidll binds; the library is not in the repository. [Register]
 // makes this type that Java class in the stand-in VM, which finds each member the binding calls by
 // its Java name and signature. Each command writes the TSPL it stands for to the printer over TCP;
 // each query sends its query and returns the printer's answer, which ends with a carriage return
