@@ -85,7 +85,6 @@ namespace CyneTec
             // Both service calls below share this one proxy, and their Completed handlers fire
             // asynchronously. The order in which the results arrive is therefore not fixed.
             proxi = new CyneTec.IxleLixService.IxleLixService();
-            proxi = new CyneTec.IxleLixService.IxleLixService();
             proxi.Timeout = 90000;
             // Removing the handler before adding it keeps each handler attached once, even if this
             // code runs again on the same object. The same pattern is used for every event in this
