@@ -875,7 +875,7 @@ namespace CyneTec
 
             goDatosProductos.PutExtra("PruebaDatosMenu", json);
             this.StartActivity(goDatosProductos);
-            OnDestroy();
+            Finish();
         }
         public void LetrasPorVencer_Click(Letras letra){
             VentanaDatosLetrasPorVencer = new Android.App.Dialog(this, Android.Resource.Style.ThemeTranslucentNoTitleBarFullscreen); // Context, theme
