@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Json;
 using System.Text;
+using Android.Content;
 using Android.Views;
 using Android.Widget;
 using CyneTec.IxleLixService;
@@ -630,6 +632,40 @@ namespace CyneTec.Tests
             Host.Tap("btGuardarFacturacionParcialProductos");
             Assert.IsType<ScreenVisorReportes>(Host.Activity);
             Assert.Equal(new[] { 1, 2 }, Almacen.Facturas.Last().Productos.Select(p => p.IdVentaProducto));
+        }
+
+        // The product picture screen, opened as a screen opens it with the session and a picture,
+        // shows the picture, and its Cancel opens the add-products screen with the session.
+        [Fact]
+        public void LaImagenDelProductoSeMuestraYCancelarVuelveAAgregarProductosConLaSesion()
+        {
+            NuevaVenta();
+            Host.Tap("optionAgregarProductos");
+            var agregar = Assert.IsType<ScreenAgregarProductos>(Host.Activity);
+            var serializador = new DataContractJsonSerializer(typeof(DatosLoginUsuario));
+            DatosLoginUsuario datos;
+            using (var json = new MemoryStream(Encoding.Unicode.GetBytes(agregar.Intent.GetStringExtra("PruebaDatosMenu"))))
+                datos = (DatosLoginUsuario)serializador.ReadObject(json);
+            using (var imagen = new MemoryStream())
+            {
+                Android.Graphics.Bitmap.CreateBitmap(4, 4, Android.Graphics.Bitmap.Config.Argb8888).Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, imagen);
+                datos.ImagenProducto = Encoding.ASCII.GetBytes(Android.Util.Base64.EncodeToString(imagen.ToArray(), Android.Util.Base64Flags.Default));
+            }
+            var intent = new Intent(agregar, typeof(ScreenImagenProductos));
+            using (var json = new MemoryStream())
+            {
+                serializador.WriteObject(json, datos);
+                intent.PutExtra("PruebaDatosMenu", Encoding.Default.GetString(json.ToArray()));
+            }
+            agregar.StartActivity(intent);
+            Host.WaitIdle();
+            Assert.IsType<ScreenImagenProductos>(Host.Activity);
+            Assert.NotNull(((ImageView)Host.Find("imageView1")).Drawable);
+            Host.Tap("btCancelar");
+            Assert.IsType<ScreenAgregarProductos>(Host.Activity);
+            Assert.NotSame(agregar, Host.Activity);
+            Assert.Contains("[0] \"Sala Milan\"", Host.Show());
+            Assert.Empty(Almacen.Errores);
         }
     }
 }

@@ -45,6 +45,14 @@ namespace CyneTec
             base.OnCreate(bundle);
 
             SetContentView(Resource.Layout.CapturaImagenProducto);
+            Datos = Intent.GetStringExtra("PruebaDatosMenu") ?? "es nulo";
+            byte[] dataddd = System.Text.Encoding.Unicode.GetBytes(Datos);
+            using (var mmmmm = new MemoryStream(dataddd))
+            {
+                var serializer = new DataContractJsonSerializer(typeof(DatosLoginUsuario));
+                datosLoginUsuario = (DatosLoginUsuario)serializer.ReadObject(mmmmm);
+                mmmmm.Close();
+            }
             // A failed font load or picture decode is only logged, so the screen still opens and
             // the cancel button below is still wired.
             try
@@ -90,6 +98,7 @@ namespace CyneTec
                     }
 
                 Intent MainScreen = new Intent(this, typeof(ScreenAgregarProductos));
+                MainScreen.PutExtra("PruebaDatosMenu", datosenviarCarrito);
                 StartActivity(MainScreen);
 
 
@@ -115,6 +124,7 @@ namespace CyneTec
                 }
 
                 Intent MainScreen = new Intent(this, typeof(ScreenAgregarProductos));
+                MainScreen.PutExtra("PruebaDatosMenu", datosenviarCarrito);
                 StartActivity(MainScreen);
                 OnDestroy();
 
