@@ -83,6 +83,21 @@ namespace CyneTec.Tests
             Assert.True(((CheckBox)Host.Find("swPagada")).Checked);
         }
 
+        // A pending expense is paid with its pay button; its paid tick is not offered, so saving
+        // changes it in place and never adds it again.
+        [Fact]
+        public void UnGastoPorPagarNoOfreceMarcarsePagadoYAlGuardarseNoSeDuplica()
+        {
+            sesion.AbrirSeccion("btGastos");
+            Host.Tap("btGastosPendientes");
+            Host.Pick("screenGastosPorPagarListaBusquedaGastos", 0);
+            Assert.False(Host.Find("swPagada").Enabled);
+            Host.Type("tfMontoGasto", "4200");
+            Host.Tap("btnguardarnuevogasto");
+            Assert.Equal(4, Almacen.Gastos.Count);
+            Assert.Equal((4200m, false), (Gasto(4).Monto, Gasto(4).Pagado));
+        }
+
         [Fact]
         public void UnMontoSinNumeroSeAvisaYUnAbonoMayorAlSaldoSeCorta()
         {

@@ -207,6 +207,8 @@ namespace CyneTec
             if (IdGasto != 0)
             {
                 aler2 = ProgressDialog.Show(this, "Gastos...", "Obteniendo datos...");
+                SwPagada.Enabled = false;
+                SwPagoPendiente.Enabled = false;
                 proxi.ObtenerDatosGastoCompleted += (sender, args) => Proxi_ObtenerDatosGastoCompleted(sender, args);
                 proxi.ObtenerDatosGastoAsync("<service-key>" + IdGasto.ToString(), IdGasto, true, "Gasto");
             }
@@ -1140,9 +1142,10 @@ namespace CyneTec
                 return;
             }
 
-            // An existing unpaid expense is modified. A new expense, or one marked paid, goes
-            // through insert as long as the amount is positive.
-            if (IdGasto != 0 && SwPagada.Checked == false)
+            // An existing expense is always modified; it is paid only through the pay button. A
+            // new expense goes through insert, paid or pending as ticked, as long as the amount is
+            // positive.
+            if (IdGasto != 0)
             {
 		proxi = new IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
