@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using Android.Views;
 using Android.Widget;
 using CyneTec.IxleLixService;
@@ -96,6 +98,26 @@ namespace CyneTec.Tests
             Host.Tap("btnguardarnuevogasto");
             Assert.Equal(4, Almacen.Gastos.Count);
             Assert.Equal((4200m, false), (Gasto(4).Monto, Gasto(4).Pagado));
+        }
+
+        // On a phone set to Spain's locale a comma is the decimal separator, in the amount of the
+        // expense and in a payment.
+        [Fact]
+        public void EnEspanolDeEspanaUnMontoYUnAbonoConComaDecimalSeGuardanTalCual()
+        {
+            sesion.AbrirSeccion("btGastos");
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("es-ES");
+            Host.Tap("btGastosPendientes");
+            Host.Pick("screenGastosPorPagarListaBusquedaGastos", 0);
+            Host.Type("tfMontoGasto", "4200,5");
+            Host.Tap("btnguardarnuevogasto");
+            Assert.Equal(4200.5m, Gasto(4).Monto);
+
+            Host.Pick("screenGastosPorPagarListaBusquedaGastos", 0);
+            Host.Tap("btnPagar");
+            Host.Type("tfMontoAPagarPago", "1000,5");
+            Host.Tap("btguardarsnuevogasto");
+            Assert.Equal(2500.5m, Gasto(4).Abonado);
         }
 
         [Fact]

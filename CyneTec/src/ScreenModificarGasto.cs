@@ -469,7 +469,7 @@ namespace CyneTec
 				    CultureInfo nuevaCultura = (CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone(); 
 				    nuevaCultura.NumberFormat.NumberDecimalSeparator = ".";
 				    nuevaCultura.NumberFormat.NumberGroupSeparator = ",";
-				    MontoAPagar = Convert.ToDecimal(tfMontoAPagar.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""),nuevaCultura);
+				    MontoAPagar = decimal.Parse(tfMontoAPagar.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""),NumberStyles.Number & ~NumberStyles.AllowThousands,nuevaCultura);
 			    }else{
 				    CultureInfo nuevaCultura = (CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone(); 
 				    nuevaCultura.NumberFormat.NumberDecimalSeparator = ",";
@@ -574,7 +574,7 @@ namespace CyneTec
                     				// First tries "." as the decimal separator. If that parse
                     				// throws, the catch block retries with "," as the decimal
                     				// separator and "." for groups.
-                    				tfMontoAPagar.Text = Convert.ToDecimal(tfMontoAPagar.Text,nuevaCultura).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
+                    				tfMontoAPagar.Text = decimal.Parse(tfMontoAPagar.Text,NumberStyles.Number & ~NumberStyles.AllowThousands,nuevaCultura).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 			    } catch(Exception d){
 				    CultureInfo nuevaCultura = (CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone(); 
 				    nuevaCultura.NumberFormat.NumberDecimalSeparator = ",";
@@ -900,7 +900,7 @@ namespace CyneTec
 					CultureInfo nuevaCultura = (CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone(); 
 					nuevaCultura.NumberFormat.NumberDecimalSeparator = ".";
 					nuevaCultura.NumberFormat.NumberGroupSeparator = ",";
-					tfMonto.Text = Convert.ToDecimal(tfMonto.Text,nuevaCultura).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
+					tfMonto.Text = decimal.Parse(tfMonto.Text,NumberStyles.Number & ~NumberStyles.AllowThousands,nuevaCultura).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
 				} catch(Exception d){
 					CultureInfo nuevaCultura = (CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone(); 
 					nuevaCultura.NumberFormat.NumberDecimalSeparator = ",";
