@@ -87,6 +87,26 @@ namespace CyneTec.Tests
             Assert.Equal((2, 1, "COM-010", 2), (linea.Conteo, linea.IdUsuario, linea.Producto.Clave, linea.Producto.Cantidad));
         }
 
+        // A second count of the same product, right after the first, is taken as its related row:
+        // changing only the tag of the first keeps both counts.
+        [Fact]
+        public void AlCambiarElMarbeteDeUnaCapturaSusRelacionadosConservanSuCantidad()
+        {
+            s.AbrirSeccion("btInventarios");
+            AbrirInventario(1002);
+            s.Host.Tap("btAgregarCaptura");
+            s.Host.Tap("btAgregarProductoCaptura");
+            CapturarAMano("2", "Sala Milan");
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            s.Host.Tap("btAgregarProductoCaptura");
+            CapturarAMano("3", "Sala Milan");
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            s.Host.Pick("ListaProductoCaptura", 0);
+            s.Host.Type("tfMarbeteCapturaManualInventario", "M-0020");
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            Assert.Contains("[1] \"SAL-001 Sala Milan\" \"Sala de tela gris con chaise\" \"3\"", s.Host.Show());
+        }
+
         // The count on screen is the inventory's (the second here), for all users, for this user
         // and for one product.
         [Fact]

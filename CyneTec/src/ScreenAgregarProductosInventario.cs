@@ -495,10 +495,11 @@ namespace CyneTec
                     if (RowSelectProducto != -1)
                     {
                         // Rows directly after the edited one that share its product id are treated
-                        // as its related items. Each is multiplied by the edited row's quantity,
-                        // e.g. a row of 2 after a row of 3 becomes 6. The loop stops at the first
-                        // row with a different id. Saving twice multiplies twice.
-                        for (int i = RowSelectProducto + 1; i < ListaProductosCapturaInventarios.Count; i++)
+                        // as its related items. They were multiplied by the edited row's quantity
+                        // when the entry was created, so they are left as they are while the
+                        // quantity field still shows that quantity (it is locked for an edit).
+                        // The loop stops at the first row with a different id.
+                        for (int i = RowSelectProducto + 1; i < ListaProductosCapturaInventarios.Count && tfCantidadCapturaManualInventario.Text != ListaProductosCapturaInventarios[RowSelectProducto].Cantidad.ToString(); i++)
                         {
                             if (ListaProductosCapturaInventarios[i].IdProducto != ListaProductosCapturaInventarios[RowSelectProducto].IdProducto)
                             {
