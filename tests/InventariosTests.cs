@@ -107,6 +107,28 @@ namespace CyneTec.Tests
             Assert.Contains("[1] \"SAL-001 Sala Milan\" \"Sala de tela gris con chaise\" \"3\"", s.Host.Show());
         }
 
+        // The tag typed for a capture, or changed later on it, goes up with the product.
+        [Fact]
+        public void ElMarbeteDeUnaCapturaSeSubeConSuProducto()
+        {
+            s.AbrirSeccion("btInventarios");
+            AbrirInventario(1002);
+            s.Host.Tap("btAgregarCaptura");
+            s.Host.Tap("btAgregarProductoCaptura");
+            CapturarAMano("1", "Sala Milan");
+            s.Host.Type("tfMarbeteCapturaManualInventario", "M-0010");
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            s.Host.Tap("btAgregarProductoCaptura");
+            CapturarAMano("1", "Buro Nogal");
+            s.Host.Type("tfMarbeteCapturaManualInventario", "M-0011");
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            s.Host.Pick("ListaProductoCaptura", 0);
+            s.Host.Type("tfMarbeteCapturaManualInventario", "M-0020");
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            s.Host.Tap("btGuardarCaptura");
+            Assert.Equal(new[] { "M-0011", "M-0020" }, Lineas(2).Select(l => l.Producto.Marbete).Reverse().Take(2));
+        }
+
         // The count on screen is the inventory's (the second here), for all users, for this user
         // and for one product.
         [Fact]

@@ -494,6 +494,8 @@ namespace CyneTec
                     //Editar si la selección del row es distinto a -1, es para editar
                     if (RowSelectProducto != -1)
                     {
+                        ListaProductosCapturaInventarios[RowSelectProducto].Marbete = tfMarbeteCapturaManualInventario.Text.Trim();
+                        ListaProductosCapturaInventarios[RowSelectProducto].Localizacion = tfUbicacionCapturaManualInventario.Text;
                         // Rows directly after the edited one that share its product id are treated
                         // as its related items. They were multiplied by the edited row's quantity
                         // when the entry was created, so they are left as they are while the
@@ -513,8 +515,14 @@ namespace CyneTec
                     }
                     else
                     {
-                        // New entry: the product and its related items are appended in order, so
-                        // they stay next to each other, which the edit loop above relies on.
+                        // New entry: the product, with the tag and location shown for it, and its
+                        // related items are appended in order, so they stay next to each other,
+                        // which the edit loop above relies on.
+                        if (auxProductos.Count > 0)
+                        {
+                            auxProductos[0].Marbete = tfMarbeteCapturaManualInventario.Text.Trim();
+                            auxProductos[0].Localizacion = tfUbicacionCapturaManualInventario.Text;
+                        }
                         for (int i = 0; i < auxProductos.Count; i++)
                         {
                             ListaProductosCapturaInventarios.Add(auxProductos[i]);
