@@ -1,8 +1,10 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Text;
+using System.Threading;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
@@ -666,6 +668,25 @@ namespace CyneTec.Tests
             Assert.NotSame(agregar, Host.Activity);
             Assert.Contains("[0] \"Sala Milan\"", Host.Show());
             Assert.Empty(Almacen.Errores);
+        }
+
+        // On a phone with comma decimals, a discount of 12,5 typed in a product's new price takes
+        // 12.50 off, not 125.
+        [Fact]
+        public void UnDescuentoConComaDecimalQuitaSuMontoYNoCienVecesMas()
+        {
+            NuevaVenta();
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("es-ES");
+            Host.Tap("optionAgregarProductos");
+            Host.Type("autocompletetfProducto", "sala");
+            Host.Pick("listViewAgregarProducto", 0);
+            Host.Type("tfCantidad", "1");
+            Host.Tap("btNuevoPrecio");
+            Host.Type("tfDescuento2", "12,5");
+            Host.Tap("tfPorcentaje");
+            Assert.Equal(new[] { "$12,50", "$18.487,50" }, new[] { Texto("tfDescuento2"), Texto("tfPrecio2") });
+            Host.Tap("btGuardar2");
+            Assert.Equal("$18.487,50", Texto("tfPrecio"));
         }
     }
 }

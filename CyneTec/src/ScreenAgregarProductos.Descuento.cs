@@ -98,14 +98,15 @@ namespace CyneTec
                             }
                             else
                             {
-                                // A dot decimal and comma grouping are tried first, because the
-                                // focus handler writes text in that form.
+                                // A dot decimal without grouping is tried first, because the
+                                // focus handler writes text in that form. A comma decimal such as
+                                // "12,5" fails here and is read in the catch.
                                 CultureInfo ci = (CultureInfo)CultureInfo.InvariantCulture.Clone();
                                 ci.NumberFormat.NumberDecimalSeparator = ".";
                                 ci.NumberFormat.NumberGroupSeparator = ",";
 
 
-                                tfDescuento.Text = Convert.ToDecimal(tfDescuento.Text, ci).ToString(FotmatoMoneda.Substring(3, FotmatoMoneda.Length - 4));
+                                tfDescuento.Text = decimal.Parse(tfDescuento.Text, NumberStyles.Number & ~NumberStyles.AllowThousands, ci).ToString(FotmatoMoneda.Substring(3, FotmatoMoneda.Length - 4));
                             }
                         }
                         catch (Exception)

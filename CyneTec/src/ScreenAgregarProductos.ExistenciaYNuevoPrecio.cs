@@ -493,9 +493,10 @@ namespace CyneTec
                     try
                     {
                         // In es-MX and en-US the text is parsed with the current culture. In any
-                        // other culture, text still being typed is read with "." as the decimal
-                        // separator, while text formatted by code, read when the field has no
-                        // focus, is read with ",". If parsing fails, the empty catch leaves
+                        // other culture, text still being typed is read with "." or "," as the
+                        // decimal separator (the focus handler leaves a plain dot number, the user
+                        // may type a comma), while text formatted by code, read when the field has
+                        // no focus, is read with ",". If parsing fails, the empty catch leaves
                         // tDescuento at 0.
                         if (CultureInfo.CurrentCulture.Name == "es-MX" || CultureInfo.CurrentCulture.Name == "en-US")
                             tDescuento = Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("€", ""));
@@ -506,7 +507,7 @@ namespace CyneTec
                                 CultureInfo usCulture1 = (CultureInfo)CultureInfo.InvariantCulture.Clone();
                                 usCulture1.NumberFormat.NumberDecimalSeparator = ".";
                                 usCulture1.NumberFormat.NumberGroupSeparator = ",";
-                                tDescuento = Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("€", ""), usCulture1);
+                                tDescuento = Convert.ToDecimal(tfDescuento.Text.Replace("$", "").Replace("Q", "").Replace("€", "").Replace(",", "."), usCulture1);
                             }
                             else
                             {
