@@ -79,8 +79,9 @@ namespace CyneTec
                             else
                             {
                                 // In other cultures, text typed into tfPrecio2 is read with "." as
-                                // the decimal point, matching the plain number that the focus
-                                // handler leaves in the field. Otherwise the field holds
+                                // the decimal point and no grouping, matching the plain number that
+                                // the focus handler leaves in the field; a typed comma decimal
+                                // fails it and is read by the retry. Otherwise the field holds
                                 // culture-formatted text and is read with ",".
                                 if (VentanaNevoPrecio.FindViewById<EditText>(Resources.GetIdentifier("tfPrecio2", "id", PackageName)).HasFocus)
                                 {
@@ -88,7 +89,7 @@ namespace CyneTec
                                     tmpCI.NumberFormat.NumberDecimalSeparator = ".";
                                     tmpCI.NumberFormat.NumberGroupSeparator = ",";
 
-                                    precio = Convert.ToDecimal(VentanaNevoPrecio.FindViewById<EditText>(Resources.GetIdentifier("tfPrecio2", "id", PackageName)).Text.Replace("$", "").Replace("Q", "").Replace("Р", ""), tmpCI);
+                                    precio = decimal.Parse(VentanaNevoPrecio.FindViewById<EditText>(Resources.GetIdentifier("tfPrecio2", "id", PackageName)).Text.Replace("$", "").Replace("Q", "").Replace("Р", ""), NumberStyles.Number & ~NumberStyles.AllowThousands, tmpCI);
                                 }
                                 else
                                 {
@@ -401,14 +402,15 @@ namespace CyneTec
                         {
                             try
                             {
-                                // Text typed in other cultures is read with "." decimals first. A
-                                // failure retries with "," and then "." grouping. A failure there
-                                // too is not caught in this method.
+                                // Text typed in other cultures is read with "." decimals and no
+                                // grouping first, so a comma decimal fails it. A failure retries
+                                // with "," and then "." grouping. A failure there too is not
+                                // caught in this method.
                                 CultureInfo tmpCI = (CultureInfo)CultureInfo.InvariantCulture.Clone();
                                 tmpCI.NumberFormat.NumberDecimalSeparator = ".";
                                 tmpCI.NumberFormat.NumberGroupSeparator = ",";
 
-                                VentanaNevoPrecio.FindViewById<EditText>(Resources.GetIdentifier("tfPrecio2", "id", PackageName)).Text = Convert.ToDecimal(VentanaNevoPrecio.FindViewById<EditText>(Resources.GetIdentifier("tfPrecio2", "id", PackageName)).Text, tmpCI).ToString(FotmatoMoneda.Substring(3, FotmatoMoneda.Length - 4));
+                                VentanaNevoPrecio.FindViewById<EditText>(Resources.GetIdentifier("tfPrecio2", "id", PackageName)).Text = decimal.Parse(VentanaNevoPrecio.FindViewById<EditText>(Resources.GetIdentifier("tfPrecio2", "id", PackageName)).Text, NumberStyles.Number & ~NumberStyles.AllowThousands, tmpCI).ToString(FotmatoMoneda.Substring(3, FotmatoMoneda.Length - 4));
                             }
                             catch (Exception ex)
                             {
