@@ -688,5 +688,26 @@ namespace CyneTec.Tests
             Host.Tap("btGuardar2");
             Assert.Equal("$18.487,50", Texto("tfPrecio"));
         }
+
+        // On a phone with comma decimals, sale 12 invoices 2500,5 of its payments for 2500.50, not
+        // capped at its 20,000.00 paid.
+        [Fact]
+        public void UnaFacturaPorPagosConComaDecimalSaleDelMontoEscrito()
+        {
+            BuscarVentas();
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("es-ES");
+            Host.Type("tfFolioVentaBusqueda", "12");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("BotonUltimoAñadirProducto");
+            Host.Tap("btVentanaFacturarPorPagos");
+            Host.Pick("ComboMetodoPagoFoliosFac", 1);
+            Host.Pick("ComboUsoFacturaFoliosFac", 1);
+            Host.Tap("btGuardarFoliosFac");
+            Host.Type("tfMontoAFacPago", "2500,5");
+            Host.Tap("btGuardarFacPago");
+            Factura factura = Almacen.Facturas.Last();
+            Assert.Equal(new object[] { "Pagos", 2500.5m }, new object[] { factura.Tipo, factura.Datos.Monto });
+        }
     }
 }

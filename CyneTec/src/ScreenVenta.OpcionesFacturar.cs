@@ -265,11 +265,12 @@ namespace CyneTec
                     try
                     {
                         // The first attempt reads "." as the decimal point and "," as the group
-                        // separator. For example, "1,234.50" becomes 1234.50.
+                        // separator. For example, "1,234.50" becomes 1234.50. On a comma-decimal
+                        // device "," is never a group separator, so "150,5" fails here.
                         System.Globalization.CultureInfo invariantCulture = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
                         invariantCulture.NumberFormat.NumberDecimalSeparator = ".";
                         invariantCulture.NumberFormat.NumberGroupSeparator = ",";
-                        tfMontoAFacPago.Text = Convert.ToDecimal(tfMontoAFacPago.Text, invariantCulture).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
+                        tfMontoAFacPago.Text = decimal.Parse(tfMontoAFacPago.Text, System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == "," ? System.Globalization.NumberStyles.Number & ~System.Globalization.NumberStyles.AllowThousands : System.Globalization.NumberStyles.Number, invariantCulture).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
                     }
                     catch (Exception)
                     {

@@ -542,13 +542,14 @@ namespace CyneTec
                 decimal Monto = 0;
                 CultureInfo currentCulture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
 
-                // Dot-decimal is tried first ("1,234.50" is read as 1234.50). If that throws,
-                // comma-decimal is tried ("1.234,50" is read as 1234.50).
+                // Dot-decimal is tried first ("1,234.50" is read as 1234.50; on a comma-decimal
+                // device "," is not taken as grouping). If that throws, comma-decimal is tried
+                // ("1.234,50" is read as 1234.50).
                 try
                 {
                     currentCulture.NumberFormat.NumberDecimalSeparator = ".";
                     currentCulture.NumberFormat.NumberGroupSeparator = ",";
-                    Monto = Convert.ToDecimal(tfMontoAFacPago.Text.Replace("$", "").Replace("€", ""), currentCulture);
+                    Monto = decimal.Parse(tfMontoAFacPago.Text.Replace("$", "").Replace("€", ""), CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == "," ? NumberStyles.Number & ~NumberStyles.AllowThousands : NumberStyles.Number, currentCulture);
                 }
                 catch (Exception)
                 {
