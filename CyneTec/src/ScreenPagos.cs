@@ -958,7 +958,7 @@ namespace CyneTec
 						System.Globalization.CultureInfo.InvariantCulture.Clone ();
 					EnglishCulture.NumberFormat.NumberDecimalSeparator = ".";
 					EnglishCulture.NumberFormat.NumberGroupSeparator = ",";
-					tempMontoPago = Convert.ToDecimal (tfMontoPago.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""), EnglishCulture);
+					tempMontoPago = decimal.Parse (tfMontoPago.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""), System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == "," ? System.Globalization.NumberStyles.Number & ~System.Globalization.NumberStyles.AllowThousands : System.Globalization.NumberStyles.Number, EnglishCulture);
 				} catch {
 					System.Globalization.CultureInfo EnglishCulture = (System.Globalization.CultureInfo)
 						System.Globalization.CultureInfo.InvariantCulture.Clone ();
@@ -1064,7 +1064,7 @@ namespace CyneTec
 					EnglishCulture.NumberFormat.NumberDecimalSeparator = ".";
 					EnglishCulture.NumberFormat.NumberGroupSeparator = ",";
 
-					tfMontoPago.Text = Convert.ToDecimal (tfMontoPago.Text, EnglishCulture).ToString (FormatoMoneda.Substring (3, FormatoMoneda.Length - 4));
+					tfMontoPago.Text = decimal.Parse (tfMontoPago.Text, System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == "," ? System.Globalization.NumberStyles.Number & ~System.Globalization.NumberStyles.AllowThousands : System.Globalization.NumberStyles.Number, EnglishCulture).ToString (FormatoMoneda.Substring (3, FormatoMoneda.Length - 4));
 				} catch (Exception) {
 					System.Globalization.CultureInfo EnglishCulture = (System.Globalization.CultureInfo)
 						System.Globalization.CultureInfo.InvariantCulture.Clone ();
@@ -1182,7 +1182,7 @@ namespace CyneTec
 									System.Globalization.CultureInfo.InvariantCulture.Clone ();
 								EnglishCulture.NumberFormat.NumberDecimalSeparator = ".";
 								EnglishCulture.NumberFormat.NumberGroupSeparator = ",";
-								MontoPago = Convert.ToDecimal (tfMontoPago.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", ""), EnglishCulture);
+								MontoPago = Convert.ToDecimal (tfMontoPago.Text.Replace ("$", "").Replace ("Q", "").Replace ("€", "").Replace (",", "."), EnglishCulture);
 							} else {
 								System.Globalization.CultureInfo EnglishCulture = (System.Globalization.CultureInfo)
 									System.Globalization.CultureInfo.InvariantCulture.Clone ();
