@@ -1097,13 +1097,14 @@ namespace CyneTec
                 decimal Monto = 0;
                 try
                 {                    
-                    // The amount is first read with "." as the decimal mark and "," for grouping.
-                    // If that throws, it is read again with the marks swapped, so both "1,050.00"
-                    // and "1.050,00" are accepted. The shared clone culture keeps whichever
+                    // The amount is first read with "." as the decimal mark and "," for grouping
+                    // (no grouping on a comma-decimal device, so "1050,5" fails here). If that
+                    // throws, it is read again with the marks swapped, so both "1,050.00" and
+                    // "1.050,00" are accepted. The shared clone culture keeps whichever
                     // separators were set last.
                     clone.NumberFormat.NumberDecimalSeparator = ".";
                     clone.NumberFormat.NumberGroupSeparator = ",";
-                    Monto = Convert.ToDecimal(tfMontoAPagar.Text.Replace("$", "").Replace("€", ""), clone);
+                    Monto = decimal.Parse(tfMontoAPagar.Text.Replace("$", "").Replace("€", ""), CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == "," ? NumberStyles.Number & ~NumberStyles.AllowThousands : NumberStyles.Number, clone);
                 }
                 catch(Exception){
                     clone.NumberFormat.NumberDecimalSeparator = ",";
@@ -1237,7 +1238,7 @@ namespace CyneTec
                     // then comma decimal. Text that already contains "$" is left untouched.
                     clone.NumberFormat.NumberDecimalSeparator = ".";
                     clone.NumberFormat.NumberGroupSeparator = ",";
-                    tfMontoAPagar.Text = Convert.ToDecimal(tfMontoAPagar.Text, clone).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
+                    tfMontoAPagar.Text = decimal.Parse(tfMontoAPagar.Text, CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == "," ? NumberStyles.Number & ~NumberStyles.AllowThousands : NumberStyles.Number, clone).ToString(FormatoMoneda.Substring(3, FormatoMoneda.Length - 4));
                 }
                 catch (Exception)
                 {
