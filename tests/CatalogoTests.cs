@@ -272,5 +272,17 @@ namespace CyneTec.Tests
             sesion.Host.Pick("ListaPagosPorCliente", 0);
             Assert.Contains("[0] \"Contado\" selected", sesion.Host.Show());
         }
+
+        // A price list 20 downloaded ahead of list 2 is not taken for it: the cover still costs
+        // list 2's factor, 1.2.
+        [Fact]
+        public void ElFactorEsElDeLaListaDePreciosDelProductoYNoElDeOtraConSusDigitos()
+        {
+            sesion.Servidor.Almacen.PreciosFueraDLinea.Insert(0, new IxleLixService.PreciosFueraDLinea { IdListaPrecios = 20, IdListaPreciosSpecified = true, Nombre = "Mayoreo", Factor = 1.5m, FactorSpecified = true, Detalle = new IxleLixService.PreciosFueraDLineaDetalle[0] });
+            Descargar();
+            sesion.Host.Pick("listaProductos", 2);
+            sesion.Host.Pick("MatCubierta", 2);
+            Assert.Equal("$12,104.00", Texto("PrecioCotizado"));
+        }
     }
 }

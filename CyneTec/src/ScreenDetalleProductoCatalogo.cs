@@ -862,9 +862,8 @@ namespace CyneTec
 							foreach (var item2 in listadpreciosporlista)
 							{
 								// Only the detail list of the last price list that has entries is
-								// kept. Matching is done by text: product 12 matches 12, 120 and
-								// 312, and ids that start with "12" are ordered first.
-								_preciosPorLista2 = listadpreciosporlista.Where(x => x.IdProducto.ToString().Contains(IdProducto.ToString())).OrderByDescending(x => x.IdProducto.ToString().StartsWith(IdProducto.ToString())).Select(x => x).ToArray();
+								// kept, with the entries of this product.
+								_preciosPorLista2 = listadpreciosporlista.Where(x => x.IdProducto == IdProducto).Select(x => x).ToArray();
 							}
 						}
 						cn++;
@@ -872,8 +871,8 @@ namespace CyneTec
 					if (_preciosPorLista2 != null && _preciosPorLista2.Length != 0)
 					{
 						IdListaPrecios = _preciosPorLista2[0].IdListaPrecios;
-						// Ordenar precioPorLista
-						_preciosPorLista = ListaPrecioPorListaFueraDLinea.Where(x => x.IdListaPrecios.ToString().Contains(IdListaPrecios.ToString())).OrderByDescending(x => x.IdListaPrecios.ToString().StartsWith(IdListaPrecios.ToString())).Select(x => x).ToArray();
+						// Buscar precioPorLista
+						_preciosPorLista = ListaPrecioPorListaFueraDLinea.Where(x => x.IdListaPrecios == IdListaPrecios).Select(x => x).ToArray();
 					}
 
 					if (_preciosPorLista != null && _preciosPorLista.Length != 0)
