@@ -269,5 +269,20 @@ namespace CyneTec.Tests
             Assert.Equal(new object[] { 40000m, 3, "ROBERTO GARCIA SANCHEZ", "12/02/2025 10:30" },
                 new object[] { solicitud.IngresosMensuales, solicitud.NoDependientes, solicitud.NombreAval, solicitud.Creado });
         }
+
+        // A search that fails can be tried again once the backend answers.
+        [Fact]
+        public void UnaBusquedaFallidaDeClientesSePuedeRepetir()
+        {
+            sesion.AbrirSeccion("btClientes");
+            var clientes = Almacen.Clientes;
+            Almacen.Clientes = null;
+            Host.Type("tf_Cliente", "garcia");
+            Host.Tap("btBuscarCliente");
+            Host.Button("OK");
+            Almacen.Clientes = clientes;
+            Host.Tap("btBuscarCliente");
+            Assert.Contains("[0] \"MARIA FERNANDA GARCIA LOPEZ\"", Host.Show());
+        }
     }
 }

@@ -395,6 +395,7 @@ namespace CyneTec
             catch (Exception ex)
             {
                 this.aler.Hide();
+                this.btBuscarCliente.Enabled = true;
                 proxi = new IxleLixService.IxleLixService();
                 proxi.Timeout = 90000;
                 proxi.InsertarErrorAplicacionCompleted -= proxi_InsertarErrorAplicacionCompleted;
