@@ -258,5 +258,22 @@ namespace CyneTec.Tests
             ProductosInventarioFisico sala = Lineas(2).Last().Producto;
             Assert.Equal(("SAL-001", 0), (sala.Clave, sala.Alto));
         }
+
+        // A product name typed but not picked from the list is no capture: saving says so and
+        // stays on the screen.
+        [Fact]
+        public void UnProductoEscritoSinElegirloNoSeGuardaComoCapturado()
+        {
+            s.AbrirSeccion("btInventarios");
+            AbrirInventario(1002);
+            s.Host.Tap("btAgregarCaptura");
+            s.Host.Tap("btAgregarProductoCaptura");
+            s.Host.Type("tfCantidadCapturaManualInventario", "2");
+            s.Host.Type("autoCompletetfProductoCapturaManualInventario", "Sala Milan");
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            Assert.IsType<ScreenAgregarProductosInventario>(s.Host.Activity);
+            Assert.Contains("message \"Ingrese el nombre del producto\"", s.Host.Show());
+        }
+
     }
 }

@@ -489,7 +489,9 @@ namespace CyneTec
         {
             if (tfCantidadCapturaManualInventario.Text != "")
             {
-                if (autoCompletetfProductoCapturaManualInventario.Text != "")
+                // A new entry needs a product picked from the list and its reply received;
+                // otherwise nothing would be added.
+                if (autoCompletetfProductoCapturaManualInventario.Text != "" && (RowSelectProducto != -1 || auxProductos.Count > 0))
                 {
                     //Editar si la selección del row es distinto a -1, es para editar
                     if (RowSelectProducto != -1)
