@@ -275,5 +275,37 @@ namespace CyneTec.Tests
             Assert.Contains("message \"Ingrese el nombre del producto\"", s.Host.Show());
         }
 
+        // The quantity typed after the product was picked is the one captured.
+        [Fact]
+        public void LaCantidadEscritaDespuesDeElegirElProductoEsLaCapturada()
+        {
+            s.AbrirSeccion("btInventarios");
+            AbrirInventario(1002);
+            s.Host.Tap("btAgregarCaptura");
+            s.Host.Tap("btAgregarProductoCaptura");
+            s.Host.Type("autoCompletetfProductoCapturaManualInventario", "C");
+            s.Host.Pick("ListViewAgregarProducto", Fila<ProductoOrdenes2>("ListViewAgregarProducto", p => p.Nombre == "Comedor Roble 6 sillas"));
+            s.Host.Type("tfCantidadCapturaManualInventario", "2");
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            Assert.Contains("[0] \"COM-010 Comedor Roble 6 sillas\" \"Comedor de roble para 6 personas\" \"2\"", s.Host.Show());
+        }
+
+        // The same when the detail screen is opened before saving.
+        [Fact]
+        public void LaCantidadEscritaAntesDeAbrirElDetalleEsLaCapturada()
+        {
+            s.AbrirSeccion("btInventarios");
+            AbrirInventario(1002);
+            s.Host.Tap("btAgregarCaptura");
+            s.Host.Tap("btAgregarProductoCaptura");
+            s.Host.Type("autoCompletetfProductoCapturaManualInventario", "C");
+            s.Host.Pick("ListViewAgregarProducto", Fila<ProductoOrdenes2>("ListViewAgregarProducto", p => p.Nombre == "Comedor Roble 6 sillas"));
+            s.Host.Type("tfCantidadCapturaManualInventario", "2");
+            s.Host.Tap("btDetalleProducto2CapturaManualInventario");
+            s.Host.Tap("botonGuardarDetalleProducto");
+            s.Host.Tap("btGuardarCaptuaManualInventario");
+            Assert.Contains("[0] \"COM-010 Comedor Roble 6 sillas\" \"Comedor de roble para 6 personas\" \"2\"", s.Host.Show());
+        }
+
     }
 }

@@ -137,8 +137,8 @@ namespace CyneTec
 
             tfCantidadCapturaManualInventario.FocusChange += (sender, e) =>
             {
-                // Quantities of the related products are recalculated only when the quantity field
-                // loses focus.
+                // The product's quantity and those of its related products are recalculated only
+                // when the quantity field loses focus.
                 if (tfCantidadCapturaManualInventario.HasFocus == false)
                 {
                     CantidadProducto();
@@ -180,6 +180,9 @@ namespace CyneTec
 
             btDetalleProducto2CapturaManualInventario.Click += (sender, e) =>
             {
+                // As for saving, clearing focus first takes the quantity typed into the product
+                // that the detail screen receives.
+                tfCantidadCapturaManualInventario.ClearFocus();
                 BotonDetallesProducto_Click();
             };
         }
@@ -592,6 +595,9 @@ namespace CyneTec
                 try
                 {
                     cantidadAux = Convert.ToInt32(tfCantidadCapturaManualInventario.Text);
+                    // The product itself takes the quantity entered, also when it was typed after
+                    // the product was picked.
+                    auxProductos[0].Cantidad = cantidadAux;
                 }
                 catch
                 {
