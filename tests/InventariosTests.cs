@@ -307,5 +307,17 @@ namespace CyneTec.Tests
             Assert.Contains("[0] \"COM-010 Comedor Roble 6 sillas\" \"Comedor de roble para 6 personas\" \"2\"", s.Host.Show());
         }
 
+        // A product gone from the catalogue since the list was loaded: the loading dialog closes.
+        [Fact]
+        public void UnProductoQueYaNoExisteNoDejaLaCapturaCargando()
+        {
+            s.AbrirSeccion("btInventarios");
+            AbrirInventario(1002);
+            s.Host.Tap("btAgregarCaptura");
+            s.Host.Tap("btAgregarProductoCaptura");
+            s.Servidor.Almacen.Productos.RemoveAll(p => p.Nombre == "Sala Milan");
+            CapturarAMano("1", "Sala Milan");
+            Assert.DoesNotContain("dialog", s.Host.Show());
+        }
     }
 }

@@ -662,7 +662,7 @@ namespace CyneTec
         {
             try
             {
-                // An empty reply leaves the loading dialog open and the list hidden.
+                // An empty reply only closes the loading dialog; nothing is added.
                 if (e.Result.Length != 0)
                 {
                     if (progressDialogProductos != null)
@@ -750,6 +750,10 @@ namespace CyneTec
                         }
                     }
                     prodVentas3Aux = prodVenta;
+                }
+                else if (progressDialogProductos != null)
+                {
+                    progressDialogProductos.Hide();
                 }
             }
             catch (Exception ex)
