@@ -709,5 +709,34 @@ namespace CyneTec.Tests
             Factura factura = Almacen.Facturas.Last();
             Assert.Equal(new object[] { "Pagos", 2500.5m }, new object[] { factura.Tipo, factura.Datos.Monto });
         }
+
+        // When the server fails the invoice of the rest of sale 12's advance, an alert says so and
+        // its Guardar invoices it on a retry.
+        [Fact]
+        public void SiFallaLaFacturaDelAnticipoSeAvisaYSeReintenta()
+        {
+            Almacen.Ventas.Single(v => v.Datos.IdVenta == 12).Datos.MontoFacturadoParcial = 5000m;
+            BuscarVentas();
+            Host.Type("tfFolioVentaBusqueda", "12");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("BotonUltimoAñadirProducto");
+            Host.Tap("btVentanaFacturarPorAnticipo");
+            Host.Pick("ComboMetodoPagoFoliosFac", 1);
+            Host.Pick("ComboUsoFacturaFoliosFac", 2);
+            Host.Tap("btGuardarFoliosFac");
+            Host.Pick("spCbDirreccionFacturacionAgrupadas", 1);
+            Host.Pick("spCbTipoProductoSATFacturaAgrupada", 1);
+            Host.Pick("spCbUnidaDeMedidaFacturaAgrupada", 1);
+            var facturas = Almacen.Facturas;
+            Almacen.Facturas = null;
+            Host.Tap("btGuardarFacturaAgrupada");
+            Assert.Contains("message \"Error al generar su factura\"", Host.Show());
+            Host.Button("OK");
+            Almacen.Facturas = facturas;
+            Host.Tap("btGuardarFacturaAgrupada");
+            Assert.IsType<ScreenVisorReportes>(Host.Activity);
+            Assert.Equal(15000m, Almacen.Facturas.Last().Datos.Monto);
+        }
     }
 }

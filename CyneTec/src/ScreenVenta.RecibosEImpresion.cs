@@ -593,8 +593,8 @@ namespace CyneTec
         }
         /// <summary>
         /// The server answers with a string. An empty string or one containing "Error" is shown as
-        /// a failure; a numeric string is the new invoice id. When e.Error is set, none of these
-        /// branches run.
+        /// a failure; a numeric string is the new invoice id. A failed call is shown as a failure
+        /// too, and the save button is enabled again for a retry.
         /// </summary>
         private void Proxi_InsertarFacturaPorDineroCompleted(object sender, InsertarFacturaPorDineroCompletedEventArgs e)
         {
@@ -668,6 +668,16 @@ namespace CyneTec
                             StartActivity(intent);
                         }
                     }
+                }
+                else
+                {
+                    btGuardarFacAgrupadas.Enabled = true;
+
+                    var alert = new AlertDialog.Builder(this).Create();
+                    alert.SetTitle("Facturar");
+                    alert.SetMessage("Error al generar su factura");
+                    alert.SetButton("OK", (o, args) => { btFacturarProducto.Enabled = true; });
+                    alert.Show();
                 }
             }
             catch (Exception ex)
