@@ -738,5 +738,34 @@ namespace CyneTec.Tests
             Assert.IsType<ScreenVisorReportes>(Host.Activity);
             Assert.Equal(15000m, Almacen.Facturas.Last().Datos.Monto);
         }
+
+        // When the server fails the invoice of sale 12, an alert says so, no wait dialog stays, and
+        // a second try invoices it.
+        [Fact]
+        public void SiFallaLaFacturaDeLaVentaSeAvisaYSeReintenta()
+        {
+            BuscarVentas();
+            Host.Type("tfFolioVentaBusqueda", "12");
+            Host.Tap("btBuscarVenta");
+            Host.Pick("ListaBusquedaVentas", 0);
+            Host.Tap("BotonUltimoAñadirProducto");
+            Action facturar = () =>
+            {
+                Host.Tap("btVentanaFacturar");
+                Host.Pick("ComboMetodoPagoFoliosFac", 1);
+                Host.Pick("ComboUsoFacturaFoliosFac", 1);
+                Host.Tap("btGuardarFoliosFac");
+            };
+            var facturas = Almacen.Facturas;
+            Almacen.Facturas = null;
+            facturar();
+            Assert.Contains("message \"Error al generar su factura\"", Host.Show());
+            Host.Button("OK");
+            Assert.Contains("btCancelarHisFac", Host.Show());
+            Almacen.Facturas = facturas;
+            facturar();
+            Assert.IsType<ScreenVisorReportes>(Host.Activity);
+            Assert.Equal("Venta", Almacen.Facturas.Last().Tipo);
+        }
     }
 }

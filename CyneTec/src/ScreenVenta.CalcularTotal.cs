@@ -120,15 +120,16 @@ namespace CyneTec
         #region Interface
         /// <summary>
         /// Handles the invoice service reply. The result text is either an error message or the
-        /// invoice folio as an integer.
+        /// invoice folio as an integer; a failed call or an empty result is shown as an error.
         /// </summary>
         void Proxi_InsertarFacturaCompleted(object sender, CyneTec.IxleLixService.InsertarFacturaCompletedEventArgs e)
         {
             try
             {
 
-                if (e.Result == "")
+                if (e.Error != null || e.Result == "")
                 {
+                    if (ProgressFacturas != null) ProgressFacturas.Hide();
 
                     if (VentanaFoliosFacturacion != null)
                     {
@@ -149,7 +150,7 @@ namespace CyneTec
                 }
                 // Any result that contains "Error" is shown to the user as is, and the billing
                 // address selection opens again.
-                if (e.Result.Contains("Error"))
+                else if (e.Result.Contains("Error"))
                 {
 
 
