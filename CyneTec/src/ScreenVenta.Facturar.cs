@@ -49,8 +49,7 @@ namespace CyneTec
             if (ComboMetodoPagoFoliosFac.SelectedItem != null)
             {
                 // The payment method sent is the stored method plus the selected key, joined by a
-                // comma. If the stored method already contains the key, FormaPagoConjunto stays
-                // empty and nothing is sent for it.
+                // comma. If the stored method already contains the key, it is sent as it is.
                 if (FormaPagoSAT == "")
                 {
                     FormaPagoConjunto = ClaveTipoPago;
@@ -61,6 +60,8 @@ namespace CyneTec
                     {
                         FormaPagoConjunto = FormaPagoSAT + "," + ClaveTipoPago;
                     }
+                    else
+                        FormaPagoConjunto = FormaPagoSAT;
                 }
 
                 if (LayoutNumCuentaFoliosFacturacion.Visibility == ViewStates.Visible)
