@@ -379,9 +379,11 @@ namespace CyneTec
                                 {
                                     // A stored SAT payment form is joined with the selected key,
                                     // so "01" and "04" become "01,04". If the stored value already
-                                    // contains the key, the local key is left as "".
+                                    // contains the key, it is sent as it is.
                                     ClaveTipoPago = FormaPagoSAT + "," + this.ClaveTipoPago;
                                 }
+                                else
+                                    ClaveTipoPago = FormaPagoSAT;
                             }
 
                             if (LayoutNumCuentaFoliosFacturacion.Visibility == ViewStates.Visible)
@@ -530,6 +532,8 @@ namespace CyneTec
                     {
                         ClaveTipoPago = FormaPagoSAT + "," + this.ClaveTipoPago;
                     }
+                    else
+                        ClaveTipoPago = FormaPagoSAT;
                 }
 
                 if (LayoutNumCuentaFoliosFacturacion.Visibility == ViewStates.Visible)
