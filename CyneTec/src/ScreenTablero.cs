@@ -23,10 +23,10 @@ using System.Runtime.Serialization.Json;
 namespace CyneTec
 {
     /// <summary>
-    /// The activity handles orientation and keyboard changes itself. A rotation then keeps the
-    /// loaded charts, lists and open progress dialogs instead of recreating the screen.
+    /// The activity handles orientation, screen size and keyboard changes itself. A rotation then
+    /// keeps the loaded charts, lists and open progress dialogs instead of recreating the screen.
     /// </summary>
-    [Activity(Label = "Ixlelix.com", Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen", Icon = "@drawable/icon", NoHistory = false, ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.Keyboard)]
+    [Activity(Label = "Ixlelix.com", Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen", Icon = "@drawable/icon", NoHistory = false, ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize | Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.Keyboard)]
     public class ScreenTablero : Activity, View.IOnTouchListener
     {
         IxleLixService.IxleLixService proxi;
