@@ -216,5 +216,16 @@ namespace CyneTec.Tests
             Host.Tap("btBusquedaAutorizacion");
             Assert.Null(Host.Dialog);
         }
+
+        [Fact]
+        public void SiLasListasDeSucursalesYAnosFallanElAvisoCierraLaCargaDelTablero()
+        {
+            Almacen.Sucursales = null;
+            Almacen.ProductosVendidos = null;
+            sesion.AbrirSeccion("btTablero");
+            Host.Button("OK");
+            Host.Button("OK");
+            Assert.Null(Host.Dialog);
+        }
     }
 }

@@ -1227,8 +1227,14 @@ namespace CyneTec
                 alerta.SetMessage("No se pudo conectar con Ixlelix.com, favor de verificar su conexión");
                 alerta.SetButton("OK", (object o, DialogClickEventArgs args) =>
                 {
-                    // Only one dialog is closed here, aler1 first, in the same order as the close
-                    // reply handler.
+                    // The start-up dialog aler2 is closed: after a failed year list no chart reply
+                    // comes to close it. Of aler1 and aler3 only one is closed, aler1 first, in the
+                    // same order as the close reply handler.
+                    if (aler2 != null)
+                    {
+                        aler2.Dismiss();
+                        aler2 = null;
+                    }
                     if (aler1 != null)
                     {
                         aler1.Dismiss();
