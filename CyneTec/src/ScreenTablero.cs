@@ -1850,10 +1850,11 @@ namespace CyneTec
 
                 }
 
-                // The progress dialog closes only once both the monthly bar chart and the branch
-                // bar chart exist. This handler, the branch handler and the month handler all run
-                // this check, so whichever reply comes last closes it.
-                if (graficaVentasBarChar != null && graficaVentasSucursalesPagina2BarChart != null)
+                // The progress dialog closes once both the monthly bar chart and the branch bar
+                // chart exist, or when a reply is empty: it builds no chart, and an empty year
+                // total asks for no monthly chart. This handler, the branch handler and the month
+                // handler all run this check, so whichever reply comes last closes it.
+                if (e.Result.Length == 0 || (graficaVentasBarChar != null && graficaVentasSucursalesPagina2BarChart != null))
                 {
                     if (aler1 != null)
                     {
@@ -1901,8 +1902,8 @@ namespace CyneTec
                 }
 
                 // This is the same closing rule as in the other chart replies. The dialog stays up
-                // until the monthly and branch bar charts both exist.
-                if (graficaVentasBarChar != null && graficaVentasSucursalesPagina2BarChart != null)
+                // until the monthly and branch bar charts both exist, or a reply is empty.
+                if (e.Result.Length == 0 || (graficaVentasBarChar != null && graficaVentasSucursalesPagina2BarChart != null))
                 {
                     if (aler1 != null)
                     {
@@ -1971,8 +1972,8 @@ namespace CyneTec
                 }
 
                 // This is the same closing rule as in the other chart replies. The dialog stays up
-                // until the monthly and branch bar charts both exist.
-                if (graficaVentasBarChar != null && graficaVentasSucursalesPagina2BarChart != null)
+                // until the monthly and branch bar charts both exist, or a reply is empty.
+                if (args.Result.Length == 0 || (graficaVentasBarChar != null && graficaVentasSucursalesPagina2BarChart != null))
                 {
                     if (aler1 != null)
                     {
