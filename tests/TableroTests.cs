@@ -227,5 +227,13 @@ namespace CyneTec.Tests
             Host.Button("OK");
             Assert.Null(Host.Dialog);
         }
+
+        [Fact]
+        public void SinVentasElTableroNoQuedaCargando()
+        {
+            Almacen.ProductosVendidos.Clear();
+            sesion.AbrirSeccion("btTablero");
+            Assert.Null(Host.Dialog);
+        }
     }
 }

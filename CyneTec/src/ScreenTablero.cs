@@ -1461,6 +1461,12 @@ namespace CyneTec
                         proxi.ObtenerVentasAcomuladoAnoCompleted += Proxi_ObtenerVentasAcomuladoAnoCompleted;
                         proxi.ObtenerVentasAcomuladoAnoAsync("SERVICE_KEY_PLACEHOLDER"+IdUsuario, IdUsuario, true, anoVentass, true);
                     }
+                    else if (aler2 != null)
+                    {
+                        // With no year there is no chart reply to close the start-up dialog.
+                        aler2.Dismiss();
+                        aler2 = null;
+                    }
                 }
                 else
                 {
