@@ -235,5 +235,15 @@ namespace CyneTec.Tests
             sesion.AbrirSeccion("btTablero");
             Assert.Null(Host.Dialog);
         }
+
+        [Fact]
+        public void AtrasDesdeElTableroNoLoDejaEnLaPila()
+        {
+            sesion.AbrirSeccion("btTablero");
+            Host.Back();
+            Assert.IsType<ScreenMenuPrincipal>(Host.Activity);
+            Host.Back();
+            Assert.IsType<ScreenMenuPrincipal>(Host.Activity);
+        }
     }
 }

@@ -2101,8 +2101,8 @@ namespace CyneTec
                 Intent intent = new Intent(this, typeof(ScreenMenuPrincipal));
                 intent.PutExtra("PruebaDatosMenu", DatosLocal);
                 StartActivity(intent);
-                // OnDestroy is called directly here, and the activity is not finished.
-                OnDestroy();
+                // Finishing removes this activity from the back stack.
+                Finish();
             }
             catch (Exception ex)
             {
