@@ -245,5 +245,15 @@ namespace CyneTec.Tests
             Host.Back();
             Assert.IsType<ScreenMenuPrincipal>(Host.Activity);
         }
+
+        [Fact]
+        public void ElBotonMenuNoDejaElTableroEnLaPila()
+        {
+            sesion.AbrirSeccion("btTablero");
+            Host.Tap("btnMenu");
+            Assert.IsType<ScreenMenuPrincipal>(Host.Activity);
+            Host.Back();
+            Assert.IsType<ScreenMenuPrincipal>(Host.Activity);
+        }
     }
 }

@@ -927,7 +927,7 @@ namespace CyneTec
             Intent intent = new Intent(this, typeof(ScreenMenuPrincipal));
             intent.PutExtra("PruebaDatosMenu", DatosLocal);
             StartActivity(intent);
-
+            Finish();
         }
 
         private void fecha_FocusChange(object sender, View.FocusChangeEventArgs e)
