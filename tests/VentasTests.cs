@@ -767,5 +767,23 @@ namespace CyneTec.Tests
             Assert.IsType<ScreenVisorReportes>(Host.Activity);
             Assert.Equal("Venta", Almacen.Facturas.Last().Tipo);
         }
+
+        // A promotion given for each two pieces, with no minimum amount, takes its amount off once
+        // for each pair.
+        [Fact]
+        public void UnaPromocionPorCadaDosPiezasSinMontoDescuentaUnaVezPorPar()
+        {
+            Almacen.Promociones.Insert(0, new Promociones
+            {
+                IdPromocion = 2, IdPromocionSpecified = true, Nombre = "Promo 2", CategoriaVenta = "", FormaPago = "", PorCada = true, PorCadaSpecified = true,
+                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
+                Condiciones = new[] { new CondicionesPromociones { Cantidad = 2, CantidadSpecified = true, Monto = 0m, MontoSpecified = true, IdCategoria = "", IdModelo = "", IdProveedor = "" } },
+                Premios = new[] { new PremiosPromociones { Monto = 200m, MontoSpecified = true } },
+            });
+            NuevaVenta();
+            AgregarProducto("buro", "4");
+            Assert.Contains("Promo 2 $400.00 de descuento", Host.Toasts);
+            Assert.Equal("$9,200.00", Texto("tfTotal"));
+        }
     }
 }

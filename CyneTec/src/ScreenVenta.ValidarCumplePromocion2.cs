@@ -94,8 +94,8 @@ namespace CyneTec
                         Entro = false;
                     }
                     // With PorCada, the reward repeats once for each full Monto in the matching
-                    // total. For example, 2,350 of matching sales against a Monto of 1,000 gives
-                    // CantidadPromo = 2.
+                    // total, or each full Cantidad of pieces when Monto is 0. For example, 2,350
+                    // of matching sales against a Monto of 1,000 gives CantidadPromo = 2.
                     Multiple = Promociones[ip].PorCada;
                     CantidadPromo = 0;
 
@@ -188,9 +188,9 @@ namespace CyneTec
                                     if (Multiple)
                                     {
                                         // Only the last condition that passes sets CantidadPromo.
-                                        // With Monto 0 the decimal division throws
-                                        // DivideByZeroException, which is not caught.
-                                        CantidadPromo = (int)(Precio/Promociones[ip].Condiciones[j1].Monto);
+                                        // With Monto 0 it counts whole Cantidad of pieces
+                                        // instead.
+                                        CantidadPromo = Promociones[ip].Condiciones[j1].Monto > 0 ? (int)(Precio/Promociones[ip].Condiciones[j1].Monto) : Cantidad / Promociones[ip].Condiciones[j1].Cantidad;
                                     }
                                 }
                                 else
@@ -246,7 +246,7 @@ namespace CyneTec
                                 {
                                     if (Multiple)
                                     {
-                                        CantidadPromo = (int)(Precio / Promociones[ip].Condiciones[j1].Monto);
+                                        CantidadPromo = Promociones[ip].Condiciones[j1].Monto > 0 ? (int)(Precio / Promociones[ip].Condiciones[j1].Monto) : Cantidad / Promociones[ip].Condiciones[j1].Cantidad;
                                     }
                                 }
                                 else
@@ -302,7 +302,7 @@ namespace CyneTec
                                 {
                                     if (Multiple)
                                     {
-                                        CantidadPromo = (int)(Precio / Promociones[ip].Condiciones[j1].Monto);
+                                        CantidadPromo = Promociones[ip].Condiciones[j1].Monto > 0 ? (int)(Precio / Promociones[ip].Condiciones[j1].Monto) : Cantidad / Promociones[ip].Condiciones[j1].Cantidad;
                                     }
                                 }
                                 else
@@ -349,7 +349,7 @@ namespace CyneTec
                                 {
                                     if (Multiple)
                                     {
-                                        CantidadPromo = (int)(Precio / Promociones[ip].Condiciones[j1].Monto);
+                                        CantidadPromo = Promociones[ip].Condiciones[j1].Monto > 0 ? (int)(Precio / Promociones[ip].Condiciones[j1].Monto) : Cantidad / Promociones[ip].Condiciones[j1].Cantidad;
                                     }
                                 }
                                 else
