@@ -785,5 +785,26 @@ namespace CyneTec.Tests
             Assert.Contains("Promo 2 $400.00 de descuento", Host.Toasts);
             Assert.Equal("$9,200.00", Texto("tfTotal"));
         }
+
+        // A 10 % typed by hand counts against a promotion's minimum: 20,900 less 10 % stays under
+        // 20,000.
+        [Fact]
+        public void ElPorcentajeEscritoCuentaContraElMontoMinimoDeUnaPromocion()
+        {
+            Almacen.Promociones.Insert(0, new Promociones
+            {
+                IdPromocion = 2, IdPromocionSpecified = true, Nombre = "Promo 2", CategoriaVenta = "", FormaPago = "",
+                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
+                Condiciones = new[] { new CondicionesPromociones { Cantidad = 1, CantidadSpecified = true, Monto = 20000m, MontoSpecified = true, IdCategoria = "", IdModelo = "", IdProveedor = "" } },
+                Premios = new[] { new PremiosPromociones { Monto = 1000m, MontoSpecified = true } },
+            });
+            NuevaVenta();
+            AgregarProducto("sala", "1");
+            Host.Type("tfPorcentajeDescuento", "10");
+            Host.Tap("tfAnticipo");
+            AgregarProducto("buro", "1");
+            Assert.DoesNotContain("Promo 2 $1,000.00 de descuento", Host.Toasts);
+            Assert.Equal("$18,810.00", Texto("tfTotal"));
+        }
     }
 }

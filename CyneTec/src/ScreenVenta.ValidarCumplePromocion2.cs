@@ -58,18 +58,17 @@ namespace CyneTec
                 try
                 {
                     // PromoAplicada is always false at this point, so the manual percentage is
-                    // read whenever it is above zero and no promotion has been applied. A
+                    // read whenever it is above zero and no promotion has been applied. The '%'
+                    // sign and spaces are removed, so "10.00 %" and "10" both read as 10. A
                     // non-numeric percentage field throws, the catch swallows it, and
                     // PorcentajeDescuento stays 0.
                     if (!PromoAplicada)
                     {
-                        if (Convert.ToDecimal(tfPorcentajeDescuento.Text) > 0 && IdPromocionAplicada == 0)
+                        if (Convert.ToDecimal(tfPorcentajeDescuento.Text.Replace("%", "").Replace(" ", "").Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture) > 0 && IdPromocionAplicada == 0)
                         {
-                            // The raw field text is used as a fraction in (1 -
-                            // PorcentajeDescuento) below. If the field holds "10" instead of
-                            // "0.10", line totals are multiplied by -9, so any promotion with a
-                            // positive Monto fails.
-                            PorcentajeDescuento = Convert.ToDecimal(tfPorcentajeDescuento.Text);
+                            // It is used as a fraction in (1 - PorcentajeDescuento) below, so
+                            // 10 % is stored as 0.10.
+                            PorcentajeDescuento = Convert.ToDecimal(tfPorcentajeDescuento.Text.Replace("%", "").Replace(" ", "").Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture) / 100;
                         }
                     }
                 }
