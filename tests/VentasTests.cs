@@ -806,5 +806,54 @@ namespace CyneTec.Tests
             Assert.DoesNotContain("Promo 2 $1,000.00 de descuento", Host.Toasts);
             Assert.Equal("$18,810.00", Texto("tfTotal"));
         }
+
+        // A promotion paid only in cash, once undone by taking a piece off, leaves every payment
+        // method to the payment.
+        [Fact]
+        public void UnaPromocionDeSoloEfectivoDeshechaDejaTodasLasFormasDePago()
+        {
+            Almacen.Promociones.Insert(0, new Promociones
+            {
+                IdPromocion = 2, IdPromocionSpecified = true, Nombre = "Promo 2", CategoriaVenta = "", FormaPago = ",1,", PorCada = true, PorCadaSpecified = true,
+                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
+                Condiciones = new[] { new CondicionesPromociones { Cantidad = 2, CantidadSpecified = true, Monto = 10000m, MontoSpecified = true, IdCategoria = "", IdModelo = "", IdProveedor = "" } },
+                Premios = new[] { new PremiosPromociones { Monto = 500m, MontoSpecified = true } },
+            });
+            NuevaVenta();
+            AgregarProducto("sala", "2");
+            Assert.Contains("Promo 2 $1,500.00 de descuento", Host.Toasts);
+            Host.Pick("listViewProductosVenta", 0);
+            Host.Type("tfCantidad", "1");
+            Host.Tap("btGuardarProducto");
+            Host.Type("tfAnticipo", "5000");
+            Host.Tap("btGuardarVenta");
+            Assert.IsType<ScreenPagos>(Host.Activity);
+            Assert.Contains("[3] \"Monedero electrónico\"", Host.Show());
+        }
+
+        // Once a cash-only promotion on salas is undone, a card-only one on buros offers the card.
+        [Fact]
+        public void TrasDeshacerUnaPromocionDeEfectivoOtraDeTarjetaOfreceLaTarjeta()
+        {
+            Promociones Promocion(int id, string categoria, string formaPago) => new Promociones
+            {
+                IdPromocion = id, IdPromocionSpecified = true, Nombre = "Promo " + id, CategoriaVenta = "", FormaPago = formaPago, PorCada = true, PorCadaSpecified = true,
+                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
+                Condiciones = new[] { new CondicionesPromociones { Cantidad = 2, CantidadSpecified = true, Monto = 1000m, MontoSpecified = true, IdCategoria = categoria, IdModelo = "", IdProveedor = "" } },
+                Premios = new[] { new PremiosPromociones { Monto = 500m, MontoSpecified = true } },
+            };
+            Almacen.Promociones.Insert(0, Promocion(2, "1", ",1,"));
+            Almacen.Promociones.Insert(1, Promocion(3, "3", ",2,"));
+            NuevaVenta();
+            AgregarProducto("sala", "2");
+            Host.Pick("listViewProductosVenta", 0);
+            Host.Type("tfCantidad", "1");
+            Host.Tap("btGuardarProducto");
+            Host.Type("tfAnticipo", "5000");
+            AgregarProducto("buro", "2");
+            Assert.Contains("Promo 3 $2,000.00 de descuento", Host.Toasts);
+            Host.Tap("btGuardarVenta");
+            Assert.Contains("[0] \"Tarjeta de crédito\" selected", Host.Show());
+        }
     }
 }

@@ -445,12 +445,12 @@ namespace CyneTec
                                             tfAnticipo.Enabled = false;
                                             if (Promociones[ip].FormaPago != "")
                                             {
-                                                // This aliases the ListaFormasPago list, so removing
-                                                // items changes the shared list in place. FormaPago
+                                                // This filters a copy of the ListaFormasPago list, so
+                                                // the shared list keeps every method. FormaPago
                                                 // must have a comma before and after each id, such
                                                 // as ",1,3,". Without them, "1" could not be told
                                                 // apart from "11".
-                                                List<FormasPagoV> FormasPago = ListaFormasPago;
+                                                List<FormasPagoV> FormasPago = new List<FormasPagoV>(ListaFormasPago);
                                                 for (int z = 0; z < FormasPago.Count; z++)
                                                 {
                                                     if (!Promociones[ip].FormaPago.Contains("," + FormasPago[z].IdFormaPago.ToString() + ","))
@@ -504,7 +504,7 @@ namespace CyneTec
                                             tfAnticipo.Enabled = false;
                                             if (Promociones[ip].FormaPago != "")
                                             {
-                                                List<FormasPagoV> FormasPago = ListaFormasPago;
+                                                List<FormasPagoV> FormasPago = new List<FormasPagoV>(ListaFormasPago);
                                                 for (int z = 0; z < FormasPago.Count; z++)
                                                 {
                                                     if (!Promociones[ip].FormaPago.Contains("," + FormasPago[z].IdFormaPago.ToString()+","))
@@ -683,8 +683,9 @@ namespace CyneTec
 
                     MensajePromo = "";
                     // Reached only by a promotion that did not qualify in this call but is still
-                    // recorded as applied. The discount and gift it added are taken back, and the
-                    // applied id is cleared so other promotions can qualify.
+                    // recorded as applied. The discount and gift it added are taken back, the
+                    // payment methods it narrowed are cleared so the payment screen loads them
+                    // all again, and the applied id is cleared so other promotions can qualify.
                     if (Promociones[ip].IdPromocion == IdPromocionAplicada)
                     {
                         for (int j2 = 0; j2 < Promociones[ip].Premios.Length; j2++)
@@ -720,6 +721,7 @@ namespace CyneTec
 
                         IdPromocionAplicada = 0;
                         datosLoginUsuario.IdPromocionAplicada = IdPromocionAplicada;
+                        datosLoginUsuario.ListaFormasPago = null;
                     }
                 }
 
