@@ -64,6 +64,15 @@ namespace CyneTec.Tests
             Assert.IsType<ScreenBuscarVentas>(Host.Activity);
         }
 
+        // A promotion from 2026 to 2030 with one condition and one prize.
+        static Promociones Promocion(int id, string categoria, string formaPago, bool porCada, int cantidad, decimal monto, PremiosPromociones premio) => new Promociones
+        {
+            IdPromocion = id, IdPromocionSpecified = true, Nombre = "Promo " + id, CategoriaVenta = "", FormaPago = formaPago, PorCada = porCada, PorCadaSpecified = porCada,
+            FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
+            Condiciones = new[] { new CondicionesPromociones { Cantidad = cantidad, CantidadSpecified = true, Monto = monto, MontoSpecified = true, IdCategoria = categoria, IdModelo = "", IdProveedor = "" } },
+            Premios = new[] { premio },
+        };
+
         // Adds a product found by name, in the quantity given.
         void AgregarProducto(string nombre, string cantidad)
         {
@@ -459,15 +468,8 @@ namespace CyneTec.Tests
         [Fact]
         public void UnaPromocionPorcentualNoDescuentaLineasDeOtraQueNoSeCumplio()
         {
-            Promociones Promocion(int id, string categoria, decimal monto, PremiosPromociones premio) => new Promociones
-            {
-                IdPromocion = id, IdPromocionSpecified = true, Nombre = "Promo " + id, CategoriaVenta = "", FormaPago = "",
-                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
-                Condiciones = new[] { new CondicionesPromociones { Cantidad = 1, CantidadSpecified = true, Monto = monto, MontoSpecified = true, IdCategoria = categoria, IdModelo = "", IdProveedor = "" } },
-                Premios = new[] { premio },
-            };
-            Almacen.Promociones.Insert(0, Promocion(2, "1", 1000000m, new PremiosPromociones { Monto = 1000m, MontoSpecified = true }));
-            Almacen.Promociones.Insert(1, Promocion(3, "3", 0m, new PremiosPromociones { Descuento = 0.10m, DescuentoSpecified = true }));
+            Almacen.Promociones.Insert(0, Promocion(2, "1", "", false, 1, 1000000m, new PremiosPromociones { Monto = 1000m, MontoSpecified = true }));
+            Almacen.Promociones.Insert(1, Promocion(3, "3", "", false, 1, 0m, new PremiosPromociones { Descuento = 0.10m, DescuentoSpecified = true }));
             NuevaVenta();
             AgregarProducto("sala", "1");
             AgregarProducto("buro", "1");
@@ -773,13 +775,7 @@ namespace CyneTec.Tests
         [Fact]
         public void UnaPromocionPorCadaDosPiezasSinMontoDescuentaUnaVezPorPar()
         {
-            Almacen.Promociones.Insert(0, new Promociones
-            {
-                IdPromocion = 2, IdPromocionSpecified = true, Nombre = "Promo 2", CategoriaVenta = "", FormaPago = "", PorCada = true, PorCadaSpecified = true,
-                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
-                Condiciones = new[] { new CondicionesPromociones { Cantidad = 2, CantidadSpecified = true, Monto = 0m, MontoSpecified = true, IdCategoria = "", IdModelo = "", IdProveedor = "" } },
-                Premios = new[] { new PremiosPromociones { Monto = 200m, MontoSpecified = true } },
-            });
+            Almacen.Promociones.Insert(0, Promocion(2, "", "", true, 2, 0m, new PremiosPromociones { Monto = 200m, MontoSpecified = true }));
             NuevaVenta();
             AgregarProducto("buro", "4");
             Assert.Contains("Promo 2 $400.00 de descuento", Host.Toasts);
@@ -791,13 +787,7 @@ namespace CyneTec.Tests
         [Fact]
         public void ElPorcentajeEscritoCuentaContraElMontoMinimoDeUnaPromocion()
         {
-            Almacen.Promociones.Insert(0, new Promociones
-            {
-                IdPromocion = 2, IdPromocionSpecified = true, Nombre = "Promo 2", CategoriaVenta = "", FormaPago = "",
-                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
-                Condiciones = new[] { new CondicionesPromociones { Cantidad = 1, CantidadSpecified = true, Monto = 20000m, MontoSpecified = true, IdCategoria = "", IdModelo = "", IdProveedor = "" } },
-                Premios = new[] { new PremiosPromociones { Monto = 1000m, MontoSpecified = true } },
-            });
+            Almacen.Promociones.Insert(0, Promocion(2, "", "", false, 1, 20000m, new PremiosPromociones { Monto = 1000m, MontoSpecified = true }));
             NuevaVenta();
             AgregarProducto("sala", "1");
             Host.Type("tfPorcentajeDescuento", "10");
@@ -812,13 +802,7 @@ namespace CyneTec.Tests
         [Fact]
         public void UnaPromocionDeSoloEfectivoDeshechaDejaTodasLasFormasDePago()
         {
-            Almacen.Promociones.Insert(0, new Promociones
-            {
-                IdPromocion = 2, IdPromocionSpecified = true, Nombre = "Promo 2", CategoriaVenta = "", FormaPago = ",1,", PorCada = true, PorCadaSpecified = true,
-                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
-                Condiciones = new[] { new CondicionesPromociones { Cantidad = 2, CantidadSpecified = true, Monto = 10000m, MontoSpecified = true, IdCategoria = "", IdModelo = "", IdProveedor = "" } },
-                Premios = new[] { new PremiosPromociones { Monto = 500m, MontoSpecified = true } },
-            });
+            Almacen.Promociones.Insert(0, Promocion(2, "", ",1,", true, 2, 10000m, new PremiosPromociones { Monto = 500m, MontoSpecified = true }));
             NuevaVenta();
             AgregarProducto("sala", "2");
             Assert.Contains("Promo 2 $1,500.00 de descuento", Host.Toasts);
@@ -835,15 +819,8 @@ namespace CyneTec.Tests
         [Fact]
         public void TrasDeshacerUnaPromocionDeEfectivoOtraDeTarjetaOfreceLaTarjeta()
         {
-            Promociones Promocion(int id, string categoria, string formaPago) => new Promociones
-            {
-                IdPromocion = id, IdPromocionSpecified = true, Nombre = "Promo " + id, CategoriaVenta = "", FormaPago = formaPago, PorCada = true, PorCadaSpecified = true,
-                FechaInicio = new DateTime(2026, 1, 1), FechaInicioSpecified = true, FechaFin = new DateTime(2030, 12, 31), FechaFinSpecified = true,
-                Condiciones = new[] { new CondicionesPromociones { Cantidad = 2, CantidadSpecified = true, Monto = 1000m, MontoSpecified = true, IdCategoria = categoria, IdModelo = "", IdProveedor = "" } },
-                Premios = new[] { new PremiosPromociones { Monto = 500m, MontoSpecified = true } },
-            };
-            Almacen.Promociones.Insert(0, Promocion(2, "1", ",1,"));
-            Almacen.Promociones.Insert(1, Promocion(3, "3", ",2,"));
+            Almacen.Promociones.Insert(0, Promocion(2, "1", ",1,", true, 2, 1000m, new PremiosPromociones { Monto = 500m, MontoSpecified = true }));
+            Almacen.Promociones.Insert(1, Promocion(3, "3", ",2,", true, 2, 1000m, new PremiosPromociones { Monto = 500m, MontoSpecified = true }));
             NuevaVenta();
             AgregarProducto("sala", "2");
             Host.Pick("listViewProductosVenta", 0);
